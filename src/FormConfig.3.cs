@@ -1,0 +1,754 @@
+namespace IxraRo
+{
+    using IxraRo.Common;
+    using DevExpress.Utils;
+    using DevExpress.XtraBars;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Controls;
+    using System;
+    using System.ComponentModel;
+    using TaskInfo;
+    using System.Globalization;
+    using System.IO.Ports;
+    using System.Text;
+    using System.Diagnostics;
+
+    public partial class FormConfig : XtraForm
+    {
+        #region Language
+
+        /// <summary>
+        /// Reapplies every caption from this.Language. It is safe to call again after a language
+        /// switch because lists are rebuilt rather than appended.
+        /// </summary>
+        private void ApplyLanguage()
+        {
+            this.settingsMenu.Caption = this.Language.Text01;
+            this.fileMenu.Caption = this.Language.Text02;
+            this.exitItem.Caption = this.Language.Text03;
+            this.GeneralPage.Text = this.Language.Text04;
+            this.portGroup.Text = this.Language.Text05;
+            this.pinLabel.Text = this.Language.Text06;
+            this.portLabel.Text = this.Language.Text07;
+            this.gsmLabel.Text = this.Language.Text08;
+            this.dataLabel.Text = this.Language.Text09;
+            this.gprsGroup.Text = this.Language.Text14;
+            this.GsmCheck.Text = this.Language.Text10;
+            this.UseGsmCheck.Text = this.Language.Text11;
+            this.LoadTileCheck.Text = this.Language.Text12;
+            this.LoadRouteCheck.Text = this.Language.Text13;
+            this.actionButton.Text = this.Language.Text15;
+            this.deviceGroup.Text = this.Language.Text16;
+            this.serialLabel.Text = this.Language.Text17;
+            this.addressLabel.Text = this.Language.Text18;
+            this.AdvancedPage.Text = this.Language.Text19;
+            this.LogPostsCheck.Text = this.Language.Text20;
+            this.LogGpsInsideCheck.Text = this.Language.Text21;
+            this.logGpsExternalCheck.Text = this.Language.Text22;
+            this.LogGsmCheck.Text = this.Language.Text23;
+            this.LogCallCheck.Text = this.Language.Text24;
+            this.LogRs485Check.Text = this.Language.Text25;
+            this.LogOneWireCheck.Text = this.Language.Text26;
+            this.LogCanCheck.Text = this.Language.Text27;
+            this.ChannelPage.Text = this.Language.Text28;
+            this.OutputCallCheck.Text = this.Language.Text29;
+            this.RandomNumberCheck.Text = this.Language.Text30;
+            this.captionColumn.Caption = this.Language.Text31;
+            this.nameColumn.Caption = this.Language.Text32;
+            this.checkColumn.Caption = this.Language.Text33;
+            this.OptionsPage.Text = this.Language.Text34;
+            this.NetworkPage.Text = this.Language.Text35;
+            this.ScanPage.Text = this.Language.Text36;
+            this.ConfigPage.Text = this.Language.Text37;
+            this.SensorPage.Text = this.Language.Text38;
+            this.LogPage.Text = this.Language.Text39;
+
+            for (int i = 0; i < this.LogPanels.Length; i++)
+            {
+                this.LogPanels[i].ApplyLanguage(this.Language);
+            }
+
+            this.ManualPage.Text = this.Language.Text42;
+            this.applyButton.Text = this.Language.Text43;
+            this.refreshButton.Text = this.Language.Text44;
+
+            // Clearing the items resets the selection, so the index is saved first and restored by
+            // position. OptionListA must therefore keep the same order and count in every
+            // language.
+            ComboBoxItemCollection lockTypes = this.LockTypeCombo.Properties.Items;
+            int selectedLockType = this.LockTypeCombo.SelectedIndex;
+            lockTypes.Clear();
+            for (int i = 0; i < this.Language.OptionListA.Length; i++)
+            {
+                lockTypes.Add(this.Language.OptionListA[i]);
+            }
+            this.LockTypeCombo.SelectedIndex = selectedLockType;
+
+            // Reading IsOpen can throw, and then the title falls back to the text without a port
+            // name.
+            try
+            {
+                if (this.serialPort.IsOpen)
+                {
+                    this.Text = this.Language.Text123 + " - " + this.serialPort.PortName;
+                }
+                else
+                {
+                    this.Text = this.Language.Text123;
+                }
+            }
+            catch
+            {
+                this.Text = this.Language.Text123;
+            }
+
+            this.saveItem.Caption = this.Language.Text114;
+            this.loadItem.Caption = this.Language.Text115;
+            this.ProtocolPage.Text = this.Language.Text107;
+
+            for (int i = 0; i < this.LevelPanels.Length; i++)
+            {
+                LlsPanel c = this.LevelPanels[i];
+                c.UseCheck.Text = this.Language.Text108;
+                c.SpinColumn.Caption = this.Language.Text109;
+                c.TextColumn.Caption = this.Language.Text110;
+                c.UseLabel.Text = this.Language.Text111;
+                c.MaxLabel.Text = this.Language.Text112;
+                c.MinLabel.Text = this.Language.Text113;
+            }
+
+            this.LevelPage.Text = this.Language.Text92;
+            this.TemperaturePage.Text = this.Language.Text93;
+            this.LeftSensorItem.ApplyBaseLanguage(this.Language);
+            this.RightSensorItem.ApplyBaseLanguage(this.Language);
+            this.SensorAPage.Text = this.Language.Text102;
+            this.SensorBPage.Text = this.Language.Text103;
+            this.DevicePage.Text = this.Language.Text90;
+            this.modeLabel.Text = this.Language.Text89;
+            // The loop runs over the radio group's item count, so OptionListB must have at least
+            // that many entries or an IndexOutOfRangeException is thrown.
+            for (int i = 0; i < this.StatusTypeGroup.Properties.Items.Count; i++)
+            {
+                this.StatusTypeGroup.Properties.Items[i].Description = this.Language.OptionListB[i];
+            }
+            this.SendStatusCheck.Text = this.Language.Text91;
+            this.aboutItem.Caption = this.Language.Text88;
+
+            this.ButtonPage.Text = this.Language.Text131;
+            for (int i = 0; i < this.DallasViews.Length; i++)
+            {
+                ucDS18B20 sensor = this.DallasViews[i];
+                sensor.EnableCheck.Text = this.Language.Text129;
+                sensor.ReadButton.Text = this.Language.Text130;
+            }
+
+            this.RelayPage.Text = this.Language.Text132;
+            for (int i = 0; i < this.IButtonViews.Length; i++)
+            {
+                ucIButton button = this.IButtonViews[i];
+                button.useCheck.Text = this.Language.Text129;
+                button.readButton.Text = this.Language.Text130;
+            }
+
+            this.ShutdownCheck.Text = this.Language.Text138;
+            this.DeletePostsCheck.Text = this.Language.Text139;
+            this.DeleteTasksCheck.Text = this.Language.Text140;
+            // Same rule as above: OptionListC must cover every item of Rs232ModeGroup.
+            for (int i = 0; i < this.Rs232ModeGroup.Properties.Items.Count; i++)
+            {
+                this.Rs232ModeGroup.Properties.Items[i].Description = this.Language.OptionListC[i];
+            }
+
+            this.modeLabel2.Text = this.Language.Text147;
+            this.baudRateLabel.Text = this.Language.Text148;
+            this.formatLabel.Text = this.Language.Text149;
+            this.LoadGsmLocCheck.Text = this.Language.Text150;
+            this.docLink.Text = this.Language.Text151;
+            this.LoadLocYandexCheck.Text = this.Language.Text152;
+            this.baudRateRs485Label.Text = this.Language.Text153;
+            this.TimePage.Text = this.Language.Text154;
+            this.ExportPage.Text = this.Language.Text155;
+            this.firstColumn.Caption = this.Language.Text156;
+            this.secondColumn.Caption = this.Language.Text157;
+            this.tabloRowColumn.Caption = this.Language.Text158;
+            this.fourthColumn.Caption = this.Language.Text159;
+            this.fifthColumn.Caption = this.Language.Text160;
+            this.sixthColumn.Caption = this.Language.Text161;
+            this.seventhColumn.Caption = this.Language.Text162;
+            this.UseTabloCheck.Text = this.Language.Text170;
+            this.addButton.Text = this.Language.Text171;
+
+            // Setting null first makes the lookup rebind to the new array. The keys 0 to 4 stay
+            // the same in every language, so stored values still match.
+            this.firstLookUp.DataSource = null;
+            this.firstLookUp.DataSource = new FileTypeInfo[]
+            {
+                new FileTypeInfo(0, this.Language.Text163),
+                new FileTypeInfo(1, this.Language.Text164),
+                new FileTypeInfo(2, this.Language.Text165),
+                new FileTypeInfo(3, this.Language.Text166),
+                new FileTypeInfo(4, this.Language.Text167)
+            };
+
+            this.colorLookUp.DataSource = null;
+            this.colorLookUp.DataSource = new FileTypeInfo[]
+            {
+                new FileTypeInfo(0, SettingsReader.bw(9187)),
+                new FileTypeInfo(1, SettingsReader.bw(9190)),
+                new FileTypeInfo(2, SettingsReader.bw(9195))
+            };
+
+            this.alignLookUp.DataSource = null;
+            this.alignLookUp.DataSource = new FileTypeInfo[]
+            {
+                new FileTypeInfo(0, this.Language.Text168),
+                new FileTypeInfo(1, this.Language.Text169)
+            };
+
+            this.AlarmPage.Text = this.Language.Text154;
+            this.PowerCanCheck.Text = this.Language.Text172;
+            this.canBaudLabel.Text = this.Language.Text173;
+            this.PowerPage.Text = this.Language.Text104;
+            this.distanceFieldLabel.Text = this.Language.Text105;
+            this.powerLabelB.Text = this.Language.Text106;
+            for (int i = 0; i < this.CanDdViews.Length; i++)
+            {
+                this.CanDdViews[i].SetBaseLanguage(this.Language);
+            }
+            this.SchedulePage.Text = this.Language.Text107;
+            this.AlertIButtonCheck.Text = this.Language.Text141;
+            this.alertIntervalLabel.Text = this.Language.Text142;
+        }
+
+        #endregion
+
+        #region Menu
+
+        /// <summary>
+        /// The Tag of the clicked item decides the table: Off selects StringTable and any other
+        /// state selects DefaultLanguage. The casts throw if the sender is not a BarCheckItem or
+        /// its Tag is not a ToggleState.
+        /// </summary>
+        private void SwitchLanguage(object sender, ItemClickEventArgs e)
+        {
+            if ((ToggleState)((BarItem)(sender as BarCheckItem)).Tag == ToggleState.Off)
+            {
+                this.Language = new StringTable();
+            }
+            else
+            {
+                this.Language = new DefaultLanguage();
+            }
+            this.ApplyLanguage();
+        }
+
+        private void OnSendClick(object sender, ItemClickEventArgs e)
+        {
+            this.SendMessage();
+        }
+
+        /// <summary>
+        /// The null check blocks a second run while one is active, and OnConfigCompleted sets
+        /// ConfigWorker2 back to null. UpdateControlState comes after StartConfig so it sees the
+        /// new worker and locks the controls.
+        /// </summary>
+        private void OnConfigClick(object sender, ItemClickEventArgs e)
+        {
+            if (this.ConfigWorker2 == null)
+            {
+                this.StartConfig();
+                this.UpdateControlState();
+                this.LogList.Items.Clear();
+            }
+        }
+
+        /// <summary>
+        /// SensorWorker is set back to null in OnPollingCompleted, so a new poll can start only
+        /// after the previous one has finished.
+        /// </summary>
+        private void OnPollClick(object sender, ItemClickEventArgs e)
+        {
+            if (this.SensorWorker == null)
+            {
+                this.StartPolling();
+                this.UpdateControlState();
+            }
+        }
+
+        private void OnStopClick(object sender, ItemClickEventArgs e)
+        {
+            if (this.SensorWorker != null)
+            {
+                this.SensorWorker.yc();
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Stale bytes are discarded first so they do not mix with the reply. The command is
+        /// "getflex," plus the password plus CRLF in code page 1251. A closed port sends nothing
+        /// and logs nothing, and exceptions go to LogList.
+        /// </summary>
+        private void SendMessage()
+        {
+            this.LogList.Items.Clear();
+
+            try
+            {
+                if (this.serialPort.IsOpen)
+                {
+                    string s = this.LockPasswordEdit.Text;
+                    this.serialPort.DiscardInBuffer();
+                    this.serialPort.DiscardOutBuffer();
+                    byte[] buf = Encoding.GetEncoding(1251).GetBytes("getflex," + s + "\r\n");
+                    this.serialPort.Write(buf, 0, buf.Length);
+                }
+            }
+            catch (Exception ex)
+            {
+                this.LogList.Items.Add(ex.Message);
+            }
+        }
+
+        private void StartPolling()
+        {
+            this.SensorWorker = new ProgressWorker();
+            this.SensorWorker.WorkerSupportsCancellation = true;
+            this.SensorWorker.DoWork += new DoWorkEventHandler(this.PollWork);
+            this.SensorWorker.ProgressChanged += new ProgressChangedEventHandler(this.OnPollProgress);
+            this.SensorWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnPollingCompleted);
+            // The device is null because polling uses only the port and the password.
+            this.SensorWorker.ya(new FormConfig.ConnectionContext(null, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2272));
+        }
+
+        private void StartConfig()
+        {
+            this.ConfigWorker2 = new ProgressWorker();
+            this.ConfigWorker2.WorkerSupportsCancellation = true;
+            this.ConfigWorker2.DoWork += new DoWorkEventHandler(this.ConfigWork);
+            this.ConfigWorker2.ProgressChanged += new ProgressChangedEventHandler(this.OnConfigProgress);
+            this.ConfigWorker2.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnConfigCompleted);
+            StartConfigDevice device = new StartConfigDevice(this.ConfigDevice);
+            this.ConfigWorker2.ya(new FormConfig.ConnectionContext(device, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2280));
+        }
+
+        /// <summary>
+        /// The worker is cleared before UpdateControlState so the controls unlock. p is null only
+        /// when the context argument was missing.
+        /// </summary>
+        private void OnConfigCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            this.ConfigWorker2 = null;
+            this.UpdateControlState();
+            FormConfig.ConnectionContext p = e.Result as FormConfig.ConnectionContext;
+            if (p != null)
+            {
+                this.ConfigDevice = new StartConfigDevice(p.StartConfig);
+                this.LoadSettingsToForm();
+            }
+        }
+
+        /// <summary>
+        /// Only positive percentages are added to the log, so the -1 reports that ConfigWork sends
+        /// with an exception message do not appear in LogList.
+        /// </summary>
+        private void OnConfigProgress(object sender, ProgressChangedEventArgs e)
+        {
+            if (e.ProgressPercentage > 0)
+            {
+                this.LogList.Items.Add(e.UserState as string);
+                this.LogList.SelectedIndex = this.LogList.Items.Count - 1;
+            }
+        }
+
+        /// <summary>
+        /// Runs on the worker thread, so it never touches controls; log text reaches the UI only
+        /// through ReportProgress. Commands run in array order, share one read buffer sized to the
+        /// port's ReadBufferSize, and the loop stops at the first command that returns false or
+        /// once bg.yb() is true.
+        /// </summary>
+        private void ConfigWork(object sender, DoWorkEventArgs e)
+        {
+            ProgressWorker bg = sender as ProgressWorker;
+            FormConfig.ConnectionContext param = e.Argument as FormConfig.ConnectionContext;
+            try
+            {
+                SerialPort sp = param.Port;
+                StartConfigDevice dev = param.StartConfig;
+
+                if (sp.IsOpen)
+                {
+                    sp.DiscardInBuffer();
+                    sp.DiscardOutBuffer();
+                    NodeBase[] commands = param.Items;
+                    SensorKind sensorKind = param.Device;
+                    string password = param.Key;
+                    BaseLanguage language = param.Language;
+                    byte[] readBuffer = new byte[sp.ReadBufferSize];
+                    for (int i = 0; i < commands.Length; i++)
+                    {
+                        if (bg.yb())
+                        {
+                            break;
+                        }
+                        if (!commands[i].__n084fed08b978af4d7d196a74(sensorKind, password, sp, dev, bg, language, readBuffer))
+                        {
+                            break;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                bg.ReportProgress(-1, ex.Message);
+            }
+            // Result is set even after an exception, so OnConfigCompleted can still reload the
+            // form from whatever device state the commands left.
+            e.Result = param;
+        }
+
+        private void OnPollingCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            this.SensorWorker = null;
+            this.UpdateControlState();
+        }
+
+        /// <summary>
+        /// Runs on the UI thread. Panels are filled by index, so IntValues (always four entries)
+        /// must be at least LevelPanels.Length and FloatValues (always six) at least
+        /// DallasViews.Length.
+        /// </summary>
+        private void OnPollProgress(object sender, ProgressChangedEventArgs e)
+        {
+            if (e.ProgressPercentage > 0)
+            {
+                SensorData data = e.UserState as SensorData;
+                if (data.Data == DisplayMode.Level)
+                {
+                    for (int i = 0; i < this.LevelPanels.Length; i++)
+                    {
+                        this.LevelPanels[i].SetProgress(data.IntValues[i]);
+                    }
+                    return;
+                }
+                if (data.Data == DisplayMode.Temperature)
+                {
+                    for (int i = 0; i < this.DallasViews.Length; i++)
+                    {
+                        this.DallasViews[i].SetProgress(data.FloatValues[i]);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Each round sends a level query and then a temperature query on the same port. Any
+        /// exception, such as a parse failure, returns from the loop and ends polling through
+        /// OnPollingCompleted without a message.
+        /// </summary>
+        private void PollWork(object sender, DoWorkEventArgs e)
+        {
+            ProgressWorker bg = sender as ProgressWorker;
+            SensorData result = new SensorData();
+
+            FormConfig.ConnectionContext param = e.Argument as FormConfig.ConnectionContext;
+
+            SerialPort sp = param.Port;
+            byte[] readBuffer = new byte[sp.ReadBufferSize];
+
+            while (!bg.yb())
+            {
+                try
+                {
+                    // A null result skips the report for this round, and the loop still goes on to
+                    // the temperature query.
+                    int[] levels = this.QueryIntegers(sp, param.Key, readBuffer);
+                    if (levels != null)
+                    {
+                        result.IntValues = levels;
+                        result.Data = DisplayMode.Level;
+                        bg.ReportProgress(1, result);
+                    }
+                    float[] temperatures = this.QueryFloats(sp, param.Key, readBuffer);
+                    if (temperatures != null)
+                    {
+                        result.FloatValues = temperatures;
+                        result.Data = DisplayMode.Temperature;
+                        bg.ReportProgress(2, result);
+                    }
+                }
+                catch
+                {
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The reply is split on commas and needs more than five fields. Fields 2 to 5 become the
+        /// four levels, so "a,b,10,20,30,40" gives {10, 20, 30, 40}. int.Parse uses the current
+        /// culture, and a FormatException goes up to PollWork.
+        /// </summary>
+        private int[] QueryIntegers(SerialPort portCom, string password, byte[] readBuffer)
+        {
+            int[] result = null;
+            // ASCII encoding sends any non-ASCII password character as '?', while SendMessage
+            // encodes with code page 1251.
+            byte[] command = Encoding.ASCII.GetBytes("read," + password + "\r\n");
+            portCom.Write(command, 0, command.Length);
+            string answer;
+            if (NodeBase.bb(portCom, 1500, readBuffer, "\r", out answer))
+            {
+                string trimAnswer = answer.Trim();
+                string[] splitAnswer = trimAnswer.Split(new char[]
+                {
+                    ','
+                });
+                if (splitAnswer.Length > 5)
+                {
+                    result = new int[4];
+                    for (int i = 0; i < result.Length; i++)
+                    {
+                        result[i] = int.Parse(splitAnswer[i + 2]);
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Needs at least eight comma-separated fields. Fields 2 to 7 become the six temperatures,
+        /// so "a,b,21.5,20,19.8,0,0,0" gives 21.5 first. The invariant culture keeps '.' as the
+        /// decimal point whatever the Windows locale is.
+        /// </summary>
+        private float[] QueryFloats(SerialPort portCom, string password, byte[] readBuffer)
+        {
+            float[] result = null;
+            byte[] command = Encoding.ASCII.GetBytes("temp," + password + "\r\n");
+            portCom.Write(command, 0, command.Length);
+            string answer;
+            if (NodeBase.bb(portCom, 1500, readBuffer, "\r", out answer))
+            {
+                string trimAnswer = answer.Trim();
+                string[] splitAnswer = trimAnswer.Split(new char[]
+                {
+                    ','
+                });
+                if (splitAnswer.Length > 7)
+                {
+                    result = new float[6];
+                    for (int i = 0; i < result.Length; i++)
+                    {
+                        result[i] = float.Parse(splitAnswer[i + 2], CultureInfo.InvariantCulture);
+                    }
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Three states: the port is open and not polling, the port is open while polling runs, or
+        /// the port is closed or cannot be queried. An exception from IsOpen is logged and treated
+        /// as closed.
+        /// </summary>
+        private void UpdateControlState()
+        {
+            bool isOpen = false;
+            try
+            {
+                isOpen = this.serialPort.IsOpen;
+            }
+            catch (Exception ex)
+            {
+                isOpen = false;
+                this.LogList.Items.Add(ex.Message);
+            }
+            if (isOpen)
+            {
+                if (this.SensorWorker == null)
+                {
+                    this.aboutItem.Enabled = true;
+                    this.exitItem.Enabled = true;
+                    this.saveItem.Enabled = true;
+                    this.loadItem.Enabled = true;
+
+                    this.ScanPage.PageEnabled = true;
+                    this.ManualPage.PageEnabled = true;
+
+                    for (int i = 0; i < this.DallasViews.Length; i++)
+                    {
+                        this.DallasViews[i].SetEnableWhenChecked(true);
+                    }
+                    for (int i = 0; i < this.IButtonViews.Length; i++)
+                    {
+                        this.IButtonViews[i].SetEnabledState(true);
+                    }
+
+                    // While either configuration worker exists, the tabs, menus and action button
+                    // stay locked so settings cannot change under the running command sequence.
+                    if (this.ConfigWorker != null || this.ConfigWorker2 != null)
+                    {
+                        this.pollTimer.Enabled = false;
+                        this.actionButton.Enabled = false;
+                        this.mainTabs.Enabled = false;
+                        this.settingsMenu.Enabled = false;
+                        this.fileMenu.Enabled = false;
+                        return;
+                    }
+
+                    this.pollTimer.Enabled = true;
+                    this.actionButton.Enabled = true;
+                    this.mainTabs.Enabled = true;
+                    this.settingsMenu.Enabled = true;
+                    this.fileMenu.Enabled = true;
+                    return;
+                }
+
+                this.pollTimer.Enabled = false;
+                this.aboutItem.Enabled = false;
+                this.exitItem.Enabled = false;
+                this.saveItem.Enabled = false;
+                this.loadItem.Enabled = false;
+                this.actionButton.Enabled = false;
+                this.ScanPage.PageEnabled = false;
+                this.ManualPage.PageEnabled = false;
+
+                for (int i = 0; i < this.DallasViews.Length; i++)
+                {
+                    this.DallasViews[i].SetEnableWhenChecked(false);
+                }
+                for (int i = 0; i < this.IButtonViews.Length; i++)
+                {
+                    this.IButtonViews[i].SetEnabledState(false);
+                }
+                return;
+            }
+
+            this.pollTimer.Enabled = false;
+            this.aboutItem.Enabled = false;
+            this.exitItem.Enabled = false;
+            this.saveItem.Enabled = false;
+            this.actionButton.Enabled = false;
+            this.ScanPage.PageEnabled = false;
+            this.ManualPage.PageEnabled = false;
+
+            for (int i = 0; i < this.DallasViews.Length; i++)
+            {
+                this.DallasViews[i].SetEnableWhenChecked(false);
+            }
+            for (int i = 0; i < this.IButtonViews.Length; i++)
+            {
+                this.IButtonViews[i].SetEnabledState(false);
+            }
+        }
+
+        /// <summary>
+        /// Blocks the UI thread in ReadLine until a newline arrives or the port's read timeout
+        /// throws. The reply must start with "read_ok" and have at least 19 fields, and field 18 is
+        /// returned. Every other outcome logs a message and returns an empty string.
+        /// </summary>
+        private string Read1WireAddress()
+        {
+            string password = this.LockPasswordEdit.Text;
+            this.LogList.Items.Clear();
+
+            try
+            {
+                byte[] command = Encoding.GetEncoding(1251).GetBytes(TaskInfo.ConfigDeviceParam.Get1WireAddress(password));
+                this.serialPort.Write(command, 0, command.Length);
+                string result = this.serialPort.ReadLine();
+                if (result.StartsWith("read_ok"))
+                {
+                    string trimAnswer = result.Trim();
+                    string[] splitAnswer = trimAnswer.Split(new char[]
+                    {
+                        ','
+                    });
+                    if (splitAnswer.Length > 18)
+                    {
+                        return splitAnswer[18];
+                    }
+                }
+                this.LogList.Items.Add(this.Language.Text124);
+            }
+            catch (Exception ex)
+            {
+                this.LogList.Items.Add(ex.Message);
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Every iButton view follows the single ReadAnyIButtonCheck state.
+        /// </summary>
+        private void OnEnableChecked(object sender, EventArgs e)
+        {
+            for (int i = 0; i < this.IButtonViews.Length; i++)
+            {
+                this.IButtonViews[i].Enabled = this.ReadAnyIButtonCheck.Checked;
+            }
+        }
+
+        private void OnDeleteRowsClick(object sender, ButtonPressedEventArgs e)
+        {
+            this.PhoneGridView.DeleteSelectedRows();
+        }
+
+        /// <summary>
+        /// The visited flag is set before launching, and any failure from Process.Start is ignored.
+        /// </summary>
+        private void OnLinkClicked(object sender, HyperlinkClickEventArgs e)
+        {
+            try
+            {
+                this.docLink.LinkVisited = true;
+                Process.Start(e.Link);
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Rebinding through null makes the grid reread the emptied list.
+        /// </summary>
+        private void OnClearConfigs(object sender, EventArgs e)
+        {
+            this.ConfigTablos.Clear();
+            this.TabloBinding.DataSource = null;
+            this.TabloBinding.DataSource = this.ConfigTablos;
+        }
+
+        private void UpdateAddButtonState(object sender, EventArgs e)
+        {
+            // The chained assignment gives both controls the checkbox state.
+            this.addButton.Enabled = this.dataGrid.Enabled = this.UseTabloCheck.Checked;
+        }
+
+        private void UpdateScheduleState(object sender, EventArgs e)
+        {
+            this.canBaudLabel.Enabled = this.CanBaudCombo.Enabled = this.PowerCanCheck.Checked;
+        }
+
+        private void UpdateSpinState(object sender, EventArgs e)
+        {
+            this.AlertIntervalSpin.Enabled = this.AlertIButtonCheck.Checked;
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+}

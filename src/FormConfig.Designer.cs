@@ -1,0 +1,2457 @@
+namespace IxraRo
+{
+    public partial class FormConfig
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormConfig));
+            this.serialPort = new System.IO.Ports.SerialPort(this.components);
+            this.pollTimer = new System.Windows.Forms.Timer(this.components);
+            this.mainTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.GeneralPage = new DevExpress.XtraTab.XtraTabPage();
+            this.portGroup = new DevExpress.XtraEditors.GroupControl();
+            this.ServerUrlEdit = new DevExpress.XtraEditors.TextEdit();
+            this.ServerPortEdit = new DevExpress.XtraEditors.TextEdit();
+            this.pinLabel = new DevExpress.XtraEditors.LabelControl();
+            this.portLabel = new DevExpress.XtraEditors.LabelControl();
+            this.gprsGroup = new DevExpress.XtraEditors.GroupControl();
+            this.LoadLocYandexCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
+            this.mainBar = new DevExpress.XtraBars.Bar();
+            this.settingsMenu = new DevExpress.XtraBars.BarSubItem();
+            this.russianCheckItem = new DevExpress.XtraBars.BarCheckItem();
+            this.englishCheckItem = new DevExpress.XtraBars.BarCheckItem();
+            this.fileMenu = new DevExpress.XtraBars.BarSubItem();
+            this.exitItem = new DevExpress.XtraBars.BarButtonItem();
+            this.saveItem = new DevExpress.XtraBars.BarButtonItem();
+            this.loadItem = new DevExpress.XtraBars.BarButtonItem();
+            this.aboutItem = new DevExpress.XtraBars.BarButtonItem();
+            this.dockTop = new DevExpress.XtraBars.BarDockControl();
+            this.dockBottom = new DevExpress.XtraBars.BarDockControl();
+            this.dockLeft = new DevExpress.XtraBars.BarDockControl();
+            this.dockRight = new DevExpress.XtraBars.BarDockControl();
+            this.docLink = new DevExpress.XtraEditors.HyperlinkLabelControl();
+            this.YandexKeyEdit = new DevExpress.XtraEditors.TextEdit();
+            this.LoadGsmLocCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LoadRouteCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LoadTileCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.UseGsmCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.GsmCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.ioGroup = new DevExpress.XtraEditors.GroupControl();
+            this.ApnEdit = new DevExpress.XtraEditors.TextEdit();
+            this.postsLabel = new DevExpress.XtraEditors.LabelControl();
+            this.NameEdit = new DevExpress.XtraEditors.TextEdit();
+            this.dataLabel = new DevExpress.XtraEditors.LabelControl();
+            this.PasswordEdit = new DevExpress.XtraEditors.TextEdit();
+            this.gsmLabel = new DevExpress.XtraEditors.LabelControl();
+            this.PinEdit = new DevExpress.XtraEditors.TextEdit();
+            this.urlLabel = new DevExpress.XtraEditors.LabelControl();
+            this.ChannelPage = new DevExpress.XtraTab.XtraTabPage();
+            this.OutputCallCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.PhoneGrid = new DevExpress.XtraGrid.GridControl();
+            this.PhoneBinding = new System.Windows.Forms.BindingSource(this.components);
+            this.PhoneGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.captionColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.buttonEditor = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.nameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.nameEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.checkColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.checkEditor = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.phoneEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.RandomNumberCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.AdvancedPage = new DevExpress.XtraTab.XtraTabPage();
+            this.LogCanCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.logGpsExternalCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LogOneWireCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LogRs485Check = new DevExpress.XtraEditors.CheckEdit();
+            this.LogCallCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LogGsmCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LogGpsInsideCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LogPostsCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.ScanPage = new DevExpress.XtraTab.XtraTabPage();
+            this.SettingsTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.ConfigPage = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelOne = new GetLogPanel();
+            this.SensorPage = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelTwo = new GetLogPanel();
+            this.LogPage = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelThree = new GetLogPanel();
+            this.OptionsPage = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelFour = new GetLogPanel();
+            this.NetworkPage = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelEight = new GetLogPanel();
+            this.phoneBookTab = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelFive = new GetLogPanel();
+            this.tabletsTab = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelSix = new GetLogPanel();
+            this.maintenanceTab = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelSeven = new GetLogPanel();
+            this.sensorsExtraTab = new DevExpress.XtraTab.XtraTabPage();
+            this.logPanelNine = new GetLogPanel();
+            this.cabinetTab = new DevExpress.XtraTab.XtraTabPage();
+            this.cabinetTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.ButtonPage = new DevExpress.XtraTab.XtraTabPage();
+            this.oneWireFour = new OneWireSensorControl();
+            this.oneWireFive = new OneWireSensorControl();
+            this.oneWireSix = new OneWireSensorControl();
+            this.oneWireSeven = new OneWireSensorControl();
+            this.oneWireEight = new OneWireSensorControl();
+            this.oneWireThree = new OneWireSensorControl();
+            this.oneWireTwo = new OneWireSensorControl();
+            this.oneWireOne = new OneWireSensorControl();
+            this.RelayPage = new DevExpress.XtraTab.XtraTabPage();
+            this.iButtonOne = new ucIButton();
+            this.iButtonTwo = new ucIButton();
+            this.iButtonThree = new ucIButton();
+            this.iButtonFour = new ucIButton();
+            this.ReadAnyIButtonCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.rs232Tab = new DevExpress.XtraTab.XtraTabPage();
+            this.formatLabel = new DevExpress.XtraEditors.LabelControl();
+            this.Rs232FormatCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.baudRateLabel = new DevExpress.XtraEditors.LabelControl();
+            this.Rs232BaudCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.modeLabel2 = new DevExpress.XtraEditors.LabelControl();
+            this.Rs232ModeGroup = new DevExpress.XtraEditors.RadioGroup();
+            this.tabloMainTab = new DevExpress.XtraTab.XtraTabPage();
+            this.tabloTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.TimePage = new DevExpress.XtraTab.XtraTabPage();
+            this.baudRateRs485Label = new DevExpress.XtraEditors.LabelControl();
+            this.Rs485BaudCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ProtocolPage = new DevExpress.XtraTab.XtraTabPage();
+            this.routeTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.routeTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelOne = new LlsPanel();
+            this.tabloTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelTwo = new LlsPanel();
+            this.sensorTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelThree = new LlsPanel();
+            this.relayTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelFour = new LlsPanel();
+            this.serialTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelFive = new LlsPanel();
+            this.uartTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelSix = new LlsPanel();
+            this.cameraTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelSeven = new LlsPanel();
+            this.miscTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsPanelEight = new LlsPanel();
+            this.ExportPage = new DevExpress.XtraTab.XtraTabPage();
+            this.UseTabloCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.addButton = new DevExpress.XtraEditors.SimpleButton();
+            this.dataGrid = new DevExpress.XtraGrid.GridControl();
+            this.TabloBinding = new System.Windows.Forms.BindingSource(this.components);
+            this.tabloView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.firstColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.firstLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.secondColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.tabloRowColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fourthColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.fifthColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colorLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.sixthColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.alignLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.seventhColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.sizeSpinEditor = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.canSettingsTab = new DevExpress.XtraTab.XtraTabPage();
+            this.indicatorTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.AlarmPage = new DevExpress.XtraTab.XtraTabPage();
+            this.PowerCanCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.canBaudLabel = new DevExpress.XtraEditors.LabelControl();
+            this.CanBaudCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.SchedulePage = new DevExpress.XtraTab.XtraTabPage();
+            this.canDdOne = new CanDdConfigControl();
+            this.canDdTwo = new CanDdConfigControl();
+            this.canDdThree = new CanDdConfigControl();
+            this.canDdFour = new CanDdConfigControl();
+            this.canDdFive = new CanDdConfigControl();
+            this.canDdSix = new CanDdConfigControl();
+            this.LevelPage = new DevExpress.XtraTab.XtraTabPage();
+            this.ioTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.TemperaturePage = new DevExpress.XtraTab.XtraTabPage();
+            this.sensorTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.SensorAPage = new DevExpress.XtraTab.XtraTabPage();
+            this.LeftSensorItem = new ucItemSensor();
+            this.PowerPage = new DevExpress.XtraTab.XtraTabPage();
+            this.VehicleDistanceCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.SpeedFieldCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.powerLabelB = new DevExpress.XtraEditors.LabelControl();
+            this.distanceFieldLabel = new DevExpress.XtraEditors.LabelControl();
+            this.SensorBPage = new DevExpress.XtraTab.XtraTabPage();
+            this.RightSensorItem = new ucItemSensor();
+            this.DevicePage = new DevExpress.XtraTab.XtraTabPage();
+            this.modeLabel = new DevExpress.XtraEditors.LabelControl();
+            this.StatusTypeGroup = new DevExpress.XtraEditors.RadioGroup();
+            this.SendStatusCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.ManualPage = new DevExpress.XtraTab.XtraTabPage();
+            this.alertIntervalLabel = new DevExpress.XtraEditors.LabelControl();
+            this.AlertIntervalSpin = new DevExpress.XtraEditors.SpinEdit();
+            this.AlertIButtonCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.DeleteTasksCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.DeletePostsCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.ShutdownCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.LockTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.LockPasswordEdit = new DevExpress.XtraEditors.TextEdit();
+            this.refreshButton = new DevExpress.XtraEditors.SimpleButton();
+            this.applyButton = new DevExpress.XtraEditors.SimpleButton();
+            this.mainSplitter = new DevExpress.XtraEditors.SplitContainerControl();
+            this.deviceGroup = new DevExpress.XtraEditors.GroupControl();
+            this.serialLabel = new DevExpress.XtraEditors.LabelControl();
+            this.addressLabel = new DevExpress.XtraEditors.LabelControl();
+            this.firmwareLabel = new DevExpress.XtraEditors.LabelControl();
+            this.versionLabel = new DevExpress.XtraEditors.LabelControl();
+            this.LogList = new DevExpress.XtraEditors.ListBoxControl();
+            this.actionButton = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.mainTabs)).BeginInit();
+            this.mainTabs.SuspendLayout();
+            this.GeneralPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.portGroup)).BeginInit();
+            this.portGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ServerUrlEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ServerPortEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gprsGroup)).BeginInit();
+            this.gprsGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadLocYandexCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.YandexKeyEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadGsmLocCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadRouteCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadTileCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UseGsmCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GsmCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ioGroup)).BeginInit();
+            this.ioGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ApnEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NameEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PasswordEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PinEdit.Properties)).BeginInit();
+            this.ChannelPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.OutputCallCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PhoneGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PhoneBinding)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PhoneGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.buttonEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.phoneEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RandomNumberCheck.Properties)).BeginInit();
+            this.AdvancedPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogCanCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.logGpsExternalCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogOneWireCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogRs485Check.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogCallCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogGsmCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogGpsInsideCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogPostsCheck.Properties)).BeginInit();
+            this.ScanPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SettingsTabs)).BeginInit();
+            this.SettingsTabs.SuspendLayout();
+            this.ConfigPage.SuspendLayout();
+            this.SensorPage.SuspendLayout();
+            this.LogPage.SuspendLayout();
+            this.OptionsPage.SuspendLayout();
+            this.NetworkPage.SuspendLayout();
+            this.phoneBookTab.SuspendLayout();
+            this.tabletsTab.SuspendLayout();
+            this.maintenanceTab.SuspendLayout();
+            this.sensorsExtraTab.SuspendLayout();
+            this.cabinetTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cabinetTabs)).BeginInit();
+            this.cabinetTabs.SuspendLayout();
+            this.ButtonPage.SuspendLayout();
+            this.RelayPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ReadAnyIButtonCheck.Properties)).BeginInit();
+            this.rs232Tab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs232FormatCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs232BaudCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs232ModeGroup.Properties)).BeginInit();
+            this.tabloMainTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tabloTabs)).BeginInit();
+            this.tabloTabs.SuspendLayout();
+            this.TimePage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs485BaudCombo.Properties)).BeginInit();
+            this.ProtocolPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.routeTabs)).BeginInit();
+            this.routeTabs.SuspendLayout();
+            this.routeTab.SuspendLayout();
+            this.tabloTab.SuspendLayout();
+            this.sensorTab.SuspendLayout();
+            this.relayTab.SuspendLayout();
+            this.serialTab.SuspendLayout();
+            this.uartTab.SuspendLayout();
+            this.cameraTab.SuspendLayout();
+            this.miscTab.SuspendLayout();
+            this.ExportPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UseTabloCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TabloBinding)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabloView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firstLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.alignLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sizeSpinEditor)).BeginInit();
+            this.canSettingsTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.indicatorTabs)).BeginInit();
+            this.indicatorTabs.SuspendLayout();
+            this.AlarmPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PowerCanCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CanBaudCombo.Properties)).BeginInit();
+            this.SchedulePage.SuspendLayout();
+            this.LevelPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ioTabs)).BeginInit();
+            this.ioTabs.SuspendLayout();
+            this.TemperaturePage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sensorTabs)).BeginInit();
+            this.sensorTabs.SuspendLayout();
+            this.SensorAPage.SuspendLayout();
+            this.PowerPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.VehicleDistanceCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpeedFieldCombo.Properties)).BeginInit();
+            this.SensorBPage.SuspendLayout();
+            this.DevicePage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.StatusTypeGroup.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SendStatusCheck.Properties)).BeginInit();
+            this.ManualPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.AlertIntervalSpin.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AlertIButtonCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DeleteTasksCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DeletePostsCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ShutdownCheck.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LockTypeCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LockPasswordEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainSplitter)).BeginInit();
+            this.mainSplitter.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.deviceGroup)).BeginInit();
+            this.deviceGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogList)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // serialPort
+            // 
+            this.serialPort.BaudRate = 250000;
+            this.serialPort.ReadTimeout = 10000;
+            // 
+            // pollTimer
+            // 
+            this.pollTimer.Interval = 1;
+            this.pollTimer.Tick += new System.EventHandler(this.OnRefreshClick);
+            // 
+            // mainTabs
+            // 
+            this.mainTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainTabs.Location = new System.Drawing.Point(0, 23);
+            this.mainTabs.Name = "mainTabs";
+            this.mainTabs.SelectedTabPage = this.GeneralPage;
+            this.mainTabs.Size = new System.Drawing.Size(535, 391);
+            this.mainTabs.TabIndex = 0;
+            this.mainTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.GeneralPage,
+            this.ChannelPage,
+            this.AdvancedPage,
+            this.ScanPage,
+            this.cabinetTab,
+            this.rs232Tab,
+            this.tabloMainTab,
+            this.canSettingsTab,
+            this.LevelPage,
+            this.DevicePage,
+            this.ManualPage});
+            // 
+            // GeneralPage
+            // 
+            this.GeneralPage.Controls.Add(this.portGroup);
+            this.GeneralPage.Controls.Add(this.gprsGroup);
+            this.GeneralPage.Controls.Add(this.ioGroup);
+            this.GeneralPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.computer;
+            this.GeneralPage.Name = "GeneralPage";
+            this.GeneralPage.Size = new System.Drawing.Size(530, 366);
+            this.GeneralPage.Text = "Hauptprogramm";
+            // 
+            // portGroup
+            // 
+            this.portGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.portGroup.Controls.Add(this.ServerUrlEdit);
+            this.portGroup.Controls.Add(this.ServerPortEdit);
+            this.portGroup.Controls.Add(this.pinLabel);
+            this.portGroup.Controls.Add(this.portLabel);
+            this.portGroup.Location = new System.Drawing.Point(292, 240);
+            this.portGroup.Name = "portGroup";
+            this.portGroup.Size = new System.Drawing.Size(229, 123);
+            this.portGroup.TabIndex = 2;
+            this.portGroup.Text = "Aktuelle Tagesfahrt";
+            // 
+            // ServerUrlEdit
+            // 
+            this.ServerUrlEdit.EditValue = "00:12:08";
+            this.ServerUrlEdit.Location = new System.Drawing.Point(80, 49);
+            this.ServerUrlEdit.Name = "ServerUrlEdit";
+            this.ServerUrlEdit.Size = new System.Drawing.Size(132, 23);
+            this.ServerUrlEdit.TabIndex = 3;
+            // 
+            // ServerPortEdit
+            // 
+            this.ServerPortEdit.EditValue = "T1t:23:45T2t:N1t:23:45N2tT1S:2SzN1S:2SzN2S";
+            this.ServerPortEdit.Location = new System.Drawing.Point(80, 20);
+            this.ServerPortEdit.Name = "ServerPortEdit";
+            this.ServerPortEdit.Properties.Mask.EditMask = "(?:[0-1]+?[0-9]+?):((?:[0-5]+?[0-9]+?))";
+            this.ServerPortEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ServerPortEdit.Size = new System.Drawing.Size(132, 23);
+            this.ServerPortEdit.TabIndex = 2;
+            // 
+            // pinLabel
+            // 
+            this.pinLabel.Appearance.Options.UseTextOptions = true;
+            this.pinLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.pinLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.pinLabel.Location = new System.Drawing.Point(5, 52);
+            this.pinLabel.Name = "pinLabel";
+            this.pinLabel.Size = new System.Drawing.Size(68, 17);
+            this.pinLabel.TabIndex = 1;
+            this.pinLabel.Text = "in Stunden";
+            // 
+            // portLabel
+            // 
+            this.portLabel.Appearance.Options.UseTextOptions = true;
+            this.portLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.portLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.portLabel.Location = new System.Drawing.Point(11, 23);
+            this.portLabel.Name = "portLabel";
+            this.portLabel.Size = new System.Drawing.Size(62, 17);
+            this.portLabel.TabIndex = 0;
+            this.portLabel.Text = "mit Pausen";
+            // 
+            // gprsGroup
+            // 
+            this.gprsGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gprsGroup.Controls.Add(this.LoadLocYandexCheck);
+            this.gprsGroup.Controls.Add(this.docLink);
+            this.gprsGroup.Controls.Add(this.YandexKeyEdit);
+            this.gprsGroup.Controls.Add(this.LoadGsmLocCheck);
+            this.gprsGroup.Controls.Add(this.LoadRouteCheck);
+            this.gprsGroup.Controls.Add(this.LoadTileCheck);
+            this.gprsGroup.Controls.Add(this.UseGsmCheck);
+            this.gprsGroup.Controls.Add(this.GsmCheck);
+            this.gprsGroup.Location = new System.Drawing.Point(292, 115);
+            this.gprsGroup.Name = "gprsGroup";
+            this.gprsGroup.Size = new System.Drawing.Size(229, 119);
+            this.gprsGroup.TabIndex = 1;
+            this.gprsGroup.Text = "Optionen";
+            // 
+            // LoadLocYandexCheck
+            // 
+            this.LoadLocYandexCheck.Location = new System.Drawing.Point(5, 87);
+            this.LoadLocYandexCheck.MenuManager = this.barManager;
+            this.LoadLocYandexCheck.Name = "LoadLocYandexCheck";
+            this.LoadLocYandexCheck.Properties.Caption = "EnableButtons";
+            this.LoadLocYandexCheck.Size = new System.Drawing.Size(217, 19);
+            this.LoadLocYandexCheck.TabIndex = 7;
+            this.LoadLocYandexCheck.CheckedChanged += new System.EventHandler(this.OnLoadLocYandexChanged);
+            // 
+            // barManager
+            // 
+            this.barManager.AllowShowToolbarsPopup = false;
+            this.barManager.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.mainBar});
+            this.barManager.DockControls.Add(this.dockTop);
+            this.barManager.DockControls.Add(this.dockBottom);
+            this.barManager.DockControls.Add(this.dockLeft);
+            this.barManager.DockControls.Add(this.dockRight);
+            this.barManager.Form = this;
+            this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.settingsMenu,
+            this.russianCheckItem,
+            this.englishCheckItem,
+            this.fileMenu,
+            this.exitItem,
+            this.saveItem,
+            this.loadItem,
+            this.aboutItem});
+            this.barManager.MainMenu = this.mainBar;
+            this.barManager.MaxItemId = 17;
+            // 
+            // mainBar
+            // 
+            this.mainBar.BarName = "Hauptmenü";
+            this.mainBar.DockCol = 0;
+            this.mainBar.DockRow = 0;
+            this.mainBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.mainBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.settingsMenu),
+            new DevExpress.XtraBars.LinkPersistInfo(this.fileMenu)});
+            this.mainBar.OptionsBar.AllowQuickCustomization = false;
+            this.mainBar.OptionsBar.AutoPopupMode = ((DevExpress.XtraBars.BarAutoPopupMode)((DevExpress.XtraBars.BarAutoPopupMode.Popup | DevExpress.XtraBars.BarAutoPopupMode.Toolbar)));
+            this.mainBar.OptionsBar.DisableClose = true;
+            this.mainBar.OptionsBar.DisableCustomization = true;
+            this.mainBar.OptionsBar.DrawBorder = false;
+            this.mainBar.OptionsBar.DrawDragBorder = false;
+            this.mainBar.OptionsBar.MultiLine = true;
+            this.mainBar.OptionsBar.UseWholeRow = true;
+            this.mainBar.Text = "Hauptmenü";
+            // 
+            // settingsMenu
+            // 
+            this.settingsMenu.Caption = "Optionen";
+            this.settingsMenu.Id = 0;
+            this.settingsMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.russianCheckItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.englishCheckItem)});
+            this.settingsMenu.Name = "settingsMenu";
+            // 
+            // russianCheckItem
+            // 
+            this.russianCheckItem.BindableChecked = true;
+            this.russianCheckItem.Caption = "Animationen";
+            this.russianCheckItem.Checked = true;
+            this.russianCheckItem.CloseSubMenuOnClick = false;
+            this.russianCheckItem.GroupIndex = 1;
+            this.russianCheckItem.Id = 3;
+            this.russianCheckItem.Name = "russianCheckItem";
+            this.russianCheckItem.Tag = 0;
+            // 
+            // englishCheckItem
+            // 
+            this.englishCheckItem.Caption = "Topmost";
+            this.englishCheckItem.CloseSubMenuOnClick = false;
+            this.englishCheckItem.GroupIndex = 1;
+            this.englishCheckItem.Id = 6;
+            this.englishCheckItem.Name = "englishCheckItem";
+            this.englishCheckItem.Tag = 1;
+            // 
+            // fileMenu
+            // 
+            this.fileMenu.Caption = "Hilfe";
+            this.fileMenu.Id = 7;
+            this.fileMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.exitItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.saveItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.loadItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.aboutItem, true)});
+            this.fileMenu.Name = "fileMenu";
+            // 
+            // exitItem
+            // 
+            this.exitItem.Caption = "Readme";
+            this.exitItem.Id = 8;
+            this.exitItem.Name = "exitItem";
+            this.exitItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSendClick);
+            // 
+            // saveItem
+            // 
+            this.saveItem.Caption = "Kurzanleitung Einrichtung";
+            this.saveItem.Id = 12;
+            this.saveItem.Name = "saveItem";
+            this.saveItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPollClick);
+            // 
+            // loadItem
+            // 
+            this.loadItem.Caption = "Erweitertes Handbuch";
+            this.loadItem.Enabled = false;
+            this.loadItem.Id = 14;
+            this.loadItem.Name = "loadItem";
+            this.loadItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnStopClick);
+            // 
+            // aboutItem
+            // 
+            this.aboutItem.Caption = "Über Norravio-Config";
+            this.aboutItem.Id = 16;
+            this.aboutItem.Name = "aboutItem";
+            this.aboutItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnConfigClick);
+            // 
+            // dockTop
+            // 
+            this.dockTop.CausesValidation = false;
+            this.dockTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dockTop.Location = new System.Drawing.Point(0, 0);
+            this.dockTop.Manager = this.barManager;
+            this.dockTop.Size = new System.Drawing.Size(535, 23);
+            // 
+            // dockBottom
+            // 
+            this.dockBottom.CausesValidation = false;
+            this.dockBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.dockBottom.Location = new System.Drawing.Point(0, 415);
+            this.dockBottom.Manager = this.barManager;
+            this.dockBottom.Size = new System.Drawing.Size(535, 0);
+            // 
+            // dockLeft
+            // 
+            this.dockLeft.CausesValidation = false;
+            this.dockLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.dockLeft.Location = new System.Drawing.Point(0, 23);
+            this.dockLeft.Manager = this.barManager;
+            this.dockLeft.Size = new System.Drawing.Size(0, 392);
+            // 
+            // dockRight
+            // 
+            this.dockRight.CausesValidation = false;
+            this.dockRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.dockRight.Location = new System.Drawing.Point(535, 23);
+            this.dockRight.Manager = this.barManager;
+            this.dockRight.Size = new System.Drawing.Size(0, 392);
+            // 
+            // docLink
+            // 
+            this.docLink.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.docLink.Location = new System.Drawing.Point(5, 20);
+            this.docLink.Name = "docLink";
+            this.docLink.Size = new System.Drawing.Size(137, 19);
+            this.docLink.TabIndex = 5;
+            this.docLink.Text = "GrblHal Dokumentation";
+            this.docLink.HyperlinkClick += new DevExpress.Utils.HyperlinkClickEventHandler(this.OnLinkClicked);
+            // 
+            // YandexKeyEdit
+            // 
+            this.YandexKeyEdit.Enabled = false;
+            this.YandexKeyEdit.Location = new System.Drawing.Point(151, 87);
+            this.YandexKeyEdit.MenuManager = this.barManager;
+            this.YandexKeyEdit.Name = "YandexKeyEdit";
+            this.YandexKeyEdit.Size = new System.Drawing.Size(71, 23);
+            this.YandexKeyEdit.TabIndex = 4;
+            // 
+            // LoadGsmLocCheck
+            // 
+            this.LoadGsmLocCheck.Location = new System.Drawing.Point(5, 68);
+            this.LoadGsmLocCheck.MenuManager = this.barManager;
+            this.LoadGsmLocCheck.Name = "LoadGsmLocCheck";
+            this.LoadGsmLocCheck.Properties.Caption = "Three Button Interface";
+            this.LoadGsmLocCheck.Size = new System.Drawing.Size(188, 19);
+            this.LoadGsmLocCheck.TabIndex = 3;
+            this.LoadGsmLocCheck.CheckedChanged += new System.EventHandler(this.OnLoadGsmLocChanged);
+            // 
+            // LoadRouteCheck
+            // 
+            this.LoadRouteCheck.EditValue = true;
+            this.LoadRouteCheck.Location = new System.Drawing.Point(5, 48);
+            this.LoadRouteCheck.MenuManager = this.barManager;
+            this.LoadRouteCheck.Name = "LoadRouteCheck";
+            this.LoadRouteCheck.Properties.Caption = "Learning Active";
+            this.LoadRouteCheck.Size = new System.Drawing.Size(129, 19);
+            this.LoadRouteCheck.TabIndex = 2;
+            // 
+            // LoadTileCheck
+            // 
+            this.LoadTileCheck.EditValue = false;
+            this.LoadTileCheck.Location = new System.Drawing.Point(153, 48);
+            this.LoadTileCheck.MenuManager = this.barManager;
+            this.LoadTileCheck.Name = "LoadTileCheck";
+            this.LoadTileCheck.Properties.Caption = "Puncher";
+            this.LoadTileCheck.Size = new System.Drawing.Size(69, 19);
+            this.LoadTileCheck.TabIndex = 1;
+            // 
+            // UseGsmCheck
+            // 
+            this.UseGsmCheck.EditValue = false;
+            this.UseGsmCheck.Location = new System.Drawing.Point(106, 28);
+            this.UseGsmCheck.Name = "UseGsmCheck";
+            this.UseGsmCheck.Properties.Caption = "Vario";
+            this.UseGsmCheck.Size = new System.Drawing.Size(116, 19);
+            this.UseGsmCheck.TabIndex = 0;
+            // 
+            // GsmCheck
+            // 
+            this.GsmCheck.EditValue = false;
+            this.GsmCheck.Location = new System.Drawing.Point(5, 28);
+            this.GsmCheck.Name = "GsmCheck";
+            this.GsmCheck.Properties.Caption = "Liquid Dispenser";
+            this.GsmCheck.Size = new System.Drawing.Size(120, 19);
+            this.GsmCheck.TabIndex = 1;
+            this.GsmCheck.CheckedChanged += new System.EventHandler(this.OnGsmCheckChanged);
+            // 
+            // ioGroup
+            // 
+            this.ioGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ioGroup.Controls.Add(this.ApnEdit);
+            this.ioGroup.Controls.Add(this.postsLabel);
+            this.ioGroup.Controls.Add(this.NameEdit);
+            this.ioGroup.Controls.Add(this.dataLabel);
+            this.ioGroup.Controls.Add(this.PasswordEdit);
+            this.ioGroup.Controls.Add(this.gsmLabel);
+            this.ioGroup.Controls.Add(this.PinEdit);
+            this.ioGroup.Controls.Add(this.urlLabel);
+            this.ioGroup.Location = new System.Drawing.Point(292, 3);
+            this.ioGroup.Name = "ioGroup";
+            this.ioGroup.Size = new System.Drawing.Size(229, 109);
+            this.ioGroup.TabIndex = 3;
+            this.ioGroup.Text = "Informationen";
+            // 
+            // ApnEdit
+            // 
+            this.ApnEdit.EditValue = "M 0/0";
+            this.ApnEdit.Location = new System.Drawing.Point(80, 82);
+            this.ApnEdit.Name = "ApnEdit";
+            this.ApnEdit.Size = new System.Drawing.Size(144, 20);
+            this.ApnEdit.TabIndex = 7;
+            // 
+            // postsLabel
+            // 
+            this.postsLabel.Location = new System.Drawing.Point(12, 80);
+            this.postsLabel.Name = "postsLabel";
+            this.postsLabel.Size = new System.Drawing.Size(59, 13);
+            this.postsLabel.TabIndex = 6;
+            this.postsLabel.Text = "Mähroboter";
+            // 
+            // NameEdit
+            // 
+            this.NameEdit.EditValue = "G0";
+            this.NameEdit.Location = new System.Drawing.Point(80, 55);
+            this.NameEdit.Name = "NameEdit";
+            this.NameEdit.Size = new System.Drawing.Size(144, 20);
+            this.NameEdit.TabIndex = 5;
+            // 
+            // dataLabel
+            // 
+            this.dataLabel.Appearance.Options.UseTextOptions = true;
+            this.dataLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.dataLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.dataLabel.Location = new System.Drawing.Point(9, 56);
+            this.dataLabel.Name = "dataLabel";
+            this.dataLabel.Size = new System.Drawing.Size(65, 13);
+            this.dataLabel.TabIndex = 4;
+            this.dataLabel.Text = "Bewegung";
+            // 
+            // PasswordEdit
+            // 
+            this.PasswordEdit.EditValue = "G0";
+            this.PasswordEdit.Location = new System.Drawing.Point(80, 29);
+            this.PasswordEdit.Name = "PasswordEdit";
+            this.PasswordEdit.Size = new System.Drawing.Size(144, 20);
+            this.PasswordEdit.TabIndex = 3;
+            // 
+            // gsmLabel
+            // 
+            this.gsmLabel.Appearance.Options.UseTextOptions = true;
+            this.gsmLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.gsmLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.gsmLabel.Location = new System.Drawing.Point(12, 30);
+            this.gsmLabel.Name = "gsmLabel";
+            this.gsmLabel.Size = new System.Drawing.Size(62, 13);
+            this.gsmLabel.TabIndex = 2;
+            this.gsmLabel.Text = "Firmware";
+            // 
+            // PinEdit
+            // 
+            this.PinEdit.EditValue = "9999";
+            this.PinEdit.Location = new System.Drawing.Point(80, 3);
+            this.PinEdit.Name = "PinEdit";
+            this.PinEdit.Properties.Mask.EditMask = "9999";
+            this.PinEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.PinEdit.Properties.MaxLength = 11;
+            this.PinEdit.Size = new System.Drawing.Size(144, 20);
+            this.PinEdit.TabIndex = 1;
+            // 
+            // urlLabel
+            // 
+            this.urlLabel.Location = new System.Drawing.Point(43, 5);
+            this.urlLabel.Name = "urlLabel";
+            this.urlLabel.Size = new System.Drawing.Size(28, 13);
+            this.urlLabel.TabIndex = 0;
+            this.urlLabel.Text = "Build";
+            // 
+            // ChannelPage
+            // 
+            this.ChannelPage.Controls.Add(this.OutputCallCheck);
+            this.ChannelPage.Controls.Add(this.PhoneGrid);
+            this.ChannelPage.Controls.Add(this.RandomNumberCheck);
+            this.ChannelPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.sound;
+            this.ChannelPage.Name = "ChannelPage";
+            this.ChannelPage.Size = new System.Drawing.Size(530, 366);
+            this.ChannelPage.Text = "Töntöffnungen";
+            // 
+            // OutputCallCheck
+            // 
+            this.OutputCallCheck.Location = new System.Drawing.Point(212, 3);
+            this.OutputCallCheck.Name = "OutputCallCheck";
+            this.OutputCallCheck.Properties.Caption = "Töntöffnungen vertauscht";
+            this.OutputCallCheck.Size = new System.Drawing.Size(184, 19);
+            this.OutputCallCheck.TabIndex = 6;
+            this.OutputCallCheck.CheckedChanged += new System.EventHandler(this.OnOutputCallChanged);
+            // 
+            // PhoneGrid
+            // 
+            this.PhoneGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.PhoneGrid.DataSource = this.PhoneBinding;
+            this.PhoneGrid.Enabled = false;
+            this.PhoneGrid.Location = new System.Drawing.Point(3, 25);
+            this.PhoneGrid.MainView = this.PhoneGridView;
+            this.PhoneGrid.Name = "PhoneGrid";
+            this.PhoneGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.phoneEditor,
+            this.nameEditor,
+            this.checkEditor,
+            this.buttonEditor});
+            this.PhoneGrid.Size = new System.Drawing.Size(518, 366);
+            this.PhoneGrid.TabIndex = 5;
+            this.PhoneGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.PhoneGridView});
+            // 
+            // PhoneGridView
+            // 
+            this.PhoneGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.captionColumn,
+            this.nameColumn,
+            this.checkColumn});
+            this.PhoneGridView.GridControl = this.PhoneGrid;
+            this.PhoneGridView.Name = "PhoneGridView";
+            this.PhoneGridView.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.PhoneGridView.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.PhoneGridView.OptionsBehavior.EditorShowMode = DevExpress.Utils.EditorShowMode.MouseUp;
+            this.PhoneGridView.OptionsBehavior.FocusLeaveOnTab = true;
+            this.PhoneGridView.OptionsNavigation.UseTabKey = false;
+            this.PhoneGridView.OptionsSelection.MultiSelect = true;
+            this.PhoneGridView.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.PhoneGridView.OptionsView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
+            this.PhoneGridView.OptionsView.ShowGroupPanel = false;
+            this.PhoneGridView.OptionsView.ShowIndicator = false;
+            this.PhoneGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnPhoneGridKeyDown);
+            // 
+            // captionColumn
+            // 
+            this.captionColumn.Caption = "COM";
+            this.captionColumn.ColumnEdit = this.buttonEditor;
+            this.captionColumn.FieldName = "Column1";
+            this.captionColumn.Name = "captionColumn";
+            this.captionColumn.Visible = true;
+            this.captionColumn.VisibleIndex = 0;
+            this.captionColumn.Width = 108;
+            // 
+            // buttonEditor
+            // 
+            this.buttonEditor.AutoHeight = false;
+            this.buttonEditor.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
+            this.buttonEditor.Name = "buttonEditor";
+            this.buttonEditor.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnDeleteRowsClick);
+            // 
+            // nameColumn
+            // 
+            this.nameColumn.Caption = "Typ";
+            this.nameColumn.ColumnEdit = this.nameEditor;
+            this.nameColumn.FieldName = "Column2";
+            this.nameColumn.Name = "nameColumn";
+            this.nameColumn.Visible = true;
+            this.nameColumn.VisibleIndex = 1;
+            this.nameColumn.Width = 108;
+            // 
+            // nameEditor
+            // 
+            this.nameEditor.AutoHeight = false;
+            this.nameEditor.Name = "nameEditor";
+            this.nameEditor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitsOnlyKeyPress);
+            // 
+            // checkColumn
+            // 
+            this.checkColumn.Caption = "Invertiert";
+            this.checkColumn.ColumnEdit = this.checkEditor;
+            this.checkColumn.FieldName = "Column3";
+            this.checkColumn.Name = "checkColumn";
+            this.checkColumn.OptionsColumn.FixedWidth = true;
+            this.checkColumn.Width = 108;
+            // 
+            // checkEditor
+            // 
+            this.checkEditor.AutoHeight = false;
+            this.checkEditor.Name = "checkEditor";
+            // 
+            // phoneEditor
+            // 
+            this.phoneEditor.AutoHeight = false;
+            this.phoneEditor.Name = "phoneEditor";
+            this.phoneEditor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPressFilter);
+            // 
+            // RandomNumberCheck
+            // 
+            this.RandomNumberCheck.Enabled = false;
+            this.RandomNumberCheck.Location = new System.Drawing.Point(106, 3);
+            this.RandomNumberCheck.Name = "RandomNumberCheck";
+            this.RandomNumberCheck.Properties.Caption = "Stopp bei Füllstand";
+            this.RandomNumberCheck.Size = new System.Drawing.Size(100, 19);
+            this.RandomNumberCheck.TabIndex = 0;
+            // 
+            // AdvancedPage
+            // 
+            this.AdvancedPage.Controls.Add(this.LogCanCheck);
+            this.AdvancedPage.Controls.Add(this.logGpsExternalCheck);
+            this.AdvancedPage.Controls.Add(this.LogOneWireCheck);
+            this.AdvancedPage.Controls.Add(this.LogRs485Check);
+            this.AdvancedPage.Controls.Add(this.LogCallCheck);
+            this.AdvancedPage.Controls.Add(this.LogGsmCheck);
+            this.AdvancedPage.Controls.Add(this.LogGpsInsideCheck);
+            this.AdvancedPage.Controls.Add(this.LogPostsCheck);
+            this.AdvancedPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.app_options;
+            this.AdvancedPage.Name = "AdvancedPage";
+            this.AdvancedPage.Size = new System.Drawing.Size(530, 366);
+            this.AdvancedPage.Text = "Applikationseinstellungen";
+            // 
+            // LogCanCheck
+            // 
+            this.LogCanCheck.Location = new System.Drawing.Point(3, 213);
+            this.LogCanCheck.MenuManager = this.barManager;
+            this.LogCanCheck.Name = "LogCanCheck";
+            this.LogCanCheck.Properties.Caption = "Nockenkeil im Uhrzeigersinn verlaufend";
+            this.LogCanCheck.Size = new System.Drawing.Size(273, 19);
+            this.LogCanCheck.TabIndex = 2;
+            // 
+            // logGpsExternalCheck
+            // 
+            this.logGpsExternalCheck.Location = new System.Drawing.Point(3, 193);
+            this.logGpsExternalCheck.MenuManager = this.barManager;
+            this.logGpsExternalCheck.Name = "logGpsExternalCheck";
+            this.logGpsExternalCheck.Properties.Caption = "automatische Positionsregelung während der Fahrt ";
+            this.logGpsExternalCheck.Size = new System.Drawing.Size(317, 19);
+            this.logGpsExternalCheck.TabIndex = 1;
+            // 
+            // LogOneWireCheck
+            // 
+            this.LogOneWireCheck.Location = new System.Drawing.Point(3, 173);
+            this.LogOneWireCheck.MenuManager = this.barManager;
+            this.LogOneWireCheck.Name = "LogOneWireCheck";
+            this.LogOneWireCheck.Properties.Caption = "Startposition abwarten";
+            this.LogOneWireCheck.Size = new System.Drawing.Size(317, 19);
+            this.LogOneWireCheck.TabIndex = 1;
+            // 
+            // LogRs485Check
+            // 
+            this.LogRs485Check.Location = new System.Drawing.Point(3, 153);
+            this.LogRs485Check.MenuManager = this.barManager;
+            this.LogRs485Check.Name = "LogRs485Check";
+            this.LogRs485Check.Properties.Caption = "Steuerung an der Hacke ohne Mähwerk möglich (G85)";
+            this.LogRs485Check.Size = new System.Drawing.Size(317, 19);
+            this.LogRs485Check.TabIndex = 1;
+            // 
+            // LogCallCheck
+            // 
+            this.LogCallCheck.Location = new System.Drawing.Point(3, 133);
+            this.LogCallCheck.Name = "LogCallCheck";
+            this.LogCallCheck.Properties.Caption = "Abstand zur Nockenwalze anpassen";
+            this.LogCallCheck.Size = new System.Drawing.Size(317, 19);
+            this.LogCallCheck.TabIndex = 1;
+            // 
+            // LogGsmCheck
+            // 
+            this.LogGsmCheck.Location = new System.Drawing.Point(3, 113);
+            this.LogGsmCheck.Name = "LogGsmCheck";
+            this.LogGsmCheck.Properties.Caption = "Keine Spülung bei APC/STP";
+            this.LogGsmCheck.Size = new System.Drawing.Size(317, 19);
+            this.LogGsmCheck.TabIndex = 1;
+            // 
+            // LogGpsInsideCheck
+            // 
+            this.LogGpsInsideCheck.Location = new System.Drawing.Point(3, 93);
+            this.LogGpsInsideCheck.Name = "LogGpsInsideCheck";
+            this.LogGpsInsideCheck.Properties.Caption = "Puncher für Vario invertiert";
+            this.LogGpsInsideCheck.Size = new System.Drawing.Size(317, 19);
+            this.LogGpsInsideCheck.TabIndex = 1;
+            // 
+            // LogPostsCheck
+            // 
+            this.LogPostsCheck.Location = new System.Drawing.Point(3, 73);
+            this.LogPostsCheck.Name = "LogPostsCheck";
+            this.LogPostsCheck.Properties.Caption = "Flüssigkeitsbereitstellung immer abwarten";
+            this.LogPostsCheck.Size = new System.Drawing.Size(317, 19);
+            this.LogPostsCheck.TabIndex = 1;
+            // 
+            // ScanPage
+            // 
+            this.ScanPage.Controls.Add(this.SettingsTabs);
+            this.ScanPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.app_preferences;
+            this.ScanPage.Name = "ScanPage";
+            this.ScanPage.Size = new System.Drawing.Size(530, 366);
+            this.ScanPage.Text = "Debug";
+            // 
+            // SettingsTabs
+            // 
+            this.SettingsTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SettingsTabs.Location = new System.Drawing.Point(0, 0);
+            this.SettingsTabs.Name = "SettingsTabs";
+            this.SettingsTabs.SelectedTabPage = this.ConfigPage;
+            this.SettingsTabs.Size = new System.Drawing.Size(530, 366);
+            this.SettingsTabs.TabIndex = 0;
+            this.SettingsTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.ConfigPage,
+            this.SensorPage,
+            this.LogPage,
+            this.OptionsPage,
+            this.NetworkPage,
+            this.phoneBookTab,
+            this.tabletsTab,
+            this.maintenanceTab,
+            this.sensorsExtraTab});
+            // 
+            // ConfigPage
+            // 
+            this.ConfigPage.Controls.Add(this.logPanelOne);
+            this.ConfigPage.Name = "ConfigPage";
+            this.ConfigPage.Size = new System.Drawing.Size(528, 340);
+            this.ConfigPage.Text = "Mähwerk";
+            // 
+            // logPanelOne
+            // 
+            this.logPanelOne.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelOne.Location = new System.Drawing.Point(0, 0);
+            this.logPanelOne.Name = "logPanelOne";
+            this.logPanelOne.Size = new System.Drawing.Size(528, 340);
+            this.logPanelOne.TabIndex = 0;
+            // 
+            // SensorPage
+            // 
+            this.SensorPage.Controls.Add(this.logPanelTwo);
+            this.SensorPage.Name = "SensorPage";
+            this.SensorPage.Size = new System.Drawing.Size(528, 340);
+            this.SensorPage.Text = "Ladestation";
+            // 
+            // logPanelTwo
+            // 
+            this.logPanelTwo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelTwo.Location = new System.Drawing.Point(0, 0);
+            this.logPanelTwo.Name = "logPanelTwo";
+            this.logPanelTwo.Size = new System.Drawing.Size(528, 340);
+            this.logPanelTwo.TabIndex = 2;
+            // 
+            // LogPage
+            // 
+            this.LogPage.Controls.Add(this.logPanelThree);
+            this.LogPage.Name = "LogPage";
+            this.LogPage.Size = new System.Drawing.Size(528, 340);
+            this.LogPage.Text = "Detector";
+            // 
+            // logPanelThree
+            // 
+            this.logPanelThree.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelThree.Location = new System.Drawing.Point(0, 0);
+            this.logPanelThree.Name = "logPanelThree";
+            this.logPanelThree.Size = new System.Drawing.Size(528, 340);
+            this.logPanelThree.TabIndex = 1;
+            // 
+            // OptionsPage
+            // 
+            this.OptionsPage.Controls.Add(this.logPanelFour);
+            this.OptionsPage.Name = "OptionsPage";
+            this.OptionsPage.Size = new System.Drawing.Size(528, 340);
+            this.OptionsPage.Text = "Pumpe";
+            // 
+            // logPanelFour
+            // 
+            this.logPanelFour.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelFour.Location = new System.Drawing.Point(0, 0);
+            this.logPanelFour.Name = "logPanelFour";
+            this.logPanelFour.Size = new System.Drawing.Size(528, 340);
+            this.logPanelFour.TabIndex = 2;
+            // 
+            // NetworkPage
+            // 
+            this.NetworkPage.Controls.Add(this.logPanelEight);
+            this.NetworkPage.Name = "NetworkPage";
+            this.NetworkPage.Size = new System.Drawing.Size(528, 340);
+            this.NetworkPage.Text = "Dispenser";
+            // 
+            // logPanelEight
+            // 
+            this.logPanelEight.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelEight.Location = new System.Drawing.Point(0, 0);
+            this.logPanelEight.Name = "logPanelEight";
+            this.logPanelEight.Size = new System.Drawing.Size(528, 340);
+            this.logPanelEight.TabIndex = 0;
+            // 
+            // phoneBookTab
+            // 
+            this.phoneBookTab.Controls.Add(this.logPanelFive);
+            this.phoneBookTab.Name = "phoneBookTab";
+            this.phoneBookTab.Size = new System.Drawing.Size(528, 340);
+            this.phoneBookTab.Text = "Lift";
+            // 
+            // logPanelFive
+            // 
+            this.logPanelFive.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelFive.Location = new System.Drawing.Point(0, 0);
+            this.logPanelFive.Name = "logPanelFive";
+            this.logPanelFive.Size = new System.Drawing.Size(528, 340);
+            this.logPanelFive.TabIndex = 0;
+            // 
+            // tabletsTab
+            // 
+            this.tabletsTab.Controls.Add(this.logPanelSix);
+            this.tabletsTab.Name = "tabletsTab";
+            this.tabletsTab.Size = new System.Drawing.Size(528, 340);
+            this.tabletsTab.Text = "Schnidage";
+            // 
+            // logPanelSix
+            // 
+            this.logPanelSix.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelSix.Location = new System.Drawing.Point(0, 0);
+            this.logPanelSix.Name = "logPanelSix";
+            this.logPanelSix.Size = new System.Drawing.Size(528, 340);
+            this.logPanelSix.TabIndex = 0;
+            // 
+            // maintenanceTab
+            // 
+            this.maintenanceTab.Controls.Add(this.logPanelSeven);
+            this.maintenanceTab.Name = "maintenanceTab";
+            this.maintenanceTab.Size = new System.Drawing.Size(528, 340);
+            this.maintenanceTab.Text = "Tacho";
+            // 
+            // logPanelSeven
+            // 
+            this.logPanelSeven.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelSeven.Location = new System.Drawing.Point(0, 0);
+            this.logPanelSeven.Name = "logPanelSeven";
+            this.logPanelSeven.Size = new System.Drawing.Size(528, 340);
+            this.logPanelSeven.TabIndex = 2;
+            // 
+            // sensorsExtraTab
+            // 
+            this.sensorsExtraTab.Controls.Add(this.logPanelNine);
+            this.sensorsExtraTab.Name = "sensorsExtraTab";
+            this.sensorsExtraTab.Size = new System.Drawing.Size(528, 340);
+            this.sensorsExtraTab.Text = "Aux1";
+            // 
+            // logPanelNine
+            // 
+            this.logPanelNine.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.logPanelNine.Location = new System.Drawing.Point(0, 0);
+            this.logPanelNine.Name = "logPanelNine";
+            this.logPanelNine.Size = new System.Drawing.Size(528, 340);
+            this.logPanelNine.TabIndex = 0;
+            // 
+            // cabinetTab
+            // 
+            this.cabinetTab.Controls.Add(this.cabinetTabs);
+            this.cabinetTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
+            this.cabinetTab.Name = "cabinetTab";
+            this.cabinetTab.Size = new System.Drawing.Size(530, 366);
+            this.cabinetTab.Text = "Periphäriegeräte";
+            // 
+            // cabinetTabs
+            // 
+            this.cabinetTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cabinetTabs.Location = new System.Drawing.Point(0, 0);
+            this.cabinetTabs.Name = "cabinetTabs";
+            this.cabinetTabs.SelectedTabPage = this.ButtonPage;
+            this.cabinetTabs.Size = new System.Drawing.Size(530, 366);
+            this.cabinetTabs.TabIndex = 0;
+            this.cabinetTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.ButtonPage,
+            this.RelayPage});
+            // 
+            // ButtonPage
+            // 
+            this.ButtonPage.Controls.Add(this.oneWireFour);
+            this.ButtonPage.Controls.Add(this.oneWireFive);
+            this.ButtonPage.Controls.Add(this.oneWireSix);
+            this.ButtonPage.Controls.Add(this.oneWireSeven);
+            this.ButtonPage.Controls.Add(this.oneWireEight);
+            this.ButtonPage.Controls.Add(this.oneWireThree);
+            this.ButtonPage.Controls.Add(this.oneWireTwo);
+            this.ButtonPage.Controls.Add(this.oneWireOne);
+            this.ButtonPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Thermometer_Full;
+            this.ButtonPage.Name = "ButtonPage";
+            this.ButtonPage.Size = new System.Drawing.Size(527, 340);
+            this.ButtonPage.Text = "DS18B20 Bus";
+            // 
+            // oneWireFour
+            // 
+            this.oneWireFour.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireFour.Location = new System.Drawing.Point(3, 3);
+            this.oneWireFour.Name = "oneWireFour";
+            this.oneWireFour.Size = new System.Drawing.Size(255, 79);
+            this.oneWireFour.TabIndex = 3;
+            // 
+            // oneWireFive
+            // 
+            this.oneWireFive.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireFive.Location = new System.Drawing.Point(264, 3);
+            this.oneWireFive.Name = "oneWireFive";
+            this.oneWireFive.Size = new System.Drawing.Size(255, 79);
+            this.oneWireFive.TabIndex = 3;
+            // 
+            // oneWireSix
+            // 
+            this.oneWireSix.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireSix.Location = new System.Drawing.Point(3, 88);
+            this.oneWireSix.Name = "oneWireSix";
+            this.oneWireSix.Size = new System.Drawing.Size(255, 79);
+            this.oneWireSix.TabIndex = 3;
+            // 
+            // oneWireSeven
+            // 
+            this.oneWireSeven.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireSeven.Location = new System.Drawing.Point(264, 88);
+            this.oneWireSeven.Name = "oneWireSeven";
+            this.oneWireSeven.Size = new System.Drawing.Size(255, 79);
+            this.oneWireSeven.TabIndex = 3;
+            // 
+            // oneWireEight
+            // 
+            this.oneWireEight.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireEight.Location = new System.Drawing.Point(3, 173);
+            this.oneWireEight.Name = "oneWireEight";
+            this.oneWireEight.Size = new System.Drawing.Size(255, 79);
+            this.oneWireEight.TabIndex = 3;
+            // 
+            // oneWireThree
+            // 
+            this.oneWireThree.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireThree.Location = new System.Drawing.Point(264, 173);
+            this.oneWireThree.Name = "oneWireThree";
+            this.oneWireThree.Size = new System.Drawing.Size(255, 79);
+            this.oneWireThree.TabIndex = 3;
+            // 
+            // oneWireTwo
+            // 
+            this.oneWireTwo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireTwo.Location = new System.Drawing.Point(3, 258);
+            this.oneWireTwo.Name = "oneWireTwo";
+            this.oneWireTwo.Size = new System.Drawing.Size(255, 79);
+            this.oneWireTwo.TabIndex = 3;
+            // 
+            // oneWireOne
+            // 
+            this.oneWireOne.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.oneWireOne.Location = new System.Drawing.Point(264, 258);
+            this.oneWireOne.Name = "oneWireOne";
+            this.oneWireOne.Size = new System.Drawing.Size(255, 79);
+            this.oneWireOne.TabIndex = 3;
+            // 
+            // RelayPage
+            // 
+            this.RelayPage.Controls.Add(this.iButtonOne);
+            this.RelayPage.Controls.Add(this.iButtonTwo);
+            this.RelayPage.Controls.Add(this.iButtonThree);
+            this.RelayPage.Controls.Add(this.iButtonFour);
+            this.RelayPage.Controls.Add(this.ReadAnyIButtonCheck);
+            this.RelayPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.id;
+            this.RelayPage.Name = "RelayPage";
+            this.RelayPage.Size = new System.Drawing.Size(527, 340);
+            this.RelayPage.Text = "iButton Bus";
+            // 
+            // iButtonOne
+            // 
+            this.iButtonOne.Location = new System.Drawing.Point(3, 3);
+            this.iButtonOne.Name = "iButtonOne";
+            this.iButtonOne.Size = new System.Drawing.Size(400, 57);
+            this.iButtonOne.TabIndex = 2;
+            // 
+            // iButtonTwo
+            // 
+            this.iButtonTwo.Location = new System.Drawing.Point(3, 66);
+            this.iButtonTwo.Name = "iButtonTwo";
+            this.iButtonTwo.Size = new System.Drawing.Size(400, 57);
+            this.iButtonTwo.TabIndex = 2;
+            // 
+            // iButtonThree
+            // 
+            this.iButtonThree.Location = new System.Drawing.Point(3, 129);
+            this.iButtonThree.Name = "iButtonThree";
+            this.iButtonThree.Size = new System.Drawing.Size(400, 57);
+            this.iButtonThree.TabIndex = 2;
+            // 
+            // iButtonFour
+            // 
+            this.iButtonFour.Location = new System.Drawing.Point(3, 192);
+            this.iButtonFour.Name = "iButtonFour";
+            this.iButtonFour.Size = new System.Drawing.Size(400, 57);
+            this.iButtonFour.TabIndex = 2;
+            // 
+            // ReadAnyIButtonCheck
+            // 
+            this.ReadAnyIButtonCheck.Location = new System.Drawing.Point(3, 255);
+            this.ReadAnyIButtonCheck.MenuManager = this.barManager;
+            this.ReadAnyIButtonCheck.Name = "ReadAnyIButtonCheck";
+            this.ReadAnyIButtonCheck.Properties.Caption = "Enable Write Scratchpad Command";
+            this.ReadAnyIButtonCheck.Size = new System.Drawing.Size(384, 19);
+            this.ReadAnyIButtonCheck.TabIndex = 3;
+            this.ReadAnyIButtonCheck.CheckedChanged += new System.EventHandler(this.OnEnableChecked);
+            // 
+            // rs232Tab
+            // 
+            this.rs232Tab.Controls.Add(this.formatLabel);
+            this.rs232Tab.Controls.Add(this.Rs232FormatCombo);
+            this.rs232Tab.Controls.Add(this.baudRateLabel);
+            this.rs232Tab.Controls.Add(this.Rs232BaudCombo);
+            this.rs232Tab.Controls.Add(this.modeLabel2);
+            this.rs232Tab.Controls.Add(this.Rs232ModeGroup);
+            this.rs232Tab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
+            this.rs232Tab.Name = "rs232Tab";
+            this.rs232Tab.Size = new System.Drawing.Size(530, 366);
+            this.rs232Tab.Text = "Schnittstelle";
+            // 
+            // formatLabel
+            // 
+            this.formatLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.formatLabel.Location = new System.Drawing.Point(3, 75);
+            this.formatLabel.Name = "formatLabel";
+            this.formatLabel.Size = new System.Drawing.Size(176, 13);
+            this.formatLabel.TabIndex = 0;
+            this.formatLabel.Text = "Baudrate COM1 (RPi/Bluetooth)";
+            // 
+            // Rs232FormatCombo
+            // 
+            this.Rs232FormatCombo.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.Rs232FormatCombo.EditValue = "(verwendeter COM-Port)";
+            this.Rs232FormatCombo.Location = new System.Drawing.Point(182, 72);
+            this.Rs232FormatCombo.MenuManager = this.barManager;
+            this.Rs232FormatCombo.Name = "Rs232FormatCombo";
+            this.Rs232FormatCombo.Properties.Appearance.ForeColor = global::System.Drawing.Color.Red;
+            this.Rs232FormatCombo.Properties.Appearance.Options.UseForeColor = true;
+            this.Rs232FormatCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
+            this.Rs232FormatCombo.Properties.Items.AddRange(new object[] {
+            "(verwendeter COM-Port)",
+            "9600",
+            "115200",
+            "250000"});
+            this.Rs232FormatCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.Rs232FormatCombo.Size = new System.Drawing.Size(105, 23);
+            this.Rs232FormatCombo.TabIndex = 3;
+            // 
+            // baudRateLabel
+            // 
+            this.baudRateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.baudRateLabel.Location = new System.Drawing.Point(3, 104);
+            this.baudRateLabel.Name = "baudRateLabel";
+            this.baudRateLabel.Size = new System.Drawing.Size(174, 13);
+            this.baudRateLabel.TabIndex = 0;
+            this.baudRateLabel.Text = "Baudrate COM2 (Tablet/Android)";
+            // 
+            // Rs232BaudCombo
+            // 
+            this.Rs232BaudCombo.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.Rs232BaudCombo.EditValue = 0;
+            this.Rs232BaudCombo.Location = new System.Drawing.Point(182, 101);
+            this.Rs232BaudCombo.MenuManager = this.barManager;
+            this.Rs232BaudCombo.Name = "Rs232BaudCombo";
+            this.Rs232BaudCombo.Properties.Appearance.ForeColor = global::System.Drawing.Color.Green;
+            this.Rs232BaudCombo.Properties.Appearance.Options.UseForeColor = true;
+            this.Rs232BaudCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
+            this.Rs232BaudCombo.Properties.DropDownRows = 8;
+            this.Rs232BaudCombo.Properties.Items.AddRange(new object[] {
+            "9600",
+            "19200",
+            "38400",
+            "57600",
+            "74880",
+            "115200",
+            "230400",
+            "250000"});
+            this.Rs232BaudCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.Rs232BaudCombo.Size = new System.Drawing.Size(105, 23);
+            this.Rs232BaudCombo.TabIndex = 3;
+            // 
+            // modeLabel2
+            // 
+            this.modeLabel2.Location = new System.Drawing.Point(3, 127);
+            this.modeLabel2.Name = "modeLabel2";
+            this.modeLabel2.Size = new System.Drawing.Size(29, 13);
+            this.modeLabel2.TabIndex = 0;
+            this.modeLabel2.Text = "Mode";
+            // 
+            // Rs232ModeGroup
+            // 
+            this.Rs232ModeGroup.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.Rs232ModeGroup.EditValue = 0;
+            this.Rs232ModeGroup.Location = new System.Drawing.Point(182, 124);
+            this.Rs232ModeGroup.MenuManager = this.barManager;
+            this.Rs232ModeGroup.Name = "Rs232ModeGroup";
+            this.Rs232ModeGroup.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "MOVE (with G95 feed)"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "DRIVE (free_speed, slow_feed)")});
+            this.Rs232ModeGroup.Size = new System.Drawing.Size(166, 55);
+            this.Rs232ModeGroup.TabIndex = 3;
+            // 
+            // tabloMainTab
+            // 
+            this.tabloMainTab.Controls.Add(this.tabloTabs);
+            this.tabloMainTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
+            this.tabloMainTab.Name = "tabloMainTab";
+            this.tabloMainTab.Size = new System.Drawing.Size(530, 366);
+            this.tabloMainTab.Text = "Linux";
+            // 
+            // tabloTabs
+            // 
+            this.tabloTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabloTabs.Location = new System.Drawing.Point(0, 0);
+            this.tabloTabs.Name = "tabloTabs";
+            this.tabloTabs.SelectedTabPage = this.TimePage;
+            this.tabloTabs.Size = new System.Drawing.Size(530, 366);
+            this.tabloTabs.TabIndex = 0;
+            this.tabloTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.TimePage,
+            this.ProtocolPage,
+            this.ExportPage});
+            // 
+            // TimePage
+            // 
+            this.TimePage.Controls.Add(this.baudRateRs485Label);
+            this.TimePage.Controls.Add(this.Rs485BaudCombo);
+            this.TimePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.settings;
+            this.TimePage.Name = "TimePage";
+            this.TimePage.Size = new System.Drawing.Size(528, 340);
+            this.TimePage.Text = "Uhr";
+            // 
+            // baudRateRs485Label
+            // 
+            this.baudRateRs485Label.Location = new System.Drawing.Point(3, 26);
+            this.baudRateRs485Label.Name = "baudRateRs485Label";
+            this.baudRateRs485Label.Size = new System.Drawing.Size(148, 13);
+            this.baudRateRs485Label.TabIndex = 2;
+            this.baudRateRs485Label.Text = "Zeitzone (Dauerbetrieb grün)";
+            // 
+            // Rs485BaudCombo
+            // 
+            this.Rs485BaudCombo.EditValue = 0;
+            this.Rs485BaudCombo.Location = new System.Drawing.Point(140, 23);
+            this.Rs485BaudCombo.MenuManager = this.barManager;
+            this.Rs485BaudCombo.Name = "Rs485BaudCombo";
+            this.Rs485BaudCombo.Properties.Appearance.ForeColor = global::System.Drawing.Color.Green;
+            this.Rs485BaudCombo.Properties.Appearance.Options.UseForeColor = true;
+            this.Rs485BaudCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
+            this.Rs485BaudCombo.Properties.DropDownRows = 8;
+            this.Rs485BaudCombo.Properties.Items.AddRange(new object[] {
+            "Niue",
+            "Hawaii",
+            "Alaska",
+            "LosAngeles",
+            "Denver",
+            "Chicago",
+            "New_York",
+            "UTC"});
+            this.Rs485BaudCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.Rs485BaudCombo.Size = new System.Drawing.Size(372, 23);
+            this.Rs485BaudCombo.TabIndex = 3;
+            // 
+            // ProtocolPage
+            // 
+            this.ProtocolPage.Controls.Add(this.routeTabs);
+            this.ProtocolPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Image30x18;
+            this.ProtocolPage.Name = "ProtocolPage";
+            this.ProtocolPage.Size = new System.Drawing.Size(528, 340);
+            this.ProtocolPage.Text = "WLAN";
+            // 
+            // routeTabs
+            // 
+            this.routeTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.routeTabs.Location = new System.Drawing.Point(0, 0);
+            this.routeTabs.Name = "routeTabs";
+            this.routeTabs.SelectedTabPage = this.routeTab;
+            this.routeTabs.Size = new System.Drawing.Size(528, 340);
+            this.routeTabs.TabIndex = 0;
+            this.routeTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.routeTab,
+            this.tabloTab,
+            this.sensorTab,
+            this.relayTab,
+            this.serialTab,
+            this.uartTab,
+            this.cameraTab,
+            this.miscTab});
+            // 
+            // routeTab
+            // 
+            this.routeTab.Controls.Add(this.llsPanelOne);
+            this.routeTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green01;
+            this.routeTab.Name = "routeTab";
+            this.routeTab.Size = new System.Drawing.Size(526, 314);
+            this.routeTab.Text = "NAVIGATION";
+            // 
+            // llsPanelOne
+            // 
+            this.llsPanelOne.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelOne.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelOne.Name = "llsPanelOne";
+            this.llsPanelOne.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelOne.TabIndex = 2;
+            // 
+            // tabloTab
+            // 
+            this.tabloTab.Controls.Add(this.llsPanelTwo);
+            this.tabloTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green02;
+            this.tabloTab.Name = "tabloTab";
+            this.tabloTab.Size = new System.Drawing.Size(526, 314);
+            this.tabloTab.Text = "NAVIGATION";
+            // 
+            // llsPanelTwo
+            // 
+            this.llsPanelTwo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelTwo.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelTwo.Name = "llsPanelTwo";
+            this.llsPanelTwo.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelTwo.TabIndex = 2;
+            // 
+            // sensorTab
+            // 
+            this.sensorTab.Controls.Add(this.llsPanelThree);
+            this.sensorTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green03;
+            this.sensorTab.Name = "sensorTab";
+            this.sensorTab.Size = new System.Drawing.Size(526, 314);
+            this.sensorTab.Text = "NAVIGATION";
+            // 
+            // llsPanelThree
+            // 
+            this.llsPanelThree.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelThree.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelThree.Name = "llsPanelThree";
+            this.llsPanelThree.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelThree.TabIndex = 2;
+            // 
+            // relayTab
+            // 
+            this.relayTab.Controls.Add(this.llsPanelFour);
+            this.relayTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green04;
+            this.relayTab.Name = "relayTab";
+            this.relayTab.Size = new System.Drawing.Size(526, 314);
+            this.relayTab.Text = "NAVIGATION";
+            // 
+            // llsPanelFour
+            // 
+            this.llsPanelFour.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelFour.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelFour.Name = "llsPanelFour";
+            this.llsPanelFour.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelFour.TabIndex = 2;
+            // 
+            // serialTab
+            // 
+            this.serialTab.Controls.Add(this.llsPanelFive);
+            this.serialTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green05;
+            this.serialTab.Name = "serialTab";
+            this.serialTab.Size = new System.Drawing.Size(526, 314);
+            this.serialTab.Text = "NAVIGATION";
+            // 
+            // llsPanelFive
+            // 
+            this.llsPanelFive.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelFive.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelFive.Name = "llsPanelFive";
+            this.llsPanelFive.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelFive.TabIndex = 2;
+            // 
+            // uartTab
+            // 
+            this.uartTab.Controls.Add(this.llsPanelSix);
+            this.uartTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green06;
+            this.uartTab.Name = "uartTab";
+            this.uartTab.Size = new System.Drawing.Size(526, 314);
+            this.uartTab.Text = "NAVIGATION";
+            // 
+            // llsPanelSix
+            // 
+            this.llsPanelSix.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelSix.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelSix.Name = "llsPanelSix";
+            this.llsPanelSix.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelSix.TabIndex = 2;
+            // 
+            // cameraTab
+            // 
+            this.cameraTab.Controls.Add(this.llsPanelSeven);
+            this.cameraTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green07;
+            this.cameraTab.Name = "cameraTab";
+            this.cameraTab.Size = new System.Drawing.Size(526, 314);
+            this.cameraTab.Text = "NAVIGATION";
+            // 
+            // llsPanelSeven
+            // 
+            this.llsPanelSeven.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelSeven.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelSeven.Name = "llsPanelSeven";
+            this.llsPanelSeven.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelSeven.TabIndex = 2;
+            // 
+            // miscTab
+            // 
+            this.miscTab.Controls.Add(this.llsPanelEight);
+            this.miscTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green08;
+            this.miscTab.Name = "miscTab";
+            this.miscTab.Size = new System.Drawing.Size(526, 314);
+            this.miscTab.Text = "NAVIGATION";
+            // 
+            // llsPanelEight
+            // 
+            this.llsPanelEight.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsPanelEight.Location = new System.Drawing.Point(0, 0);
+            this.llsPanelEight.Name = "llsPanelEight";
+            this.llsPanelEight.Size = new System.Drawing.Size(526, 314);
+            this.llsPanelEight.TabIndex = 2;
+            // 
+            // ExportPage
+            // 
+            this.ExportPage.Controls.Add(this.UseTabloCheck);
+            this.ExportPage.Controls.Add(this.addButton);
+            this.ExportPage.Controls.Add(this.dataGrid);
+            this.ExportPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
+            this.ExportPage.Name = "ExportPage";
+            this.ExportPage.Size = new System.Drawing.Size(530, 366);
+            this.ExportPage.Text = "Display";
+            // 
+            // UseTabloCheck
+            // 
+            this.UseTabloCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.UseTabloCheck.Location = new System.Drawing.Point(3, 62);
+            this.UseTabloCheck.MenuManager = this.barManager;
+            this.UseTabloCheck.Name = "UseTabloCheck";
+            this.UseTabloCheck.Properties.Caption = "Enable /dev/fb1";
+            this.UseTabloCheck.Size = new System.Drawing.Size(140, 19);
+            this.UseTabloCheck.TabIndex = 5;
+            this.UseTabloCheck.CheckedChanged += new System.EventHandler(this.UpdateAddButtonState);
+            // 
+            // addButton
+            // 
+            this.addButton.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.addButton.Enabled = false;
+            this.addButton.Location = new System.Drawing.Point(471, 59);
+            this.addButton.Name = "addButton";
+            this.addButton.Size = new System.Drawing.Size(53, 23);
+            this.addButton.TabIndex = 5;
+            this.addButton.Text = "Apply";
+            this.addButton.Click += new System.EventHandler(this.OnClearConfigs);
+            // 
+            // dataGrid
+            // 
+            this.dataGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dataGrid.DataSource = this.TabloBinding;
+            this.dataGrid.Enabled = false;
+            this.dataGrid.Location = new System.Drawing.Point(3, 89);
+            this.dataGrid.MainView = this.tabloView;
+            this.dataGrid.MenuManager = this.barManager;
+            this.dataGrid.Name = "dataGrid";
+            this.dataGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.firstLookUp,
+            this.colorLookUp,
+            this.sizeSpinEditor,
+            this.alignLookUp});
+            this.dataGrid.Size = new System.Drawing.Size(521, 275);
+            this.dataGrid.TabIndex = 2;
+            this.dataGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.tabloView});
+            // 
+            // tabloView
+            // 
+            this.tabloView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.firstColumn,
+            this.secondColumn,
+            this.tabloRowColumn,
+            this.fourthColumn,
+            this.fifthColumn,
+            this.sixthColumn,
+            this.seventhColumn});
+            this.tabloView.GridControl = this.dataGrid;
+            this.tabloView.Name = "tabloView";
+            this.tabloView.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.tabloView.OptionsView.ShowGroupPanel = false;
+            this.tabloView.OptionsView.ShowIndicator = false;
+            // 
+            // firstColumn
+            // 
+            this.firstColumn.Caption = "Display";
+            this.firstColumn.ColumnEdit = this.firstLookUp;
+            this.firstColumn.FieldName = "DisplayName";
+            this.firstColumn.Name = "firstColumn";
+            this.firstColumn.Visible = true;
+            this.firstColumn.VisibleIndex = 0;
+            // 
+            // firstLookUp
+            // 
+            this.firstLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
+            this.firstLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "DisplayName")});
+            this.firstLookUp.DisplayMember = "DisplayName";
+            this.firstLookUp.DropDownRows = 3;
+            this.firstLookUp.Name = "firstLookUp";
+            this.firstLookUp.NullText = "";
+            this.firstLookUp.PopupWidth = 240;
+            this.firstLookUp.ShowFooter = false;
+            this.firstLookUp.ShowHeader = true;
+            this.firstLookUp.ValueMember = "DisplayId";
+            // 
+            // secondColumn
+            // 
+            this.secondColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.secondColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.secondColumn.Caption = "TiltRange";
+            this.secondColumn.FieldName = "TiltRange";
+            this.secondColumn.Name = "secondColumn";
+            this.secondColumn.Visible = true;
+            this.secondColumn.VisibleIndex = 1;
+            // 
+            // tabloRowColumn
+            // 
+            this.tabloRowColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.tabloRowColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tabloRowColumn.Caption = "TiltOffset";
+            this.tabloRowColumn.FieldName = "TiltOffset";
+            this.tabloRowColumn.Name = "tabloRowColumn";
+            this.tabloRowColumn.Visible = true;
+            this.tabloRowColumn.VisibleIndex = 2;
+            // 
+            // fourthColumn
+            // 
+            this.fourthColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.fourthColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.fourthColumn.Caption = "RollRange";
+            this.fourthColumn.FieldName = "RollRange";
+            this.fourthColumn.Name = "fourthColumn";
+            this.fourthColumn.Visible = true;
+            this.fourthColumn.VisibleIndex = 3;
+            // 
+            // fifthColumn
+            // 
+            this.fifthColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.fifthColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.fifthColumn.Caption = "Orientation";
+            this.fifthColumn.ColumnEdit = this.colorLookUp;
+            this.fifthColumn.FieldName = "Orientation";
+            this.fifthColumn.Name = "fifthColumn";
+            this.fifthColumn.Visible = true;
+            this.fifthColumn.VisibleIndex = 4;
+            // 
+            // colorLookUp
+            // 
+            this.colorLookUp.AutoHeight = false;
+            this.colorLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.colorLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "DisplayName")});
+            this.colorLookUp.DisplayMember = "DisplayName";
+            this.colorLookUp.DropDownRows = 3;
+            this.colorLookUp.Name = "colorLookUp";
+            this.colorLookUp.NullText = "";
+            this.colorLookUp.ShowFooter = false;
+            this.colorLookUp.ShowHeader = true;
+            this.colorLookUp.ValueMember = "Value";
+            // 
+            // sixthColumn
+            // 
+            this.sixthColumn.Caption = "TouchMask";
+            this.sixthColumn.ColumnEdit = this.alignLookUp;
+            this.sixthColumn.FieldName = "TouchMask";
+            this.sixthColumn.Name = "sixthColumn";
+            this.sixthColumn.Visible = true;
+            this.sixthColumn.VisibleIndex = 5;
+            // 
+            // alignLookUp
+            // 
+            this.alignLookUp.AutoHeight = false;
+            this.alignLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.alignLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "DisplayName")});
+            this.alignLookUp.DisplayMember = "DisplayName";
+            this.alignLookUp.DropDownRows = 3;
+            this.alignLookUp.Name = "alignLookUp";
+            this.alignLookUp.NullText = "";
+            this.alignLookUp.ShowFooter = false;
+            this.alignLookUp.ShowHeader = true;
+            this.alignLookUp.ValueMember = "Value";
+            // 
+            // seventhColumn
+            // 
+            this.seventhColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.seventhColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.seventhColumn.Caption = "SwapInterval";
+            this.seventhColumn.ColumnEdit = this.sizeSpinEditor;
+            this.seventhColumn.FieldName = "SwapInterval";
+            this.seventhColumn.Name = "seventhColumn";
+            this.seventhColumn.Visible = true;
+            this.seventhColumn.VisibleIndex = 6;
+            // 
+            // sizeSpinEditor
+            // 
+            this.sizeSpinEditor.AutoHeight = false;
+            this.sizeSpinEditor.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.sizeSpinEditor.IsFloatValue = false;
+            this.sizeSpinEditor.Mask.EditMask = "N00";
+            this.sizeSpinEditor.MaxValue = new decimal(new int[] {
+            100,
+            0,
+            0,
+            0});
+            this.sizeSpinEditor.MinValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.sizeSpinEditor.Name = "sizeSpinEditor";
+            // 
+            // canSettingsTab
+            // 
+            this.canSettingsTab.Controls.Add(this.indicatorTabs);
+            this.canSettingsTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
+            this.canSettingsTab.Name = "canSettingsTab";
+            this.canSettingsTab.Size = new System.Drawing.Size(530, 366);
+            this.canSettingsTab.Text = "Serielle Schnittstelle";
+            // 
+            // indicatorTabs
+            // 
+            this.indicatorTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.indicatorTabs.Location = new System.Drawing.Point(0, 0);
+            this.indicatorTabs.Name = "indicatorTabs";
+            this.indicatorTabs.SelectedTabPage = this.AlarmPage;
+            this.indicatorTabs.Size = new System.Drawing.Size(530, 366);
+            this.indicatorTabs.TabIndex = 0;
+            this.indicatorTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.AlarmPage,
+            this.SchedulePage});
+            // 
+            // AlarmPage
+            // 
+            this.AlarmPage.Controls.Add(this.PowerCanCheck);
+            this.AlarmPage.Controls.Add(this.canBaudLabel);
+            this.AlarmPage.Controls.Add(this.CanBaudCombo);
+            this.AlarmPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.settings;
+            this.AlarmPage.Name = "AlarmPage";
+            this.AlarmPage.Size = new System.Drawing.Size(528, 340);
+            this.AlarmPage.Text = "Uhr";
+            // 
+            // PowerCanCheck
+            // 
+            this.PowerCanCheck.EditValue = false;
+            this.PowerCanCheck.Location = new System.Drawing.Point(3, 52);
+            this.PowerCanCheck.MenuManager = this.barManager;
+            this.PowerCanCheck.Name = "PowerCanCheck";
+            this.PowerCanCheck.Properties.Caption = "STM32 vom RPi programmieren";
+            this.PowerCanCheck.Size = new System.Drawing.Size(166, 19);
+            this.PowerCanCheck.TabIndex = 5;
+            this.PowerCanCheck.CheckedChanged += new System.EventHandler(this.UpdateScheduleState);
+            // 
+            // canBaudLabel
+            // 
+            this.canBaudLabel.Location = new System.Drawing.Point(3, 26);
+            this.canBaudLabel.Name = "canBaudLabel";
+            this.canBaudLabel.Size = new System.Drawing.Size(131, 13);
+            this.canBaudLabel.TabIndex = 2;
+            this.canBaudLabel.Text = "Baudrate (Dauerbetrieb grün)";
+            // 
+            // CanBaudCombo
+            // 
+            this.CanBaudCombo.EditValue = "(verwendeter COM-Port)";
+            this.CanBaudCombo.Location = new System.Drawing.Point(180, 23);
+            this.CanBaudCombo.MenuManager = this.barManager;
+            this.CanBaudCombo.Name = "CanBaudCombo";
+            this.CanBaudCombo.Properties.Appearance.ForeColor = global::System.Drawing.Color.Green;
+            this.CanBaudCombo.Properties.Appearance.Options.UseForeColor = true;
+            this.CanBaudCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
+            this.CanBaudCombo.Properties.Items.AddRange(new object[] {
+            "9600",
+            "19200",
+            "(verwendeter COM-Port)",
+            "38400",
+            "57600"});
+            this.CanBaudCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.CanBaudCombo.Size = new System.Drawing.Size(332, 23);
+            this.CanBaudCombo.TabIndex = 3;
+            // 
+            // SchedulePage
+            // 
+            this.SchedulePage.Controls.Add(this.canDdOne);
+            this.SchedulePage.Controls.Add(this.canDdTwo);
+            this.SchedulePage.Controls.Add(this.canDdThree);
+            this.SchedulePage.Controls.Add(this.canDdFour);
+            this.SchedulePage.Controls.Add(this.canDdFive);
+            this.SchedulePage.Controls.Add(this.canDdSix);
+            this.SchedulePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Image30x18;
+            this.SchedulePage.Name = "SchedulePage";
+            this.SchedulePage.Size = new System.Drawing.Size(528, 340);
+            this.SchedulePage.Text = "Pro&&Pro - Mini";
+            // 
+            // canDdOne
+            // 
+            this.canDdOne.Location = new System.Drawing.Point(3, 3);
+            this.canDdOne.Name = "canDdOne";
+            this.canDdOne.Size = new System.Drawing.Size(244, 54);
+            this.canDdOne.TabIndex = 2;
+            // 
+            // canDdTwo
+            // 
+            this.canDdTwo.Location = new System.Drawing.Point(253, 3);
+            this.canDdTwo.Name = "canDdTwo";
+            this.canDdTwo.Size = new System.Drawing.Size(244, 54);
+            this.canDdTwo.TabIndex = 3;
+            // 
+            // canDdThree
+            // 
+            this.canDdThree.Location = new System.Drawing.Point(3, 63);
+            this.canDdThree.Name = "canDdThree";
+            this.canDdThree.Size = new System.Drawing.Size(244, 54);
+            this.canDdThree.TabIndex = 4;
+            // 
+            // canDdFour
+            // 
+            this.canDdFour.Location = new System.Drawing.Point(253, 63);
+            this.canDdFour.Name = "canDdFour";
+            this.canDdFour.Size = new System.Drawing.Size(244, 54);
+            this.canDdFour.TabIndex = 5;
+            // 
+            // canDdFive
+            // 
+            this.canDdFive.Location = new System.Drawing.Point(3, 123);
+            this.canDdFive.Name = "canDdFive";
+            this.canDdFive.Size = new System.Drawing.Size(244, 54);
+            this.canDdFive.TabIndex = 6;
+            // 
+            // canDdSix
+            // 
+            this.canDdSix.Location = new System.Drawing.Point(253, 123);
+            this.canDdSix.Name = "canDdSix";
+            this.canDdSix.Size = new System.Drawing.Size(244, 54);
+            this.canDdSix.TabIndex = 7;
+            // 
+            // LevelPage
+            // 
+            this.LevelPage.Controls.Add(this.ioTabs);
+            this.LevelPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.speed;
+            this.LevelPage.Name = "LevelPage";
+            this.LevelPage.Size = new System.Drawing.Size(530, 366);
+            this.LevelPage.Text = "Weitere Sensoren";
+            // 
+            // ioTabs
+            // 
+            this.ioTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ioTabs.Location = new System.Drawing.Point(0, 0);
+            this.ioTabs.Name = "ioTabs";
+            this.ioTabs.SelectedTabPage = this.TemperaturePage;
+            this.ioTabs.Size = new System.Drawing.Size(530, 366);
+            this.ioTabs.TabIndex = 0;
+            this.ioTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.TemperaturePage});
+            // 
+            // TemperaturePage
+            // 
+            this.TemperaturePage.Controls.Add(this.sensorTabs);
+            this.TemperaturePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
+            this.TemperaturePage.Name = "TemperaturePage";
+            this.TemperaturePage.Size = new System.Drawing.Size(528, 340);
+            this.TemperaturePage.Text = "Traktion";
+            // 
+            // sensorTabs
+            // 
+            this.sensorTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sensorTabs.Location = new System.Drawing.Point(0, 0);
+            this.sensorTabs.Name = "sensorTabs";
+            this.sensorTabs.SelectedTabPage = this.SensorAPage;
+            this.sensorTabs.Size = new System.Drawing.Size(528, 340);
+            this.sensorTabs.TabIndex = 0;
+            this.sensorTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.SensorAPage,
+            this.PowerPage,
+            this.SensorBPage});
+            // 
+            // SensorAPage
+            // 
+            this.SensorAPage.Controls.Add(this.LeftSensorItem);
+            this.SensorAPage.Name = "SensorAPage";
+            this.SensorAPage.Size = new System.Drawing.Size(526, 314);
+            this.SensorAPage.Text = "Spot";
+            // 
+            // LeftSensorItem
+            // 
+            this.LeftSensorItem.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.LeftSensorItem.Location = new System.Drawing.Point(0, 0);
+            this.LeftSensorItem.Name = "LeftSensorItem";
+            this.LeftSensorItem.Size = new System.Drawing.Size(526, 314);
+            this.LeftSensorItem.TabIndex = 2;
+            // 
+            // PowerPage
+            // 
+            this.PowerPage.Controls.Add(this.VehicleDistanceCombo);
+            this.PowerPage.Controls.Add(this.SpeedFieldCombo);
+            this.PowerPage.Controls.Add(this.powerLabelB);
+            this.PowerPage.Controls.Add(this.distanceFieldLabel);
+            this.PowerPage.Name = "PowerPage";
+            this.PowerPage.Size = new System.Drawing.Size(526, 314);
+            this.PowerPage.Text = "Status";
+            // 
+            // VehicleDistanceCombo
+            // 
+            this.VehicleDistanceCombo.EditValue = "DS18B20";
+            this.VehicleDistanceCombo.Location = new System.Drawing.Point(123, 48);
+            this.VehicleDistanceCombo.Name = "VehicleDistanceCombo";
+            this.VehicleDistanceCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.VehicleDistanceCombo.Properties.Items.AddRange(new object[] {
+            "DS18B20"});
+            this.VehicleDistanceCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.VehicleDistanceCombo.Size = new System.Drawing.Size(392, 23);
+            this.VehicleDistanceCombo.TabIndex = 2;
+            // 
+            // SpeedFieldCombo
+            // 
+            this.SpeedFieldCombo.EditValue = "Nein";
+            this.SpeedFieldCombo.Location = new System.Drawing.Point(123, 20);
+            this.SpeedFieldCombo.Name = "SpeedFieldCombo";
+            this.SpeedFieldCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.SpeedFieldCombo.Properties.Items.AddRange(new object[] {
+            "Nein"});
+            this.SpeedFieldCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.SpeedFieldCombo.Size = new System.Drawing.Size(392, 23);
+            this.SpeedFieldCombo.TabIndex = 2;
+            // 
+            // powerLabelB
+            // 
+            this.powerLabelB.Appearance.Options.UseTextOptions = true;
+            this.powerLabelB.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.powerLabelB.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.powerLabelB.Location = new System.Drawing.Point(3, 23);
+            this.powerLabelB.Name = "powerLabelB";
+            this.powerLabelB.Size = new System.Drawing.Size(107, 13);
+            this.powerLabelB.TabIndex = 0;
+            this.powerLabelB.Text = "Weitere Sensoren";
+            // 
+            // distanceFieldLabel
+            // 
+            this.distanceFieldLabel.Appearance.Options.UseTextOptions = true;
+            this.distanceFieldLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.distanceFieldLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.distanceFieldLabel.Location = new System.Drawing.Point(11, 51);
+            this.distanceFieldLabel.Name = "distanceFieldLabel";
+            this.distanceFieldLabel.Size = new System.Drawing.Size(99, 17);
+            this.distanceFieldLabel.TabIndex = 0;
+            this.distanceFieldLabel.Text = "Weitere Sensoren";
+            // 
+            // SensorBPage
+            // 
+            this.SensorBPage.Controls.Add(this.RightSensorItem);
+            this.SensorBPage.Name = "SensorBPage";
+            this.SensorBPage.Size = new System.Drawing.Size(526, 314);
+            this.SensorBPage.Text = "Arm";
+            // 
+            // RightSensorItem
+            // 
+            this.RightSensorItem.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RightSensorItem.Location = new System.Drawing.Point(0, 0);
+            this.RightSensorItem.Name = "RightSensorItem";
+            this.RightSensorItem.Size = new System.Drawing.Size(526, 314);
+            this.RightSensorItem.TabIndex = 2;
+            // 
+            // DevicePage
+            // 
+            this.DevicePage.Controls.Add(this.modeLabel);
+            this.DevicePage.Controls.Add(this.StatusTypeGroup);
+            this.DevicePage.Controls.Add(this.SendStatusCheck);
+            this.DevicePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.preferences_contact_list;
+            this.DevicePage.Name = "DevicePage";
+            this.DevicePage.Size = new System.Drawing.Size(530, 366);
+            this.DevicePage.Text = "Grundeinstellungen";
+            // 
+            // modeLabel
+            // 
+            this.modeLabel.Location = new System.Drawing.Point(3, 101);
+            this.modeLabel.Name = "modeLabel";
+            this.modeLabel.Size = new System.Drawing.Size(64, 13);
+            this.modeLabel.TabIndex = 3;
+            this.modeLabel.Text = "Deutsch/Eng";
+            // 
+            // StatusTypeGroup
+            // 
+            this.StatusTypeGroup.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.StatusTypeGroup.Location = new System.Drawing.Point(182, 98);
+            this.StatusTypeGroup.MenuManager = this.barManager;
+            this.StatusTypeGroup.Name = "StatusTypeGroup";
+            this.StatusTypeGroup.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Verwende Erweitert.ini"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Verwende Erweitert_en.ini"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "Verwende zufälligen Sprache")});
+            this.StatusTypeGroup.Size = new System.Drawing.Size(195, 86);
+            this.StatusTypeGroup.TabIndex = 2;
+            // 
+            // SendStatusCheck
+            // 
+            this.SendStatusCheck.Location = new System.Drawing.Point(3, 3);
+            this.SendStatusCheck.MenuManager = this.barManager;
+            this.SendStatusCheck.Name = "SendStatusCheck";
+            this.SendStatusCheck.Properties.Caption = "LogBuch Datei speichern";
+            this.SendStatusCheck.Size = new System.Drawing.Size(174, 19);
+            this.SendStatusCheck.TabIndex = 3;
+            // 
+            // ManualPage
+            // 
+            this.ManualPage.Controls.Add(this.alertIntervalLabel);
+            this.ManualPage.Controls.Add(this.AlertIntervalSpin);
+            this.ManualPage.Controls.Add(this.AlertIButtonCheck);
+            this.ManualPage.Controls.Add(this.DeleteTasksCheck);
+            this.ManualPage.Controls.Add(this.DeletePostsCheck);
+            this.ManualPage.Controls.Add(this.ShutdownCheck);
+            this.ManualPage.Controls.Add(this.LockTypeCombo);
+            this.ManualPage.Controls.Add(this.LockPasswordEdit);
+            this.ManualPage.Controls.Add(this.refreshButton);
+            this.ManualPage.Controls.Add(this.applyButton);
+            this.ManualPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.unlock;
+            this.ManualPage.Name = "ManualPage";
+            this.ManualPage.Size = new System.Drawing.Size(530, 366);
+            this.ManualPage.Text = "Passwort";
+            // 
+            // alertIntervalLabel
+            // 
+            this.alertIntervalLabel.Location = new System.Drawing.Point(3, 166);
+            this.alertIntervalLabel.Name = "alertIntervalLabel";
+            this.alertIntervalLabel.Size = new System.Drawing.Size(162, 13);
+            this.alertIntervalLabel.TabIndex = 2;
+            this.alertIntervalLabel.Text = "Programmzeit für Passwortablauf";
+            // 
+            // AlertIntervalSpin
+            // 
+            this.AlertIntervalSpin.EditValue = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
+            this.AlertIntervalSpin.Enabled = false;
+            this.AlertIntervalSpin.Location = new System.Drawing.Point(225, 163);
+            this.AlertIntervalSpin.MenuManager = this.barManager;
+            this.AlertIntervalSpin.Name = "AlertIntervalSpin";
+            this.AlertIntervalSpin.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
+            this.AlertIntervalSpin.Properties.IsFloatValue = false;
+            this.AlertIntervalSpin.Properties.Mask.EditMask = "N00";
+            this.AlertIntervalSpin.Properties.MaxValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.AlertIntervalSpin.Properties.MinValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.AlertIntervalSpin.Size = new System.Drawing.Size(53, 23);
+            this.AlertIntervalSpin.TabIndex = 3;
+            // 
+            // AlertIButtonCheck
+            // 
+            this.AlertIButtonCheck.Location = new System.Drawing.Point(3, 143);
+            this.AlertIButtonCheck.MenuManager = this.barManager;
+            this.AlertIButtonCheck.Name = "AlertIButtonCheck";
+            this.AlertIButtonCheck.Properties.Caption = "Parameter speichern";
+            this.AlertIButtonCheck.Size = new System.Drawing.Size(121, 19);
+            this.AlertIButtonCheck.TabIndex = 4;
+            this.AlertIButtonCheck.CheckedChanged += new System.EventHandler(this.UpdateSpinState);
+            // 
+            // DeleteTasksCheck
+            // 
+            this.DeleteTasksCheck.Location = new System.Drawing.Point(3, 68);
+            this.DeleteTasksCheck.MenuManager = this.barManager;
+            this.DeleteTasksCheck.Name = "DeleteTasksCheck";
+            this.DeleteTasksCheck.Properties.Caption = "Panel";
+            this.DeleteTasksCheck.Size = new System.Drawing.Size(111, 19);
+            this.DeleteTasksCheck.TabIndex = 4;
+            // 
+            // DeletePostsCheck
+            // 
+            this.DeletePostsCheck.Location = new System.Drawing.Point(3, 91);
+            this.DeletePostsCheck.MenuManager = this.barManager;
+            this.DeletePostsCheck.Name = "DeletePostsCheck";
+            this.DeletePostsCheck.Properties.Caption = "Diebstahlsicherung";
+            this.DeletePostsCheck.Size = new System.Drawing.Size(137, 19);
+            this.DeletePostsCheck.TabIndex = 4;
+            // 
+            // ShutdownCheck
+            // 
+            this.ShutdownCheck.Location = new System.Drawing.Point(3, 45);
+            this.ShutdownCheck.MenuManager = this.barManager;
+            this.ShutdownCheck.Name = "ShutdownCheck";
+            this.ShutdownCheck.Properties.Caption = "Program";
+            this.ShutdownCheck.Size = new System.Drawing.Size(188, 19);
+            this.ShutdownCheck.TabIndex = 3;
+            // 
+            // LockTypeCombo
+            // 
+            this.LockTypeCombo.EditValue = "Nutzlos";
+            this.LockTypeCombo.Location = new System.Drawing.Point(79, 3);
+            this.LockTypeCombo.Name = "LockTypeCombo";
+            this.LockTypeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.LockTypeCombo.Properties.Items.AddRange(new object[] {
+            "Nutzlos",
+            "Aktuelle Tagesfahrt",
+            "Gesperrt"});
+            this.LockTypeCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.LockTypeCombo.Size = new System.Drawing.Size(205, 23);
+            this.LockTypeCombo.TabIndex = 2;
+            // 
+            // LockPasswordEdit
+            // 
+            this.LockPasswordEdit.Location = new System.Drawing.Point(3, 4);
+            this.LockPasswordEdit.Name = "LockPasswordEdit";
+            this.LockPasswordEdit.Size = new System.Drawing.Size(70, 23);
+            this.LockPasswordEdit.TabIndex = 1;
+            // 
+            // refreshButton
+            // 
+            this.refreshButton.Location = new System.Drawing.Point(183, 191);
+            this.refreshButton.Name = "refreshButton";
+            this.refreshButton.Size = new System.Drawing.Size(101, 23);
+            this.refreshButton.TabIndex = 0;
+            this.refreshButton.Text = "Passwort prüfen";
+            this.refreshButton.Click += new System.EventHandler(this.OnSetPasswordClick);
+            // 
+            // applyButton
+            // 
+            this.applyButton.Location = new System.Drawing.Point(3, 191);
+            this.applyButton.Name = "applyButton";
+            this.applyButton.Size = new System.Drawing.Size(99, 23);
+            this.applyButton.TabIndex = 0;
+            this.applyButton.Text = "Passwort setzen";
+            this.applyButton.Click += new System.EventHandler(this.OnSetLockTypeClick);
+            // 
+            // mainSplitter
+            // 
+            this.mainSplitter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainSplitter.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.Panel2;
+            this.mainSplitter.Horizontal = false;
+            this.mainSplitter.IsSplitterFixed = true;
+            this.mainSplitter.Location = new System.Drawing.Point(0, 0);
+            this.mainSplitter.Name = "mainSplitter";
+            // 
+            // mainSplitter.Panel1
+            // 
+            this.mainSplitter.Panel1.Controls.Add(this.mainTabs);
+            this.mainSplitter.Panel1.Text = "Panel1";
+            this.mainSplitter.Panel2.Controls.Add(this.deviceGroup);
+            this.mainSplitter.Panel2.Controls.Add(this.LogList);
+            this.mainSplitter.Panel2.Controls.Add(this.actionButton);
+            this.mainSplitter.Panel2.Text = "Panel2";
+            this.mainSplitter.Size = new System.Drawing.Size(535, 414);
+            this.mainSplitter.SplitterPosition = 379;
+            this.mainSplitter.TabIndex = 2;
+            this.mainSplitter.Text = "splitContainerControl1";
+            // 
+            // deviceGroup
+            // 
+            this.deviceGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.deviceGroup.Controls.Add(this.serialLabel);
+            this.deviceGroup.Controls.Add(this.addressLabel);
+            this.deviceGroup.Controls.Add(this.firmwareLabel);
+            this.deviceGroup.Controls.Add(this.versionLabel);
+            this.deviceGroup.Location = new System.Drawing.Point(86, 0);
+            this.deviceGroup.Name = "deviceGroup";
+            this.deviceGroup.Size = new System.Drawing.Size(442, 30);
+            this.deviceGroup.TabIndex = 4;
+            this.deviceGroup.Text = "Log";
+            // 
+            // serialLabel
+            // 
+            this.serialLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.serialLabel.Appearance.Options.UseTextOptions = true;
+            this.serialLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.serialLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.serialLabel.Location = new System.Drawing.Point(332, 15);
+            this.serialLabel.Name = "serialLabel";
+            this.serialLabel.Size = new System.Drawing.Size(100, 13);
+            this.serialLabel.TabIndex = 0;
+            this.serialLabel.Text = "Seriennummer";
+            // 
+            // addressLabel
+            // 
+            this.addressLabel.Appearance.Options.UseTextOptions = true;
+            this.addressLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.addressLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.addressLabel.Location = new System.Drawing.Point(221, 15);
+            this.addressLabel.Name = "addressLabel";
+            this.addressLabel.Size = new System.Drawing.Size(100, 13);
+            this.addressLabel.TabIndex = 0;
+            this.addressLabel.Text = "Adresse";
+            // 
+            // firmwareLabel
+            // 
+            this.firmwareLabel.Location = new System.Drawing.Point(110, 15);
+            this.firmwareLabel.Name = "firmwareLabel";
+            this.firmwareLabel.Size = new System.Drawing.Size(10, 13);
+            this.firmwareLabel.TabIndex = 0;
+            this.firmwareLabel.Text = "COM";
+            // 
+            // versionLabel
+            // 
+            this.versionLabel.Location = new System.Drawing.Point(3, 15);
+            this.versionLabel.Name = "versionLabel";
+            this.versionLabel.Size = new System.Drawing.Size(101, 13);
+            this.versionLabel.TabIndex = 0;
+            this.versionLabel.Text = "DEBUG/Firmware";
+            // 
+            // LogList
+            // 
+            this.LogList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.LogList.Cursor = System.Windows.Forms.Cursors.Default;
+            this.LogList.Location = new System.Drawing.Point(86, 29);
+            this.LogList.Name = "LogList";
+            this.LogList.Size = new System.Drawing.Size(442, 2);
+            this.LogList.TabIndex = 1;
+            // 
+            // actionButton
+            // 
+            this.actionButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.actionButton.Enabled = false;
+            this.actionButton.Location = new System.Drawing.Point(0, -1);
+            this.actionButton.Name = "actionButton";
+            this.actionButton.Size = new System.Drawing.Size(80, 36);
+            this.actionButton.TabIndex = 0;
+            this.actionButton.Text = "Get Log";
+            this.actionButton.Click += new System.EventHandler(this.OnStartClick);
+            // 
+            // FormConfig
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.ClientSize = new System.Drawing.Size(535, 414);
+            this.Controls.Add(this.mainSplitter);
+            this.Controls.Add(this.dockLeft);
+            this.Controls.Add(this.dockRight);
+            this.Controls.Add(this.dockBottom);
+            this.Controls.Add(this.dockTop);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "FormConfig";
+            this.Text = "NorraVio Config";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
+            this.Load += new System.EventHandler(this.OnFormLoad);
+            ((System.ComponentModel.ISupportInitialize)(this.mainTabs)).EndInit();
+            this.mainTabs.ResumeLayout(false);
+            this.GeneralPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.portGroup)).EndInit();
+            this.portGroup.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ServerUrlEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ServerPortEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gprsGroup)).EndInit();
+            this.gprsGroup.ResumeLayout(false);
+            this.gprsGroup.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadLocYandexCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.YandexKeyEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadGsmLocCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadRouteCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LoadTileCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UseGsmCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GsmCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ioGroup)).EndInit();
+            this.ioGroup.ResumeLayout(false);
+            this.ioGroup.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ApnEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NameEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PasswordEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PinEdit.Properties)).EndInit();
+            this.ChannelPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.OutputCallCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PhoneGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PhoneBinding)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PhoneGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.buttonEditor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameEditor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.phoneEditor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RandomNumberCheck.Properties)).EndInit();
+            this.AdvancedPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogCanCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.logGpsExternalCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogOneWireCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogRs485Check.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogCallCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogGsmCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogGpsInsideCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogPostsCheck.Properties)).EndInit();
+            this.ScanPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.SettingsTabs)).EndInit();
+            this.SettingsTabs.ResumeLayout(false);
+            this.ConfigPage.ResumeLayout(false);
+            this.SensorPage.ResumeLayout(false);
+            this.LogPage.ResumeLayout(false);
+            this.OptionsPage.ResumeLayout(false);
+            this.NetworkPage.ResumeLayout(false);
+            this.phoneBookTab.ResumeLayout(false);
+            this.tabletsTab.ResumeLayout(false);
+            this.maintenanceTab.ResumeLayout(false);
+            this.sensorsExtraTab.ResumeLayout(false);
+            this.cabinetTab.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.cabinetTabs)).EndInit();
+            this.cabinetTabs.ResumeLayout(false);
+            this.ButtonPage.ResumeLayout(false);
+            this.RelayPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ReadAnyIButtonCheck.Properties)).EndInit();
+            this.rs232Tab.ResumeLayout(false);
+            this.rs232Tab.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs232FormatCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs232BaudCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs232ModeGroup.Properties)).EndInit();
+            this.tabloMainTab.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tabloTabs)).EndInit();
+            this.tabloTabs.ResumeLayout(false);
+            this.TimePage.ResumeLayout(false);
+            this.TimePage.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.Rs485BaudCombo.Properties)).EndInit();
+            this.ProtocolPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.routeTabs)).EndInit();
+            this.routeTabs.ResumeLayout(false);
+            this.routeTab.ResumeLayout(false);
+            this.tabloTab.ResumeLayout(false);
+            this.sensorTab.ResumeLayout(false);
+            this.relayTab.ResumeLayout(false);
+            this.serialTab.ResumeLayout(false);
+            this.uartTab.ResumeLayout(false);
+            this.cameraTab.ResumeLayout(false);
+            this.miscTab.ResumeLayout(false);
+            this.ExportPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.UseTabloCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TabloBinding)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabloView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firstLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.alignLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sizeSpinEditor)).EndInit();
+            this.canSettingsTab.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.indicatorTabs)).EndInit();
+            this.indicatorTabs.ResumeLayout(false);
+            this.AlarmPage.ResumeLayout(false);
+            this.AlarmPage.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PowerCanCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CanBaudCombo.Properties)).EndInit();
+            this.SchedulePage.ResumeLayout(false);
+            this.LevelPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ioTabs)).EndInit();
+            this.ioTabs.ResumeLayout(false);
+            this.TemperaturePage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.sensorTabs)).EndInit();
+            this.sensorTabs.ResumeLayout(false);
+            this.SensorAPage.ResumeLayout(false);
+            this.PowerPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.VehicleDistanceCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SpeedFieldCombo.Properties)).EndInit();
+            this.SensorBPage.ResumeLayout(false);
+            this.DevicePage.ResumeLayout(false);
+            this.DevicePage.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.StatusTypeGroup.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SendStatusCheck.Properties)).EndInit();
+            this.ManualPage.ResumeLayout(false);
+            this.ManualPage.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.AlertIntervalSpin.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AlertIButtonCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DeleteTasksCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DeletePostsCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ShutdownCheck.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LockTypeCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LockPasswordEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainSplitter)).EndInit();
+            this.mainSplitter.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.deviceGroup)).EndInit();
+            this.deviceGroup.ResumeLayout(false);
+            this.deviceGroup.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogList)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+    }
+}
