@@ -137,7 +137,7 @@ namespace IxraRo
             this.ButtonPage.Text = this.Language.Text131;
             for (int i = 0; i < this.DallasViews.Length; i++)
             {
-                ucDS18B20 sensor = this.DallasViews[i];
+                OneWireSensorControl sensor = this.DallasViews[i];
                 sensor.EnableCheck.Text = this.Language.Text129;
                 sensor.ReadButton.Text = this.Language.Text130;
             }
@@ -415,9 +415,9 @@ namespace IxraRo
         }
 
         /// <summary>
-        /// Runs on the UI thread. Panels are filled by index, so IntValues (always four entries)
-        /// must be at least LevelPanels.Length and FloatValues (always six) at least
-        /// DallasViews.Length.
+        /// Runs on the UI thread. Panels are filled by index, as many as there are values: the
+        /// four levels go to the first LevelPanels and the six temperatures to the first
+        /// DallasViews.
         /// </summary>
         private void OnPollProgress(object sender, ProgressChangedEventArgs e)
         {
@@ -426,7 +426,7 @@ namespace IxraRo
                 SensorData data = e.UserState as SensorData;
                 if (data.Data == DisplayMode.Level)
                 {
-                    for (int i = 0; i < this.LevelPanels.Length; i++)
+                    for (int i = 0; i < this.LevelPanels.Length && i < data.IntValues.Length; i++)
                     {
                         this.LevelPanels[i].SetProgress(data.IntValues[i]);
                     }
@@ -434,7 +434,7 @@ namespace IxraRo
                 }
                 if (data.Data == DisplayMode.Temperature)
                 {
-                    for (int i = 0; i < this.DallasViews.Length; i++)
+                    for (int i = 0; i < this.DallasViews.Length && i < data.FloatValues.Length; i++)
                     {
                         this.DallasViews[i].SetProgress(data.FloatValues[i]);
                     }

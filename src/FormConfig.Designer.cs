@@ -330,6 +330,7 @@ namespace IxraRo
             // serialPort
             // 
             this.serialPort.BaudRate = 250000;
+            this.serialPort.Encoding = System.Text.Encoding.GetEncoding(1251);
             this.serialPort.ReadTimeout = 10000;
             // 
             // pollTimer

@@ -387,7 +387,7 @@ namespace IxraRo
 
                     // Each device is dumped as MOF text and scanned line by line. A DeviceID line
                     // containing USB marks the device, and a line starting with the caption
-                    // supplies the name taken from "(COM" up to the following ")".
+                    // supplies the name inside the brackets, from "COM" up to the following ")".
                     foreach (string item in currentObj.GetText(TextFormat.Mof).Split(new char[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         if (item.StartsWith(@"DeviceID = "))
@@ -406,7 +406,7 @@ namespace IxraRo
                                 // portName stays empty, which leads to the no-device branch.
                                 int indexStart = item.IndexOf("(COM");
                                 int indexEnd = item.IndexOf(")", indexStart);
-                                name = item.Substring(indexStart, indexEnd - indexStart);
+                                name = item.Substring(indexStart + 1, indexEnd - indexStart - 1);
                             }
                         }
                     }
@@ -424,8 +424,9 @@ namespace IxraRo
                 int index = LogList.Items.Add(e.Message);
             }
 
-            // An empty or short name takes the disconnected branch below.
-            if (portName.Length > 4)
+            // An empty or short name takes the disconnected branch below; "COM1" is the shortest
+            // port name.
+            if (portName.Length > 3)
             {
                 try
                 {
