@@ -200,6 +200,7 @@ namespace IxraRo
         internal string Text179 = string.Empty;
         internal string Text180 = string.Empty;
         internal string Text181 = string.Empty;
+        internal string _INFO_COM_PORT_KNOW = "Caption = ";
         #endregion
 
         #region 读取语言文件

@@ -48,6 +48,19 @@ namespace IxraRo
 			configCanDd.Mask = ((!string.IsNullOrWhiteSpace(this.txsn.Text)) ? uint.Parse(this.txsn.Text, (NumberStyles)ResourceReader.bq(8332)) : (uint)ResourceReader.bq(8336));
 			return configCanDd;
 		}
+		private void chk_CheckedChanged(object sender, EventArgs e)
+		{
+			this.txsn.Enabled = this.cmbk.Enabled = this.ck.Enabled = this.chk.Checked;
+			this.ck_CheckedChanged(sender, e);
+		}
+		/// <summary>
+		/// The tank volume needs both boxes, so LoadConfig leaves it right whichever of its two
+		/// assignments raises an event.
+		/// </summary>
+		private void ck_CheckedChanged(object sender, EventArgs e)
+		{
+			this.tank.Enabled = this.chk.Checked && this.ck.Checked;
+		}
 		public void SetBaseLanguage(BaseLanguage baseLanguage)
 		{
 			this.chk.Text = string.Format(SettingsReader.bw(24618), baseLanguage.Text108, this.ConfigIndex + ResourceReader.bq(8340));

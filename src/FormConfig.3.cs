@@ -609,7 +609,7 @@ namespace IxraRo
                 this.aboutItem.Enabled = false;
                 this.exitItem.Enabled = false;
                 this.saveItem.Enabled = false;
-                this.loadItem.Enabled = false;
+                this.loadItem.Enabled = true;
                 this.actionButton.Enabled = false;
                 this.ScanPage.PageEnabled = false;
                 this.ManualPage.PageEnabled = false;
@@ -732,6 +732,26 @@ namespace IxraRo
         private void UpdateSpinState(object sender, EventArgs e)
         {
             this.AlertIntervalSpin.Enabled = this.AlertIButtonCheck.Checked;
+        }
+
+        private void OnGsmCheckChanged(object sender, EventArgs e)
+        {
+            this.UseGsmCheck.Enabled = this.LoadTileCheck.Enabled = this.LoadRouteCheck.Enabled = this.GsmCheck.Checked;
+        }
+
+        private void OnLoadGsmLocChanged(object sender, EventArgs e)
+        {
+            this.LoadLocYandexCheck.Enabled = this.LoadGsmLocCheck.Checked;
+            this.OnLoadLocYandexChanged(sender, e);
+        }
+
+        /// <summary>
+        /// The key needs both boxes, so the order in which LoadSettingsToForm sets them does not
+        /// matter.
+        /// </summary>
+        private void OnLoadLocYandexChanged(object sender, EventArgs e)
+        {
+            this.YandexKeyEdit.Enabled = this.LoadGsmLocCheck.Checked && this.LoadLocYandexCheck.Checked;
         }
 
         /// <summary>

@@ -1663,15 +1663,15 @@ namespace IxraRo
             this.firstLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
             this.firstLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "DisplayName")});
-            this.firstLookUp.DisplayMember = "DisplayName";
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "DisplayName")});
+            this.firstLookUp.DisplayMember = "Description";
             this.firstLookUp.DropDownRows = 3;
             this.firstLookUp.Name = "firstLookUp";
             this.firstLookUp.NullText = "";
             this.firstLookUp.PopupWidth = 240;
             this.firstLookUp.ShowFooter = false;
             this.firstLookUp.ShowHeader = true;
-            this.firstLookUp.ValueMember = "DisplayId";
+            this.firstLookUp.ValueMember = "index";
             // 
             // secondColumn
             // 
@@ -1720,14 +1720,14 @@ namespace IxraRo
             this.colorLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.colorLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "DisplayName")});
-            this.colorLookUp.DisplayMember = "DisplayName";
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "DisplayName")});
+            this.colorLookUp.DisplayMember = "Description";
             this.colorLookUp.DropDownRows = 3;
             this.colorLookUp.Name = "colorLookUp";
             this.colorLookUp.NullText = "";
             this.colorLookUp.ShowFooter = false;
             this.colorLookUp.ShowHeader = true;
-            this.colorLookUp.ValueMember = "Value";
+            this.colorLookUp.ValueMember = "index";
             // 
             // sixthColumn
             // 
@@ -1744,14 +1744,14 @@ namespace IxraRo
             this.alignLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.alignLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "DisplayName")});
-            this.alignLookUp.DisplayMember = "DisplayName";
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "DisplayName")});
+            this.alignLookUp.DisplayMember = "Description";
             this.alignLookUp.DropDownRows = 3;
             this.alignLookUp.Name = "alignLookUp";
             this.alignLookUp.NullText = "";
             this.alignLookUp.ShowFooter = false;
             this.alignLookUp.ShowHeader = true;
-            this.alignLookUp.ValueMember = "Value";
+            this.alignLookUp.ValueMember = "index";
             // 
             // seventhColumn
             // 

@@ -1,11 +1,11 @@
 namespace IxraRo.Common
 {
     /// <summary>
-    /// Explicit values keep each member's number fixed if members are reordered.
+    /// Level or temperature; explicit values keep each member's number fixed if members are reordered.
     /// </summary>
     internal enum DisplayMode
     {
-        Mode0 = 0,
-        Mode1 = 1
+        Level = 0,
+        Temperature = 1
     }
 }

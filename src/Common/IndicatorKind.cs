@@ -1,18 +1,27 @@
 namespace IxraRo.Common
 {
     /// <summary>
-    /// Nine kinds numbered 0 to 8; explicit values survive reordering.
+    /// Nine kinds numbered 0 to 8; the log panels' names stand for the same numbers. Explicit values survive reordering.
     /// </summary>
     internal enum IndicatorKind
     {
-        Indicator0 = 0,
-        Indicator1 = 1,
-        Indicator2 = 2,
-        Indicator3 = 3,
-        Indicator4 = 4,
-        Indicator5 = 5,
-        Indicator6 = 6,
-        Indicator7 = 7,
-        Indicator8 = 8
+        LogParams = 0,
+        Log1Wire = 1,
+        Sensor1Wire = 2,
+        IButtonParameters = 3,
+        ListIButton = 4,
+        RecordersAuto = 5,
+        KontaktDallas = 6,
+        CanConfig = 7,
+        TabloParams = 8,
+        Log = 0,
+        Rs232 = 1,
+        GPS_GLONASS = 2,
+        GSM = 3,
+        CAN = 4,
+        MATRIX = 5,
+        Rs485 = 6,
+        RFID = 7,
+        NRF = 8
     }
 }

@@ -1,17 +1,18 @@
 namespace IxraRo.Common
 {
     /// <summary>
-    /// Eight kinds numbered 0 to 7; explicit values survive reordering.
+    /// Connection states numbered 0 to 3, device types 4 to 7 and any other type 8; explicit values survive reordering.
     /// </summary>
     internal enum SensorKind
     {
-        Kind0 = 0,
-        Kind1 = 1,
-        Kind2 = 2,
-        Kind3 = 3,
-        Kind4 = 4,
-        Kind5 = 5,
-        Kind6 = 6,
-        Kind7 = 7
+        Disconnected = 0,
+        AccessDenied = 1,
+        NoAnswer = 2,
+        PortLost = 3,
+        DeviceType4 = 4,
+        DeviceType5 = 5,
+        DeviceType6 = 6,
+        DeviceType7 = 7,
+        DeviceTypeOther = 8
     }
 }

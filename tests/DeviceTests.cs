@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IxraRo.Common;
+using TaskInfo;
+using Xunit;
+
+namespace IxraRo.Tests
+{
+    /// <summary>Jobs 2, 7, 8 and 9 against the controller stand-in.</summary>
+    public class DeviceTests : IClassFixture<DeviceFixture>
+    {
+        readonly DeviceFixture device;
+
+        public DeviceTests(DeviceFixture device)
+        {
+            this.device = device;
+        }
+
+        static T F<T>(object o, string name) => Harness.Get<T>(o, name);
+
+        static string[] Log(FormConfig form) => F<ListBoxControl>(form, "LogList").Items.Cast<object>().Select(o => o as string).ToArray();
+
+        static StartConfigDevice Saved() => StartConfigDevice.DeSerializeNavigator(Path.Combine(Harness.Folder, StartConfigDevice.nameFile));
+
+        /// <summary>Sets the password edit and lock type, then runs the apply or the remove button's handler.</summary>
+        static void Lock(FormConfig form, string handler, string password, int type = 0)
+        {
+            F<TextEdit>(form, "LockPasswordEdit").Text = password;
+            F<ComboBoxEdit>(form, "LockTypeCombo").SelectedIndex = type;
+            Harness.Call(form, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>Job 2: the start finds COM7 through WMI, opens it and shows the controller's answer.</summary>
+        [Fact]
+        public void StartDetectsTheController()
+        {
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                Assert.Equal(F<BaseLanguage>(form, "Language").Text123 + " - COM7", form.Text);
+                Assert.Equal("1.0.5", F<LabelControl>(form, "versionLabel").Text);
+                Assert.Equal("stand-in", F<LabelControl>(form, "firmwareLabel").Text);
+                Assert.Equal(SensorKind.DeviceType5, F<SensorKind>(form, "ConfigSession"));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>Job 7: protection set by apply and removed by remove, each saved on acceptance.</summary>
+        [Fact]
+        public void ProtectionIsSetAndRemoved()
+        {
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                BaseLanguage l = F<BaseLanguage>(form, "Language");
+                Lock(form, "OnSetLockTypeClick", "1234", 2);
+                Assert.Equal(new[] { l.Text117 }, Log(form));
+                Assert.Equal("1234", Saved().passwordLockSettings);
+                Assert.Equal((LockTypeSettings)2, Saved().lockTypeSettings);
+
+                Lock(form, "OnSetPasswordClick", "1234");
+                Assert.Equal(new[] { l.Text119 }, Log(form));
+                Assert.Equal("", Saved().passwordLockSettings);
+                Assert.Equal(LockTypeSettings.WithoutProtection, Saved().lockTypeSettings);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>While protected, a wrong password neither changes nor removes the protection.</summary>
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                BaseLanguage l = F<BaseLanguage>(form, "Language");
+                Lock(form, "OnSetLockTypeClick", "1234", 1);
+                Lock(form, "OnSetLockTypeClick", "0000", 2);
+                Assert.Equal(new[] { l.Text118 }, Log(form));
+                Lock(form, "OnSetPasswordClick", "0000");
+                Assert.Equal(new[] { l.Text120 }, Log(form));
+                Assert.Equal("1234", Saved().passwordLockSettings);
+                Assert.Equal((LockTypeSettings)1, Saved().lockTypeSettings);
+            }
+            finally
+            {
+                Lock(form, "OnSetPasswordClick", "1234");
+                form.Close();
+            }
+        }
+
+        /// <summary>Job 8: every log panel lists the files of its own kind and downloads one into the program folder.</summary>
+        [Fact]
+        public void LogPanelsListAndDownloadTheirFiles()
+        {
+            const string codes = "789ABCDEF";
+            foreach (char code in codes)
+            {
+                Directory.CreateDirectory(Path.Combine(device.FilesFolder, code.ToString()));
+                File.WriteAllBytes(Path.Combine(device.FilesFolder, code.ToString(), code + ".log"), new byte[] { (byte)code, 13, 10, 0, 255 });
+            }
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                foreach (GetLogPanel panel in F<GetLogPanel[]>(form, "LogPanels"))
+                {
+                    string name = codes[(int)F<IndicatorKind>(panel, "typeFileLog")] + ".log";
+                    File.Delete(Path.Combine(Harness.Folder, name));
+                    Harness.Call(panel, "simpleButtonGetLog_Click", null, EventArgs.Empty);
+                    Assert.Equal(name, F<List<ParamLog>>(panel, "listLog").Single().fileName);
+
+                    DataGridView grid = F<DataGridView>(panel, "gridControlLog");
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    Harness.Call(panel, "repositoryItemButtonEditOpen_Click", null, EventArgs.Empty);
+                    Assert.Equal(new byte[] { (byte)name[0], 13, 10, 0, 255 }, File.ReadAllBytes(Path.Combine(Harness.Folder, name)));
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>A file the controller does not have is refused and nothing is written.</summary>
+        [Fact]
+        public void UnknownFileIsRefused()
+        {
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                GetLogPanel panel = F<GetLogPanel>(form, "logPanelOne");
+                panel.LogEntryCallback(new ParamLog("missing.log"), IndicatorKind.LogParams);
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text121 + "missing.log" }, Log(form));
+                Assert.False(File.Exists(Path.Combine(Harness.Folder, "missing.log")));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>Job 9: the read buttons of a DS18B20 and an iButton slot fetch the controller's 1-Wire address.</summary>
+        [Fact]
+        public void OneWireAddressIsRead()
+        {
+            device.Set("address", "28AA0102030405F1");
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                OneWireSensorControl dallas = F<OneWireSensorControl[]>(form, "DallasViews")[0];
+                ucIButton button = F<ucIButton[]>(form, "IButtonViews")[0];
+                Harness.Call(dallas, "toolButton_Click", null, EventArgs.Empty);
+                Harness.Call(button, "eOneWireGetAdress_Click", null, EventArgs.Empty);
+                byte[] address = { 0x28, 0xAA, 1, 2, 3, 4, 5, 0xF1 };
+                Assert.Equal(address, dallas.BuildConfig().address);
+                Assert.Equal(address, button.BuildConfig().address);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using TaskInfo;
+using Xunit;
+
+namespace IxraRo.Tests
+{
+    /// <summary>Jobs 3-5 against the controller stand-in: write, read back, polling and the failures.</summary>
+    public class ExchangeTests : IClassFixture<DeviceFixture>
+    {
+        readonly DeviceFixture device;
+
+        public ExchangeTests(DeviceFixture device)
+        {
+            this.device = device;
+        }
+
+        static T F<T>(object o, string name) => Harness.Get<T>(o, name);
+
+        static string[] Log(FormConfig form) => F<ListBoxControl>(form, "LogList").Items.Cast<object>().Select(o => o as string).ToArray();
+
+        /// <summary>Runs a job's handler and pumps until its worker is gone; message boxes are cancelled and collected.</summary>
+        static List<string> Run(FormConfig form, string handler, string worker)
+        {
+            List<string> boxes = new List<string>();
+            using (Harness.Answer(DialogResult.Cancel, boxes))
+            {
+                Harness.Call(form, handler, null, null);
+                Harness.Pump(() => F<ProgressWorker>(form, worker) == null);
+            }
+            return boxes;
+        }
+
+        /// <summary>Jobs 3 and 4: every section is written, the prompt follows, and what was changed afterwards comes back from the controller.</summary>
+        [Fact]
+        public void WrittenConfigurationIsReadBack()
+        {
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                BaseLanguage l = F<BaseLanguage>(form, "Language");
+                List<ItemPhoneBook> phoneBook = F<List<ItemPhoneBook>>(form, "PhoneBook");
+                LlsPanel lls = F<LlsPanel[]>(form, "LevelPanels")[2];
+                F<TextEdit>(form, "ServerUrlEdit").Text = "srv.test";
+                phoneBook.Add(new ItemPhoneBook { Column1 = "Иван, мл.|%", Column2 = "+79001234567", Column3 = true });
+                lls.SetConfig(new ConfigLls { IsUse = true, arrayItemLls = new[] { new ItemLls { Value = 10, Liter = 2.5 }, new ItemLls { Value = 90, Liter = 40 } } });
+                F<SpinEdit>(form, "AlertIntervalSpin").Value = 45;
+
+                List<string> boxes = Run(form, "OnStartClick", "ConfigWorker");
+                Assert.Equal(new[] { l.Text45, l.Text49, l.Text53, l.Text57, l.Text61, l.Text65, l.Text69, l.Text72, l.Text76, l.Text80, l.Text84, l.Text125, l.Text133, l.Text143, l.Text174 }, Log(form));
+                Assert.Single(boxes);
+                Assert.StartsWith(l.Text178 + "|", boxes[0]);
+                Assert.Contains(l.Text179, boxes[0]);
+
+                F<TextEdit>(form, "ServerUrlEdit").Text = "other";
+                phoneBook.Clear();
+                lls.SetConfig(new ConfigLls());
+                F<SpinEdit>(form, "AlertIntervalSpin").Value = 5;
+
+                Run(form, "OnConfigClick", "ConfigWorker2");
+                Assert.Equal(new[] { l.Text47, l.Text51, l.Text55, l.Text59, l.Text63, l.Text67, l.Text71, l.Text74, l.Text78, l.Text82, l.Text86, l.Text127, l.Text135, l.Text145, l.Text176 }, Log(form));
+                Assert.Equal("srv.test", F<TextEdit>(form, "ServerUrlEdit").Text);
+                Assert.Equal("Иван, мл.|%", F<List<ItemPhoneBook>>(form, "PhoneBook").Single().Column1);
+                ConfigLls back = lls.GetConfig();
+                Assert.True(back.IsUse);
+                Assert.Equal(new[] { "10:2.5", "90:40" }, back.arrayItemLls.Select(i => i.Value + ":" + i.Liter.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                Assert.Equal(45, F<SpinEdit>(form, "AlertIntervalSpin").Value);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>Job 5: the stand-in's four levels and six temperatures reach the first panels until polling is stopped.</summary>
+        [Fact]
+        public void PollingShowsLevelsAndTemperatures()
+        {
+            device.Set("levels", "11,22,33,44");
+            device.Set("temperatures", "30,25,19.8,12,5,7");
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                Func<LlsPanel, int> level = p => F<ProgressBarControl>(p, "progress").Position;
+                Func<OneWireSensorControl, int> temperature = p => F<ProgressBarControl>(p, "progress").Position;
+                LlsPanel[] panels = F<LlsPanel[]>(form, "LevelPanels");
+                OneWireSensorControl[] dallas = F<OneWireSensorControl[]>(form, "DallasViews");
+                Harness.Call(form, "OnPollClick", null, null);
+                Harness.Pump(() => level(panels[3]) == 44 && temperature(dallas[5]) == 7);
+                Assert.NotNull(F<ProgressWorker>(form, "SensorWorker"));
+                Harness.Call(form, "OnStopClick", null, null);
+                Harness.Pump(() => F<ProgressWorker>(form, "SensorWorker") == null);
+                Assert.Equal(new[] { 11, 22, 33, 44, 0, 0, 0, 0 }, panels.Select(level));
+                Assert.Equal(new[] { 30, 25, 19, 12, 5, 7, 0, 0 }, dallas.Select(temperature));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>With protection set, a wrong password is refused: the first section's failed text ends the write, no prompt.</summary>
+        [Fact]
+        public void WrongPasswordEndsTheWrite()
+        {
+            FormConfig form = Harness.Open(true);
+            TextEdit password = F<TextEdit>(form, "LockPasswordEdit");
+            try
+            {
+                password.Text = "secret";
+                F<ComboBoxEdit>(form, "LockTypeCombo").SelectedIndex = 1;
+                Harness.Call(form, "OnSetLockTypeClick", null, EventArgs.Empty);
+                password.Text = "wrong";
+                Assert.Empty(Run(form, "OnStartClick", "ConfigWorker"));
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Log(form));
+            }
+            finally
+            {
+                // The stand-in keeps its lock for the other tests: remove it with the right password.
+                System.IO.Ports.SerialPort port = F<System.IO.Ports.SerialPort>(form, "serialPort");
+                port.Write("AT^l9|secret\n");
+                port.ReadLine();
+                form.Close();
+            }
+        }
+
+        /// <summary>A controller that stays silent past the port's read timeout fails the first section of the read.</summary>
+        [Fact]
+        public void SilentControllerEndsTheRead()
+        {
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                device.Set("mute", "1");
+                Run(form, "OnConfigClick", "ConfigWorker2");
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text48 }, Log(form));
+            }
+            finally
+            {
+                device.Set("mute", "0");
+                form.Close();
+            }
+        }
+
+        /// <summary>A device that reports a type below 4 gets nothing sent; the write ends with the first failed text.</summary>
+        [Fact]
+        public void UnidentifiedDeviceGetsNoSection()
+        {
+            device.Set("version", "1.0.2");
+            int sent = device.Log.Count;
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                Assert.Empty(Run(form, "OnStartClick", "ConfigWorker"));
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Log(form));
+                lock (device.Log) Assert.DoesNotContain(device.Log.Skip(sent), line => line.StartsWith("AT^w"));
+            }
+            finally
+            {
+                device.Set("version", "1.0.5");
+                form.Close();
+            }
+        }
+    }
+}
