@@ -99,6 +99,27 @@ namespace IxraRo.Tests
             form.Close();
         }
 
+        /// <summary>Job 12: phone book rows go by the Delete key and by the row button; the tablo button clears the tablo list.</summary>
+        [Fact]
+        public void PhoneRowsAreDeletedAndTabloListCleared()
+        {
+            FormConfig form = Harness.Open(true);
+            StartConfigDevice config = F<StartConfigDevice>(form, "ConfigDevice");
+            config.arrayItemPhoneBook = new[] { "1", "2", "3" }.Select(n => new ItemPhoneBook { Column2 = n }).ToArray();
+            config.arrayConfigTablo = new[] { new ConfigTablo(), new ConfigTablo() };
+            Harness.Call(form, "LoadSettingsToForm");
+            GridControl grid = F<GridControl>(form, "PhoneGrid");
+            grid.Rows[0].Selected = true;
+            Harness.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            grid.Rows[1].Selected = true;
+            Harness.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns.OfType<DataGridViewButtonColumn>().First().Index, 1));
+            Assert.Equal(new[] { "2" }, F<System.Collections.Generic.List<ItemPhoneBook>>(form, "PhoneBook").Select(p => p.Column2));
+            Check(form, "UseTabloCheck", true);
+            Harness.Call(F<SimpleButton>(form, "addButton"), "OnClick", System.EventArgs.Empty);
+            Assert.Empty(F<System.Collections.Generic.List<ConfigTablo>>(form, "ConfigTablos"));
+            form.Close();
+        }
+
         /// <summary>The indicator screen's sensor-type choice shows only the panel of that type, and reads from it.</summary>
         [Fact]
         public void SensorTypeChoiceShowsItsPanel()

@@ -20,6 +20,8 @@ namespace IxraRo.Tests
 
         static T F<T>(object o, string name) => Harness.Get<T>(o, name);
 
+        static void Click(FormConfig form, string item) => F<ToolStripMenuItem>(F<DevExpress.XtraBars.BarItem>(form, item), "Menu").PerformClick();
+
         static string[] Log(FormConfig form) => F<ListBoxControl>(form, "LogList").Items.Cast<object>().Select(o => o as string).ToArray();
 
         /// <summary>Runs a job's handler and pumps until its worker is gone; message boxes are cancelled and collected.</summary>
@@ -75,7 +77,7 @@ namespace IxraRo.Tests
             }
         }
 
-        /// <summary>Job 5: the stand-in's four levels and six temperatures reach the first panels until polling is stopped.</summary>
+        /// <summary>Job 5: the stand-in's four levels and six temperatures reach the first panels until the menu stops polling.</summary>
         [Fact]
         public void PollingShowsLevelsAndTemperatures()
         {
@@ -88,13 +90,31 @@ namespace IxraRo.Tests
                 Func<OneWireSensorControl, int> temperature = p => F<ProgressBarControl>(p, "progress").Position;
                 LlsPanel[] panels = F<LlsPanel[]>(form, "LevelPanels");
                 OneWireSensorControl[] dallas = F<OneWireSensorControl[]>(form, "DallasViews");
-                Harness.Call(form, "OnPollClick", null, null);
+                Click(form, "saveItem");
                 Harness.Pump(() => level(panels[3]) == 44 && temperature(dallas[5]) == 7);
                 Assert.NotNull(F<ProgressWorker>(form, "SensorWorker"));
-                Harness.Call(form, "OnStopClick", null, null);
+                Click(form, "loadItem");
                 Harness.Pump(() => F<ProgressWorker>(form, "SensorWorker") == null);
                 Assert.Equal(new[] { 11, 22, 33, 44, 0, 0, 0, 0 }, panels.Select(level));
                 Assert.Equal(new[] { 30, 25, 19, 12, 5, 7, 0, 0 }, dallas.Select(temperature));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>Job 6: the menu's send item sends getflex with the password.</summary>
+        [Fact]
+        public void SendItemSendsGetflex()
+        {
+            int sent = device.Log.Count;
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                F<TextEdit>(form, "LockPasswordEdit").Text = "pw";
+                Click(form, "exitItem");
+                Harness.Pump(() => { lock (device.Log) return device.Log.Skip(sent).Any(line => line.StartsWith("getflex,pw ")); });
             }
             finally
             {

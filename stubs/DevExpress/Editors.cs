@@ -204,6 +204,14 @@ namespace DevExpress.XtraEditors
 
     public class ListBoxControl : ListBox, ISupportInitialize
     {
+        /// <summary>
+        /// Mono's ListBox throws on selecting or clearing items while it is lower than one item, so
+        /// the list keeps at least that height.
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Max(height, ItemHeight + 8), specified);
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
