@@ -1,4 +1,3 @@
-using System;
 using TaskInfo;
 
 namespace IxraRo
@@ -128,10 +127,10 @@ namespace IxraRo
             c.arrayConfig1Wire = A(f[0], Unpack);
         }
 
-        // A 1-Wire slot, also an iButton slot of DialogNode; the address goes in Base64.
-        internal static string Pack(Config1Wire w) => J(w.address == null ? null : Convert.ToBase64String(w.address), w.IsUse);
+        // A 1-Wire slot, also an iButton slot of DialogNode; the address goes in hex, as the form shows it.
+        internal static string Pack(Config1Wire w) => J(w.address == null ? null : ConfigDeviceParam.BytesToHexString(w.address), w.IsUse);
 
-        internal static Config1Wire Unpack(string[] w) => new Config1Wire { address = w[0] == null ? null : Convert.FromBase64String(w[0]), IsUse = V<bool>(w[1]) };
+        internal static Config1Wire Unpack(string[] w) => new Config1Wire { address = w[0] == null ? null : ConfigDeviceParam.HexStringToBytes(w[0]), IsUse = V<bool>(w[1]) };
     }
 
     internal class DialogNode : NodeBase
