@@ -22,8 +22,6 @@ namespace IxraRo.Tests
 
         static T F<T>(object o, string name) => Harness.Get<T>(o, name);
 
-        static string[] Log(FormConfig form) => F<ListBoxControl>(form, "LogList").Items.Cast<object>().Select(o => o as string).ToArray();
-
         static StartConfigDevice Saved() => StartConfigDevice.DeSerializeNavigator(Path.Combine(Harness.Folder, StartConfigDevice.nameFile));
 
         /// <summary>Sets the password edit and lock type, then runs the apply or the remove button's handler.</summary>
@@ -61,12 +59,12 @@ namespace IxraRo.Tests
             {
                 BaseLanguage l = F<BaseLanguage>(form, "Language");
                 Lock(form, "OnSetLockTypeClick", "1234", 2);
-                Assert.Equal(new[] { l.Text117 }, Log(form));
+                Assert.Equal(new[] { l.Text117 }, Harness.Log(form));
                 Assert.Equal("1234", Saved().passwordLockSettings);
                 Assert.Equal((LockTypeSettings)2, Saved().lockTypeSettings);
 
                 Lock(form, "OnSetPasswordClick", "1234");
-                Assert.Equal(new[] { l.Text119 }, Log(form));
+                Assert.Equal(new[] { l.Text119 }, Harness.Log(form));
                 Assert.Equal("", Saved().passwordLockSettings);
                 Assert.Equal(LockTypeSettings.WithoutProtection, Saved().lockTypeSettings);
             }
@@ -86,9 +84,9 @@ namespace IxraRo.Tests
                 BaseLanguage l = F<BaseLanguage>(form, "Language");
                 Lock(form, "OnSetLockTypeClick", "1234", 1);
                 Lock(form, "OnSetLockTypeClick", "0000", 2);
-                Assert.Equal(new[] { l.Text118 }, Log(form));
+                Assert.Equal(new[] { l.Text118 }, Harness.Log(form));
                 Lock(form, "OnSetPasswordClick", "0000");
-                Assert.Equal(new[] { l.Text120 }, Log(form));
+                Assert.Equal(new[] { l.Text120 }, Harness.Log(form));
                 Assert.Equal("1234", Saved().passwordLockSettings);
                 Assert.Equal((LockTypeSettings)1, Saved().lockTypeSettings);
             }
@@ -140,7 +138,7 @@ namespace IxraRo.Tests
             {
                 GetLogPanel panel = F<GetLogPanel>(form, "logPanelOne");
                 panel.LogEntryCallback(new ParamLog("missing.log"), IndicatorKind.LogParams);
-                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text121 + "missing.log" }, Log(form));
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text121 + "missing.log" }, Harness.Log(form));
                 Assert.False(File.Exists(Path.Combine(Harness.Folder, "missing.log")));
             }
             finally

@@ -22,8 +22,6 @@ namespace IxraRo.Tests
 
         static void Click(FormConfig form, string item) => F<ToolStripMenuItem>(F<DevExpress.XtraBars.BarItem>(form, item), "Menu").PerformClick();
 
-        static string[] Log(FormConfig form) => F<ListBoxControl>(form, "LogList").Items.Cast<object>().Select(o => o as string).ToArray();
-
         /// <summary>Runs a job's handler and pumps until its worker is gone; message boxes are cancelled and collected.</summary>
         static List<string> Run(FormConfig form, string handler, string worker)
         {
@@ -52,7 +50,7 @@ namespace IxraRo.Tests
                 F<SpinEdit>(form, "AlertIntervalSpin").Value = 45;
 
                 List<string> boxes = Run(form, "OnStartClick", "ConfigWorker");
-                Assert.Equal(new[] { l.Text45, l.Text49, l.Text53, l.Text57, l.Text61, l.Text65, l.Text69, l.Text72, l.Text76, l.Text80, l.Text84, l.Text125, l.Text133, l.Text143, l.Text174 }, Log(form));
+                Assert.Equal(new[] { l.Text45, l.Text49, l.Text53, l.Text57, l.Text61, l.Text65, l.Text69, l.Text72, l.Text76, l.Text80, l.Text84, l.Text125, l.Text133, l.Text143, l.Text174 }, Harness.Log(form));
                 Assert.Single(boxes);
                 Assert.StartsWith(l.Text178 + "|", boxes[0]);
                 Assert.Contains(l.Text179, boxes[0]);
@@ -63,7 +61,7 @@ namespace IxraRo.Tests
                 F<SpinEdit>(form, "AlertIntervalSpin").Value = 5;
 
                 Run(form, "OnConfigClick", "ConfigWorker2");
-                Assert.Equal(new[] { l.Text47, l.Text51, l.Text55, l.Text59, l.Text63, l.Text67, l.Text71, l.Text74, l.Text78, l.Text82, l.Text86, l.Text127, l.Text135, l.Text145, l.Text176 }, Log(form));
+                Assert.Equal(new[] { l.Text47, l.Text51, l.Text55, l.Text59, l.Text63, l.Text67, l.Text71, l.Text74, l.Text78, l.Text82, l.Text86, l.Text127, l.Text135, l.Text145, l.Text176 }, Harness.Log(form));
                 Assert.Equal("srv.test", F<TextEdit>(form, "ServerUrlEdit").Text);
                 Assert.Equal("Иван, мл.|%", F<List<ItemPhoneBook>>(form, "PhoneBook").Single().Column1);
                 ConfigLls back = lls.GetConfig();
@@ -135,7 +133,7 @@ namespace IxraRo.Tests
                 Harness.Call(form, "OnSetLockTypeClick", null, EventArgs.Empty);
                 password.Text = "wrong";
                 Assert.Empty(Run(form, "OnStartClick", "ConfigWorker"));
-                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Log(form));
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Harness.Log(form));
             }
             finally
             {
@@ -156,7 +154,7 @@ namespace IxraRo.Tests
             {
                 device.Set("mute", "1");
                 Run(form, "OnConfigClick", "ConfigWorker2");
-                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text48 }, Log(form));
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text48 }, Harness.Log(form));
             }
             finally
             {
@@ -175,7 +173,7 @@ namespace IxraRo.Tests
             try
             {
                 Assert.Empty(Run(form, "OnStartClick", "ConfigWorker"));
-                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Log(form));
+                Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Harness.Log(form));
                 lock (device.Log) Assert.DoesNotContain(device.Log.Skip(sent), line => line.StartsWith("AT^w"));
             }
             finally

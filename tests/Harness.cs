@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -37,6 +38,9 @@ namespace IxraRo.Tests
         }
 
         public static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+
+        /// <summary>The lines of the form's log list.</summary>
+        public static string[] Log(FormConfig form) => Get<DevExpress.XtraEditors.ListBoxControl>(form, "LogList").Items.Cast<object>().Select(o => o as string).ToArray();
 
         public static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
 
