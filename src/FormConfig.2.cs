@@ -220,7 +220,7 @@ namespace IxraRo {
                     if (i == items.Length) { result.IsActive = true; }
                 }
             } catch (Exception ex) {
-                worker.ReportProgress(0, ex.Message);
+                worker.ReportProgress(1, ex.Message);
             }
 
             // A result is always set, including after an exception, so the completion handler
@@ -247,10 +247,10 @@ namespace IxraRo {
                             // Commands have the form "AT^l<code>|password|fileName\n" and are
                             // encoded in Windows-1251, so Cyrillic text goes out as one byte per
                             // character.
-                            bytes = Encoding.GetEncoding(1251).GetBytes("AT^l4|" + password + "|" + _fileName + "\n");
+                            bytes = Encoding.GetEncoding(1251).GetBytes("AT^l8|" + password + "|" + _fileName + "\n");
                             break;
                         case IndicatorKind.CanConfig:
-                            bytes = Encoding.GetEncoding(1251).GetBytes("AT^l8|" + password + "|" + _fileName + "\n");
+                            bytes = Encoding.GetEncoding(1251).GetBytes("AT^l7|" + password + "|" + _fileName + "\n");
                             break;
                         case IndicatorKind.KontaktDallas:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l6|" + password + "|" + _fileName + "\n");
@@ -300,8 +300,8 @@ namespace IxraRo {
                             int available = serialPort.BytesToRead;
                             if (available > 0) {
                                 waiting = false;
-                                int readBytes = serialPort.Read(fileBuffer, readCount, available);
-                                readCount += available;
+                                int readBytes = serialPort.Read(fileBuffer, readCount, (int)Math.Min(available, length - readCount));
+                                readCount += readBytes;
                                 if (readCount == length) { break; }
                             } else {
                                 if (waiting) {
@@ -363,7 +363,9 @@ namespace IxraRo {
                     serialPort.DiscardInBuffer();
                     serialPort.DiscardOutBuffer();
 
-                    byte[] bytes = Encoding.GetEncoding(1251).GetBytes("AT^l9|" + password + "\n");
+                    // Removal sets the lock type WithoutProtection (index 0 of "AT^lp"); "AT^l9" is
+                    // the Sensor1Wire list command.
+                    byte[] bytes = Encoding.GetEncoding(1251).GetBytes("AT^lp|" + password + "|0\n");
                     serialPort.Write(bytes, 0, bytes.Length);
                     string data = serialPort.ReadLine();
 

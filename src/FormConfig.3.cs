@@ -350,12 +350,12 @@ namespace IxraRo
         }
 
         /// <summary>
-        /// Only positive percentages are added to the log, so the -1 reports that ConfigWork sends
-        /// with an exception message do not appear in LogList.
+        /// Every report other than 0 is added to the log, the -1 reports that ConfigWork sends with
+        /// an exception message among them.
         /// </summary>
         private void OnConfigProgress(object sender, ProgressChangedEventArgs e)
         {
-            if (e.ProgressPercentage > 0)
+            if (e.ProgressPercentage != 0)
             {
                 this.LogList.Items.Add(e.UserState as string);
                 this.LogList.SelectedIndex = this.LogList.Items.Count - 1;
@@ -466,6 +466,8 @@ namespace IxraRo
                     int[] levels = this.QueryIntegers(sp, param.Key, readBuffer);
                     if (levels != null)
                     {
+                        // Each report gets its own object, as the UI thread reads it later.
+                        result = new SensorData();
                         result.IntValues = levels;
                         result.Data = DisplayMode.Level;
                         bg.ReportProgress(1, result);
@@ -473,6 +475,7 @@ namespace IxraRo
                     float[] temperatures = this.QueryFloats(sp, param.Key, readBuffer);
                     if (temperatures != null)
                     {
+                        result = new SensorData();
                         result.FloatValues = temperatures;
                         result.Data = DisplayMode.Temperature;
                         bg.ReportProgress(2, result);
@@ -629,6 +632,7 @@ namespace IxraRo
             this.aboutItem.Enabled = false;
             this.exitItem.Enabled = false;
             this.saveItem.Enabled = false;
+            this.loadItem.Enabled = false;
             this.actionButton.Enabled = false;
             this.ScanPage.PageEnabled = false;
             this.ManualPage.PageEnabled = false;

@@ -63,10 +63,18 @@ namespace IxraRo.Tests
                 Assert.Equal("1234", Saved().passwordLockSettings);
                 Assert.Equal((LockTypeSettings)2, Saved().lockTypeSettings);
 
+                // Listing the Sensor1Wire files leaves the protection on: another password is refused.
+                Harness.Call(F<GetLogPanel[]>(form, "LogPanels").Single(p => F<IndicatorKind>(p, "typeFileLog") == IndicatorKind.Sensor1Wire), "simpleButtonGetLog_Click", null, EventArgs.Empty);
+                Lock(form, "OnSetLockTypeClick", "0000", 2);
+                Assert.Equal(new[] { l.Text118 }, Harness.Log(form));
+
                 Lock(form, "OnSetPasswordClick", "1234");
                 Assert.Equal(new[] { l.Text119 }, Harness.Log(form));
                 Assert.Equal("", Saved().passwordLockSettings);
                 Assert.Equal(LockTypeSettings.WithoutProtection, Saved().lockTypeSettings);
+                // The controller itself is unprotected now: another password is accepted.
+                Lock(form, "OnSetLockTypeClick", "0000", 0);
+                Assert.Equal(new[] { l.Text117 }, Harness.Log(form));
             }
             finally
             {

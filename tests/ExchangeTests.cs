@@ -139,7 +139,7 @@ namespace IxraRo.Tests
             {
                 // The stand-in keeps its lock for the other tests: remove it with the right password.
                 System.IO.Ports.SerialPort port = F<System.IO.Ports.SerialPort>(form, "serialPort");
-                port.Write("AT^l9|secret\n");
+                port.Write("AT^lp|secret|0\n");
                 port.ReadLine();
                 form.Close();
             }
@@ -155,6 +155,33 @@ namespace IxraRo.Tests
                 device.Set("mute", "1");
                 Run(form, "OnConfigClick", "ConfigWorker2");
                 Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text48 }, Harness.Log(form));
+            }
+            finally
+            {
+                device.Set("mute", "0");
+                form.Close();
+            }
+        }
+
+        /// <summary>A port lost during the write or the read is reported in the log, not ended silently.</summary>
+        [Fact]
+        public void LostPortIsReported()
+        {
+            FormConfig form = Harness.Open(true);
+            try
+            {
+                System.IO.Ports.SerialPort port = F<System.IO.Ports.SerialPort>(form, "serialPort");
+                device.Set("mute", "1");
+                foreach (string[] job in new[] { new[] { "OnStartClick", "ConfigWorker", "AT^w0|" }, new[] { "OnConfigClick", "ConfigWorker2", "AT^r0|" } })
+                {
+                    int sent = device.Log.Count;
+                    if (!port.IsOpen) port.Open();
+                    Harness.Call(form, job[0], null, null);
+                    Harness.Pump(() => { lock (device.Log) return device.Log.Skip(sent).Any(line => line.StartsWith(job[2])); });
+                    port.Close();
+                    Harness.Pump(() => F<ProgressWorker>(form, job[1]) == null);
+                    Assert.Single(Harness.Log(form));
+                }
             }
             finally
             {
