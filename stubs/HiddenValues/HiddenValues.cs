@@ -1,4 +1,4 @@
-// Stand-in for the hidden texts and values of src/Common/Language.cs: the embedded resources and
+// Stand-in for the hidden texts and values of src/Common/ResourceReader.cs: the embedded resources and
 // their decoder are not part of this source. ch hands the stream's bytes back unchanged, bq/bs/bt
 // answer from one table of values chosen from their callers, bw answers "[key]" except for the
 // strings a binding or a number format needs.
