@@ -152,7 +152,7 @@ namespace IxraRo {
             StartConfigDevice config = new StartConfigDevice(ConfigDevice);
             // The lock password is read here on the UI thread, so the background task never
             // touches controls.
-            ConfigWorker.ya(new ConnectionContext(config, serialPort, ConfigSession, ((Control)LockPasswordEdit).Text, Commands, Language), 0);
+            ConfigWorker.Start(new ConnectionContext(config, serialPort, ConfigSession, ((Control)LockPasswordEdit).Text, Commands, Language), 0);
 
             LogList.Items.Clear();
             UpdateControlState();
@@ -208,10 +208,10 @@ namespace IxraRo {
 
                     int i = 0;
                     for (; i < items.Length; i++) {
-                        if (worker.yb()) { break; }
+                        if (worker.IsStopRequested()) { break; }
                         // Each node performs its own exchange over the shared port and buffer. A
                         // false result stops all remaining nodes.
-                        if (!items[i].__ndbc1b4c900ffe48d575b5da5(device, key, port, config, worker, language, buffer)) {
+                        if (!items[i].Write(device, key, port, config, worker, language, buffer)) {
                             break;
                         }
                     }

@@ -279,7 +279,7 @@ namespace IxraRo
         {
             if (this.SensorWorker != null)
             {
-                this.SensorWorker.yc();
+                this.SensorWorker.CancelAsync();
             }
         }
 
@@ -319,7 +319,7 @@ namespace IxraRo
             this.SensorWorker.ProgressChanged += new ProgressChangedEventHandler(this.OnPollProgress);
             this.SensorWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnPollingCompleted);
             // The device is null because polling uses only the port and the password.
-            this.SensorWorker.ya(new FormConfig.ConnectionContext(null, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2272));
+            this.SensorWorker.Start(new FormConfig.ConnectionContext(null, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2272));
         }
 
         private void StartConfig()
@@ -330,7 +330,7 @@ namespace IxraRo
             this.ConfigWorker2.ProgressChanged += new ProgressChangedEventHandler(this.OnConfigProgress);
             this.ConfigWorker2.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnConfigCompleted);
             StartConfigDevice device = new StartConfigDevice(this.ConfigDevice);
-            this.ConfigWorker2.ya(new FormConfig.ConnectionContext(device, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2280));
+            this.ConfigWorker2.Start(new FormConfig.ConnectionContext(device, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2280));
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace IxraRo
         /// Runs on the worker thread, so it never touches controls; log text reaches the UI only
         /// through ReportProgress. Commands run in array order, share one read buffer sized to the
         /// port's ReadBufferSize, and the loop stops at the first command that returns false or
-        /// once bg.yb() is true.
+        /// once bg.IsStopRequested() is true.
         /// </summary>
         private void ConfigWork(object sender, DoWorkEventArgs e)
         {
@@ -388,11 +388,11 @@ namespace IxraRo
                     byte[] readBuffer = new byte[sp.ReadBufferSize];
                     for (int i = 0; i < commands.Length; i++)
                     {
-                        if (bg.yb())
+                        if (bg.IsStopRequested())
                         {
                             break;
                         }
-                        if (!commands[i].__n084fed08b978af4d7d196a74(sensorKind, password, sp, dev, bg, language, readBuffer))
+                        if (!commands[i].Read(sensorKind, password, sp, dev, bg, language, readBuffer))
                         {
                             break;
                         }
@@ -457,7 +457,7 @@ namespace IxraRo
             SerialPort sp = param.Port;
             byte[] readBuffer = new byte[sp.ReadBufferSize];
 
-            while (!bg.yb())
+            while (!bg.IsStopRequested())
             {
                 try
                 {
@@ -501,7 +501,7 @@ namespace IxraRo
             byte[] command = Encoding.ASCII.GetBytes("read," + password + "\r\n");
             portCom.Write(command, 0, command.Length);
             string answer;
-            if (NodeBase.bb(portCom, 1500, readBuffer, "\r", out answer))
+            if (NodeBase.ReadUntil(portCom, 1500, readBuffer, "\r", out answer))
             {
                 string trimAnswer = answer.Trim();
                 string[] splitAnswer = trimAnswer.Split(new char[]
@@ -531,7 +531,7 @@ namespace IxraRo
             byte[] command = Encoding.ASCII.GetBytes("temp," + password + "\r\n");
             portCom.Write(command, 0, command.Length);
             string answer;
-            if (NodeBase.bb(portCom, 1500, readBuffer, "\r", out answer))
+            if (NodeBase.ReadUntil(portCom, 1500, readBuffer, "\r", out answer))
             {
                 string trimAnswer = answer.Trim();
                 string[] splitAnswer = trimAnswer.Split(new char[]

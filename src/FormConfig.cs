@@ -256,21 +256,21 @@ namespace IxraRo
             PhoneBook = new List<ItemPhoneBook>();
             Commands = new NodeBase[]
             {
-                new HeaderNode(),
-                new FooterNode(),
-                new ScrollNode(),
-                new MenuNode(),
-                new TitleNode(),
-                new LogoNode(),
-                new IconNode(),
-                new BannerNode(),
-                new DialogNode(),
-                new ButtonNode(),
-                new TooltipNode(),
-                new StatusBarNode(),
-                new ScrollbarNode(),
-                new PanelNode(),
-                new ToolbarNode()
+                new ServerNode(),
+                new GsmNode(),
+                new LoggingNode(),
+                new PhoneBookNode(),
+                new LlsNode(),
+                new IndicatorScreenNode(),
+                new StatusNode(),
+                new OneWireNode(),
+                new IButtonNode(),
+                new DeviceNode(),
+                new SerialNode(),
+                new LocationNode(),
+                new TabloNode(),
+                new CanNode(),
+                new CanSensorNode()
             };
 
             // Путь к папке программы

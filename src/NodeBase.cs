@@ -13,7 +13,7 @@ namespace IxraRo
     /// <summary>
     /// One section of the controller configuration, written by "AT^w" + code + "|" + password +
     /// "|" + payload + "\n" and read by "AT^r" + code + "|" + password + "\n", answered "А " +
-    /// payload + "\n". The payload is the section's values in one line (see J).
+    /// payload + "\n". The payload is the section's values in one line (see Join).
     /// </summary>
     internal abstract class NodeBase
     {
@@ -34,7 +34,7 @@ namespace IxraRo
         /// <summary>
         /// Writes the section to the controller.
         /// </summary>
-        internal bool __ndbc1b4c900ffe48d575b5da5(SensorKind device, string key, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
+        internal bool Write(SensorKind device, string key, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
         {
             string answer;
             bool ok = Send(device, port, "AT^w" + code + "|" + key + "|" + Format(config) + "\n", buffer, out answer);
@@ -45,13 +45,13 @@ namespace IxraRo
         /// <summary>
         /// Reads the section from the controller into the configuration.
         /// </summary>
-        internal bool __n084fed08b978af4d7d196a74(SensorKind device, string key, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
+        internal bool Read(SensorKind device, string key, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
         {
             string answer;
             bool ok = Send(device, port, "AT^r" + code + "|" + key + "\n", buffer, out answer);
             if (ok)
             {
-                Parse(config, P(answer.Substring(1).Trim()));
+                Parse(config, Split(answer.Substring(1).Trim()));
             }
             worker.ReportProgress(1, texts(language)[ok ? 2 : 3]);
             return ok;
@@ -69,14 +69,14 @@ namespace IxraRo
                 return false;
             }
             port.Write(command);
-            return bb(port, port.ReadTimeout, buffer, "\n", out answer) && answer.StartsWith("А");
+            return ReadUntil(port, port.ReadTimeout, buffer, "\n", out answer) && answer.StartsWith("А");
         }
 
         /// <summary>
         /// Reads through the buffer until the terminator arrives (true) or the time is up (false).
         /// The answer is all text read, decoded with the port's encoding.
         /// </summary>
-        internal static bool bb(SerialPort port, int timeoutMs, byte[] buffer, string terminator, out string answer)
+        internal static bool ReadUntil(SerialPort port, int timeoutMs, byte[] buffer, string terminator, out string answer)
         {
             StringBuilder text = new StringBuilder();
             Stopwatch watch = Stopwatch.StartNew();
@@ -103,15 +103,15 @@ namespace IxraRo
         /// Joins the values with ','. Each value is escaped, so none holds a ',' and a list can be
         /// a value of another list; null goes as "%", which no escaped value is.
         /// </summary>
-        protected static string J(params object[] values)
+        protected static string Join(params object[] values)
         {
             return string.Join(",", values.Select(v => v == null ? "%" : Uri.EscapeDataString(Convert.ToString(v, CultureInfo.InvariantCulture))));
         }
 
         /// <summary>
-        /// The values of a list made by J; "" is the empty list.
+        /// The values of a list made by Join; "" is the empty list.
         /// </summary>
-        protected static string[] P(string list)
+        protected static string[] Split(string list)
         {
             return list == "" ? new string[0] : list.Split(',').Select(v => v == "%" ? null : Uri.UnescapeDataString(v)).ToArray();
         }
@@ -119,17 +119,17 @@ namespace IxraRo
         /// <summary>
         /// An array as a list of items, each item a list of its own; null stays null.
         /// </summary>
-        protected static string L<T>(T[] items, Func<T, string> item)
+        protected static string JoinItems<T>(T[] items, Func<T, string> item)
         {
-            return items == null ? null : J(items.Select(item).ToArray());
+            return items == null ? null : Join(items.Select(item).ToArray());
         }
 
-        protected static T[] A<T>(string list, Func<string[], T> item)
+        protected static T[] SplitItems<T>(string list, Func<string[], T> item)
         {
-            return list == null ? null : P(list).Select(v => item(P(v))).ToArray();
+            return list == null ? null : Split(list).Select(v => item(Split(v))).ToArray();
         }
 
-        protected static T V<T>(string value)
+        protected static T ParseValue<T>(string value)
         {
             return typeof(T).IsEnum ? (T)Enum.Parse(typeof(T), value) : (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
         }

@@ -16,7 +16,7 @@ namespace IxraRo
         /// Starts the work with the argument; the delay in ms passes on the worker thread, so the
         /// caller never waits.
         /// </summary>
-        internal void ya(object argument, int delay)
+        internal void Start(object argument, int delay)
         {
             WorkerReportsProgress = true;
             this.delay = delay;
@@ -32,18 +32,13 @@ namespace IxraRo
         /// <summary>
         /// True once a cancel or a stop was asked for.
         /// </summary>
-        internal bool yb()
+        internal bool IsStopRequested()
         {
             return stopped || CancellationPending;
         }
 
-        internal void yc()
-        {
-            CancelAsync();
-        }
-
         /// <summary>
-        /// Only sets the flag yb reports, so it works without WorkerSupportsCancellation.
+        /// Only sets the flag IsStopRequested reports, so it works without WorkerSupportsCancellation.
         /// </summary>
         internal void Stop()
         {
