@@ -123,57 +123,57 @@ namespace IxraRo {
         }
 
         /// <summary>
-        /// Событие кнопки обновления списка портов
+        /// Событие таймера опроса порта
         /// </summary>
-        private void OnRefreshClick(object sender, EventArgs e) {
+        private void OnPollTimerTick(object sender, EventArgs e) {
             DetectSerialPort();
         }
 
         /// <summary>
         /// Событие кнопки запуска обмена с устройством
         /// </summary>
-        private void OnStartClick(object sender, EventArgs e) {
+        private void OnWriteClick(object sender, EventArgs e) {
             // Form values must reach ConfigDevice before the worker starts, because the worker
             // receives a StartConfigDevice built from it.
             SaveSettingsToModel();
-            StartWorker();
+            StartWrite();
         }
 
         /// <summary>
         /// Запуск фонового обмена с устройством через порт
         /// </summary>   
-        private void StartWorker() {
-            ConfigWorker = new ProgressWorker();
-            ConfigWorker.WorkerSupportsCancellation = false;
-            ConfigWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(DoWorkerTask);
-            ConfigWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(OnWorkerProgress);
-            ConfigWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(OnWorkerCompleted);
+        private void StartWrite() {
+            WriteWorker = new ProgressWorker();
+            WriteWorker.WorkerSupportsCancellation = false;
+            WriteWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(WriteWork);
+            WriteWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(OnWriteProgress);
+            WriteWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(OnWriteCompleted);
 
             StartConfigDevice config = new StartConfigDevice(ConfigDevice);
             // The lock password is read here on the UI thread, so the background task never
             // touches controls.
-            ConfigWorker.Start(new ConnectionContext(config, serialPort, ConfigSession, ((Control)LockPasswordEdit).Text, Commands, Language), 0);
+            WriteWorker.Start(new ConnectionContext(config, serialPort, Device, ((Control)LockPasswordEdit).Text, Nodes, Language), 0);
 
             LogList.Items.Clear();
             UpdateControlState();
         }
 
-        private void OnWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
+        private void OnWriteCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
             // The reference is cleared first so that UpdateControlState runs with no worker
             // present.
-            ConfigWorker = null;
+            WriteWorker = null;
             UpdateControlState();
-            FormState state = e.Result as FormState;
+            WriteResult state = e.Result as WriteResult;
             if (state != null) {
                 // The prompt appears only after every node finished. OK then calls SendMessage.
-                if (state.IsActive) {
+                if (state.AllWritten) {
                     DialogResult answer = XtraMessageBox.Show(this, Language.Text179, Language.Text178, MessageBoxButtons.OKCancel);
                     if (answer == DialogResult.OK) { SendMessage(); }
                 }
             }
         }
 
-        private void OnWorkerProgress(object sender, System.ComponentModel.ProgressChangedEventArgs e) {
+        private void OnWriteProgress(object sender, System.ComponentModel.ProgressChangedEventArgs e) {
             // Only reports with a positive percentage are added to the log.
             if (e.ProgressPercentage > 0) {
                 int itemIndex = LogList.Items.Add(e.UserState as string);
@@ -183,14 +183,14 @@ namespace IxraRo {
             }
         }
 
-        private void DoWorkerTask(object sender, System.ComponentModel.DoWorkEventArgs e) {
+        private void WriteWork(object sender, System.ComponentModel.DoWorkEventArgs e) {
             ProgressWorker worker = sender as ProgressWorker;
             ConnectionContext context = e.Argument as ConnectionContext;
-            FormState result = new FormState();
+            WriteResult result = new WriteResult();
 
             try {
                 SerialPort port = context.Port;
-                StartConfigDevice config = context.StartConfig;
+                StartConfigDevice config = context.Config;
 
                 // With a closed port nothing is exchanged and the result stays inactive.
                 if (port.IsOpen) {
@@ -199,9 +199,9 @@ namespace IxraRo {
                     port.DiscardInBuffer();
                     port.DiscardOutBuffer();
 
-                    NodeBase[] items = context.Items;
+                    NodeBase[] items = context.Nodes;
                     SensorKind device = context.Device;
-                    string key = context.Key;
+                    string password = context.Password;
                     BaseLanguage language = context.Language;
                     // One buffer sized to the port's read buffer is reused by every node.
                     byte[] buffer = new byte[port.ReadBufferSize];
@@ -211,20 +211,20 @@ namespace IxraRo {
                         if (worker.IsStopRequested()) { break; }
                         // Each node performs its own exchange over the shared port and buffer. A
                         // false result stops all remaining nodes.
-                        if (!items[i].Write(device, key, port, config, worker, language, buffer)) {
+                        if (!items[i].Write(device, password, port, config, worker, language, buffer)) {
                             break;
                         }
                     }
                     // The exchange counts as complete only when every node ran. A cancellation
-                    // request or a failed node leaves i short and IsActive false.
-                    if (i == items.Length) { result.IsActive = true; }
+                    // request or a failed node leaves i short and AllWritten false.
+                    if (i == items.Length) { result.AllWritten = true; }
                 }
             } catch (Exception ex) {
                 worker.ReportProgress(1, ex.Message);
             }
 
             // A result is always set, including after an exception, so the completion handler
-            // always receives a FormState.
+            // always receives a WriteResult.
             e.Result = result;
         }
 
@@ -354,7 +354,7 @@ namespace IxraRo {
         /// <summary>
         /// Снять защиту настроек
         /// </summary>
-        private void OnSetPasswordClick(object sender, EventArgs e) {
+        private void OnRemoveLockClick(object sender, EventArgs e) {
             string password = ((Control)LockPasswordEdit).Text;
             LogList.Items.Clear();
 

@@ -13,40 +13,40 @@ namespace IxraRo
 {
     public partial class FormConfig : XtraForm
     {
-        private class FormState
+        private class WriteResult
         {
-            internal bool IsActive;
+            internal bool AllWritten;
 
-            public FormState()
+            public WriteResult()
             {
             }
         }
 
         /// <summary>
-        /// Holds one connection's device, port, key, nodes and language together; every field is
+        /// Holds one connection's device, port, password, nodes and language together; every field is
         /// set only by the constructor.
         /// </summary>
         private class ConnectionContext
         {
-            internal StartConfigDevice StartConfig;
+            internal StartConfigDevice Config;
             internal SerialPort Port;
             internal SensorKind Device;
-            internal string Key;
-            internal NodeBase[] Items;
+            internal string Password;
+            internal NodeBase[] Nodes;
             internal BaseLanguage Language;
 
             /// <summary>
-            /// Arguments are stored as given with no null checks; the Items array is kept by
+            /// Arguments are stored as given with no null checks; the Nodes array is kept by
             /// reference, not copied.
             /// </summary>
-            internal ConnectionContext(StartConfigDevice startConfig, SerialPort port, SensorKind device, string key,
-                NodeBase[] items, BaseLanguage language)
+            internal ConnectionContext(StartConfigDevice config, SerialPort port, SensorKind device, string password,
+                NodeBase[] nodes, BaseLanguage language)
             {
-                StartConfig = startConfig;
+                Config = config;
                 Port = port;
                 Device = device;
-                Key = key;
-                Items = items;
+                Password = password;
+                Nodes = nodes;
                 Language = language;
             }
         }

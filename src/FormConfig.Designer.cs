@@ -22,11 +22,11 @@ namespace IxraRo
             this.settingsMenu = new DevExpress.XtraBars.BarSubItem();
             this.russianCheckItem = new DevExpress.XtraBars.BarCheckItem();
             this.englishCheckItem = new DevExpress.XtraBars.BarCheckItem();
-            this.fileMenu = new DevExpress.XtraBars.BarSubItem();
-            this.exitItem = new DevExpress.XtraBars.BarButtonItem();
-            this.saveItem = new DevExpress.XtraBars.BarButtonItem();
-            this.loadItem = new DevExpress.XtraBars.BarButtonItem();
-            this.aboutItem = new DevExpress.XtraBars.BarButtonItem();
+            this.deviceMenu = new DevExpress.XtraBars.BarSubItem();
+            this.sendItem = new DevExpress.XtraBars.BarButtonItem();
+            this.pollItem = new DevExpress.XtraBars.BarButtonItem();
+            this.stopItem = new DevExpress.XtraBars.BarButtonItem();
+            this.readItem = new DevExpress.XtraBars.BarButtonItem();
             this.dockTop = new DevExpress.XtraBars.BarDockControl();
             this.dockBottom = new DevExpress.XtraBars.BarDockControl();
             this.dockLeft = new DevExpress.XtraBars.BarDockControl();
@@ -138,7 +138,7 @@ namespace IxraRo
             this.llsPanelEight = new LlsPanel();
             this.ExportPage = new DevExpress.XtraTab.XtraTabPage();
             this.UseTabloCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.addButton = new DevExpress.XtraEditors.SimpleButton();
+            this.clearTabloButton = new DevExpress.XtraEditors.SimpleButton();
             this.dataGrid = new DevExpress.XtraGrid.GridControl();
             this.TabloBinding = new System.Windows.Forms.BindingSource(this.components);
             this.tabloView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -192,8 +192,8 @@ namespace IxraRo
             this.ShutdownCheck = new DevExpress.XtraEditors.CheckEdit();
             this.LockTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.LockPasswordEdit = new DevExpress.XtraEditors.TextEdit();
-            this.refreshButton = new DevExpress.XtraEditors.SimpleButton();
-            this.applyButton = new DevExpress.XtraEditors.SimpleButton();
+            this.removeLockButton = new DevExpress.XtraEditors.SimpleButton();
+            this.setLockButton = new DevExpress.XtraEditors.SimpleButton();
             this.mainSplitter = new DevExpress.XtraEditors.SplitContainerControl();
             this.deviceGroup = new DevExpress.XtraEditors.GroupControl();
             this.serialLabel = new DevExpress.XtraEditors.LabelControl();
@@ -201,7 +201,7 @@ namespace IxraRo
             this.firmwareLabel = new DevExpress.XtraEditors.LabelControl();
             this.versionLabel = new DevExpress.XtraEditors.LabelControl();
             this.LogList = new DevExpress.XtraEditors.ListBoxControl();
-            this.actionButton = new DevExpress.XtraEditors.SimpleButton();
+            this.writeButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.mainTabs)).BeginInit();
             this.mainTabs.SuspendLayout();
             this.GeneralPage.SuspendLayout();
@@ -336,7 +336,7 @@ namespace IxraRo
             // pollTimer
             // 
             this.pollTimer.Interval = 1;
-            this.pollTimer.Tick += new System.EventHandler(this.OnRefreshClick);
+            this.pollTimer.Tick += new System.EventHandler(this.OnPollTimerTick);
             // 
             // mainTabs
             // 
@@ -465,11 +465,11 @@ namespace IxraRo
             this.settingsMenu,
             this.russianCheckItem,
             this.englishCheckItem,
-            this.fileMenu,
-            this.exitItem,
-            this.saveItem,
-            this.loadItem,
-            this.aboutItem});
+            this.deviceMenu,
+            this.sendItem,
+            this.pollItem,
+            this.stopItem,
+            this.readItem});
             this.barManager.MainMenu = this.mainBar;
             this.barManager.MaxItemId = 17;
             // 
@@ -481,7 +481,7 @@ namespace IxraRo
             this.mainBar.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.mainBar.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.settingsMenu),
-            new DevExpress.XtraBars.LinkPersistInfo(this.fileMenu)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.deviceMenu)});
             this.mainBar.OptionsBar.AllowQuickCustomization = false;
             this.mainBar.OptionsBar.AutoPopupMode = ((DevExpress.XtraBars.BarAutoPopupMode)((DevExpress.XtraBars.BarAutoPopupMode.Popup | DevExpress.XtraBars.BarAutoPopupMode.Toolbar)));
             this.mainBar.OptionsBar.DisableClose = true;
@@ -521,45 +521,45 @@ namespace IxraRo
             this.englishCheckItem.Name = "englishCheckItem";
             this.englishCheckItem.Tag = 1;
             // 
-            // fileMenu
+            // deviceMenu
             // 
-            this.fileMenu.Caption = "Hilfe";
-            this.fileMenu.Id = 7;
-            this.fileMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.exitItem),
-            new DevExpress.XtraBars.LinkPersistInfo(this.saveItem, true),
-            new DevExpress.XtraBars.LinkPersistInfo(this.loadItem),
-            new DevExpress.XtraBars.LinkPersistInfo(this.aboutItem, true)});
-            this.fileMenu.Name = "fileMenu";
+            this.deviceMenu.Caption = "Hilfe";
+            this.deviceMenu.Id = 7;
+            this.deviceMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.sendItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.pollItem, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.stopItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.readItem, true)});
+            this.deviceMenu.Name = "deviceMenu";
             // 
-            // exitItem
+            // sendItem
             // 
-            this.exitItem.Caption = "Readme";
-            this.exitItem.Id = 8;
-            this.exitItem.Name = "exitItem";
-            this.exitItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSendClick);
+            this.sendItem.Caption = "Readme";
+            this.sendItem.Id = 8;
+            this.sendItem.Name = "sendItem";
+            this.sendItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSendClick);
             // 
-            // saveItem
+            // pollItem
             // 
-            this.saveItem.Caption = "Kurzanleitung Einrichtung";
-            this.saveItem.Id = 12;
-            this.saveItem.Name = "saveItem";
-            this.saveItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPollClick);
+            this.pollItem.Caption = "Kurzanleitung Einrichtung";
+            this.pollItem.Id = 12;
+            this.pollItem.Name = "pollItem";
+            this.pollItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPollClick);
             // 
-            // loadItem
+            // stopItem
             // 
-            this.loadItem.Caption = "Erweitertes Handbuch";
-            this.loadItem.Enabled = false;
-            this.loadItem.Id = 14;
-            this.loadItem.Name = "loadItem";
-            this.loadItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnStopClick);
+            this.stopItem.Caption = "Erweitertes Handbuch";
+            this.stopItem.Enabled = false;
+            this.stopItem.Id = 14;
+            this.stopItem.Name = "stopItem";
+            this.stopItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnStopClick);
             // 
-            // aboutItem
+            // readItem
             // 
-            this.aboutItem.Caption = "Über Norravio-Config";
-            this.aboutItem.Id = 16;
-            this.aboutItem.Name = "aboutItem";
-            this.aboutItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnConfigClick);
+            this.readItem.Caption = "Über Norravio-Config";
+            this.readItem.Id = 16;
+            this.readItem.Name = "readItem";
+            this.readItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnReadClick);
             // 
             // dockTop
             // 
@@ -1266,7 +1266,7 @@ namespace IxraRo
             this.ReadAnyIButtonCheck.Properties.Caption = "Enable Write Scratchpad Command";
             this.ReadAnyIButtonCheck.Size = new System.Drawing.Size(384, 19);
             this.ReadAnyIButtonCheck.TabIndex = 3;
-            this.ReadAnyIButtonCheck.CheckedChanged += new System.EventHandler(this.OnEnableChecked);
+            this.ReadAnyIButtonCheck.CheckedChanged += new System.EventHandler(this.OnReadAnyIButtonChanged);
             // 
             // rs232Tab
             // 
@@ -1584,7 +1584,7 @@ namespace IxraRo
             // ExportPage
             // 
             this.ExportPage.Controls.Add(this.UseTabloCheck);
-            this.ExportPage.Controls.Add(this.addButton);
+            this.ExportPage.Controls.Add(this.clearTabloButton);
             this.ExportPage.Controls.Add(this.dataGrid);
             this.ExportPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
             this.ExportPage.Name = "ExportPage";
@@ -1600,18 +1600,18 @@ namespace IxraRo
             this.UseTabloCheck.Properties.Caption = "Enable /dev/fb1";
             this.UseTabloCheck.Size = new System.Drawing.Size(140, 19);
             this.UseTabloCheck.TabIndex = 5;
-            this.UseTabloCheck.CheckedChanged += new System.EventHandler(this.UpdateAddButtonState);
+            this.UseTabloCheck.CheckedChanged += new System.EventHandler(this.OnUseTabloChanged);
             // 
-            // addButton
+            // clearTabloButton
             // 
-            this.addButton.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.addButton.Enabled = false;
-            this.addButton.Location = new System.Drawing.Point(471, 59);
-            this.addButton.Name = "addButton";
-            this.addButton.Size = new System.Drawing.Size(53, 23);
-            this.addButton.TabIndex = 5;
-            this.addButton.Text = "Apply";
-            this.addButton.Click += new System.EventHandler(this.OnClearConfigs);
+            this.clearTabloButton.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.clearTabloButton.Enabled = false;
+            this.clearTabloButton.Location = new System.Drawing.Point(471, 59);
+            this.clearTabloButton.Name = "clearTabloButton";
+            this.clearTabloButton.Size = new System.Drawing.Size(53, 23);
+            this.clearTabloButton.TabIndex = 5;
+            this.clearTabloButton.Text = "Apply";
+            this.clearTabloButton.Click += new System.EventHandler(this.OnClearTabloClick);
             // 
             // dataGrid
             // 
@@ -1822,7 +1822,7 @@ namespace IxraRo
             this.PowerCanCheck.Properties.Caption = "STM32 vom RPi programmieren";
             this.PowerCanCheck.Size = new System.Drawing.Size(166, 19);
             this.PowerCanCheck.TabIndex = 5;
-            this.PowerCanCheck.CheckedChanged += new System.EventHandler(this.UpdateScheduleState);
+            this.PowerCanCheck.CheckedChanged += new System.EventHandler(this.OnPowerCanChanged);
             // 
             // canBaudLabel
             // 
@@ -2085,8 +2085,8 @@ namespace IxraRo
             this.ManualPage.Controls.Add(this.ShutdownCheck);
             this.ManualPage.Controls.Add(this.LockTypeCombo);
             this.ManualPage.Controls.Add(this.LockPasswordEdit);
-            this.ManualPage.Controls.Add(this.refreshButton);
-            this.ManualPage.Controls.Add(this.applyButton);
+            this.ManualPage.Controls.Add(this.removeLockButton);
+            this.ManualPage.Controls.Add(this.setLockButton);
             this.ManualPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.unlock;
             this.ManualPage.Name = "ManualPage";
             this.ManualPage.Size = new System.Drawing.Size(530, 366);
@@ -2136,7 +2136,7 @@ namespace IxraRo
             this.AlertIButtonCheck.Properties.Caption = "Parameter speichern";
             this.AlertIButtonCheck.Size = new System.Drawing.Size(121, 19);
             this.AlertIButtonCheck.TabIndex = 4;
-            this.AlertIButtonCheck.CheckedChanged += new System.EventHandler(this.UpdateSpinState);
+            this.AlertIButtonCheck.CheckedChanged += new System.EventHandler(this.OnAlertIButtonChanged);
             // 
             // DeleteTasksCheck
             // 
@@ -2187,23 +2187,23 @@ namespace IxraRo
             this.LockPasswordEdit.Size = new System.Drawing.Size(70, 23);
             this.LockPasswordEdit.TabIndex = 1;
             // 
-            // refreshButton
+            // removeLockButton
             // 
-            this.refreshButton.Location = new System.Drawing.Point(183, 191);
-            this.refreshButton.Name = "refreshButton";
-            this.refreshButton.Size = new System.Drawing.Size(101, 23);
-            this.refreshButton.TabIndex = 0;
-            this.refreshButton.Text = "Passwort prüfen";
-            this.refreshButton.Click += new System.EventHandler(this.OnSetPasswordClick);
+            this.removeLockButton.Location = new System.Drawing.Point(183, 191);
+            this.removeLockButton.Name = "removeLockButton";
+            this.removeLockButton.Size = new System.Drawing.Size(101, 23);
+            this.removeLockButton.TabIndex = 0;
+            this.removeLockButton.Text = "Passwort prüfen";
+            this.removeLockButton.Click += new System.EventHandler(this.OnRemoveLockClick);
             // 
-            // applyButton
+            // setLockButton
             // 
-            this.applyButton.Location = new System.Drawing.Point(3, 191);
-            this.applyButton.Name = "applyButton";
-            this.applyButton.Size = new System.Drawing.Size(99, 23);
-            this.applyButton.TabIndex = 0;
-            this.applyButton.Text = "Passwort setzen";
-            this.applyButton.Click += new System.EventHandler(this.OnSetLockTypeClick);
+            this.setLockButton.Location = new System.Drawing.Point(3, 191);
+            this.setLockButton.Name = "setLockButton";
+            this.setLockButton.Size = new System.Drawing.Size(99, 23);
+            this.setLockButton.TabIndex = 0;
+            this.setLockButton.Text = "Passwort setzen";
+            this.setLockButton.Click += new System.EventHandler(this.OnSetLockTypeClick);
             // 
             // mainSplitter
             // 
@@ -2220,7 +2220,7 @@ namespace IxraRo
             this.mainSplitter.Panel1.Text = "Panel1";
             this.mainSplitter.Panel2.Controls.Add(this.deviceGroup);
             this.mainSplitter.Panel2.Controls.Add(this.LogList);
-            this.mainSplitter.Panel2.Controls.Add(this.actionButton);
+            this.mainSplitter.Panel2.Controls.Add(this.writeButton);
             this.mainSplitter.Panel2.Text = "Panel2";
             this.mainSplitter.Size = new System.Drawing.Size(535, 414);
             this.mainSplitter.SplitterPosition = 379;
@@ -2293,16 +2293,16 @@ namespace IxraRo
             this.LogList.Size = new System.Drawing.Size(442, 2);
             this.LogList.TabIndex = 1;
             // 
-            // actionButton
+            // writeButton
             // 
-            this.actionButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-            this.actionButton.Enabled = false;
-            this.actionButton.Location = new System.Drawing.Point(0, -1);
-            this.actionButton.Name = "actionButton";
-            this.actionButton.Size = new System.Drawing.Size(80, 36);
-            this.actionButton.TabIndex = 0;
-            this.actionButton.Text = "Get Log";
-            this.actionButton.Click += new System.EventHandler(this.OnStartClick);
+            this.writeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.writeButton.Enabled = false;
+            this.writeButton.Location = new System.Drawing.Point(0, -1);
+            this.writeButton.Name = "writeButton";
+            this.writeButton.Size = new System.Drawing.Size(80, 36);
+            this.writeButton.TabIndex = 0;
+            this.writeButton.Text = "Get Log";
+            this.writeButton.Click += new System.EventHandler(this.OnWriteClick);
             // 
             // FormConfig
             // 

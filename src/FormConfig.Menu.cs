@@ -24,8 +24,8 @@ namespace IxraRo
         private void ApplyLanguage()
         {
             this.settingsMenu.Caption = this.Language.Text01;
-            this.fileMenu.Caption = this.Language.Text02;
-            this.exitItem.Caption = this.Language.Text03;
+            this.deviceMenu.Caption = this.Language.Text02;
+            this.sendItem.Caption = this.Language.Text03;
             this.GeneralPage.Text = this.Language.Text04;
             this.portGroup.Text = this.Language.Text05;
             this.pinLabel.Text = this.Language.Text06;
@@ -37,7 +37,7 @@ namespace IxraRo
             this.UseGsmCheck.Text = this.Language.Text11;
             this.LoadTileCheck.Text = this.Language.Text12;
             this.LoadRouteCheck.Text = this.Language.Text13;
-            this.actionButton.Text = this.Language.Text15;
+            this.writeButton.Text = this.Language.Text15;
             this.deviceGroup.Text = this.Language.Text16;
             this.serialLabel.Text = this.Language.Text17;
             this.addressLabel.Text = this.Language.Text18;
@@ -69,8 +69,8 @@ namespace IxraRo
             }
 
             this.ManualPage.Text = this.Language.Text42;
-            this.applyButton.Text = this.Language.Text43;
-            this.refreshButton.Text = this.Language.Text44;
+            this.setLockButton.Text = this.Language.Text43;
+            this.removeLockButton.Text = this.Language.Text44;
 
             // Clearing the items resets the selection, so the index is saved first and restored by
             // position. OptionListA must therefore keep the same order and count in every
@@ -102,8 +102,8 @@ namespace IxraRo
                 this.Text = this.Language.Text123;
             }
 
-            this.saveItem.Caption = this.Language.Text114;
-            this.loadItem.Caption = this.Language.Text115;
+            this.pollItem.Caption = this.Language.Text114;
+            this.stopItem.Caption = this.Language.Text115;
             this.ProtocolPage.Text = this.Language.Text107;
 
             for (int i = 0; i < this.LevelPanels.Length; i++)
@@ -132,7 +132,7 @@ namespace IxraRo
                 this.StatusTypeGroup.Properties.Items[i].Description = this.Language.OptionListB[i];
             }
             this.SendStatusCheck.Text = this.Language.Text91;
-            this.aboutItem.Caption = this.Language.Text88;
+            this.readItem.Caption = this.Language.Text88;
 
             this.ButtonPage.Text = this.Language.Text131;
             for (int i = 0; i < this.DallasViews.Length; i++)
@@ -176,7 +176,7 @@ namespace IxraRo
             this.sixthColumn.Caption = this.Language.Text161;
             this.seventhColumn.Caption = this.Language.Text162;
             this.UseTabloCheck.Text = this.Language.Text170;
-            this.addButton.Text = this.Language.Text171;
+            this.clearTabloButton.Text = this.Language.Text171;
 
             // Setting null first makes the lookup rebind to the new array. The keys 0 to 4 stay
             // the same in every language, so stored values still match.
@@ -248,27 +248,27 @@ namespace IxraRo
         }
 
         /// <summary>
-        /// The null check blocks a second run while one is active, and OnConfigCompleted sets
-        /// ConfigWorker2 back to null. UpdateControlState comes after StartConfig so it sees the
+        /// The null check blocks a second run while one is active, and OnReadCompleted sets
+        /// ReadWorker back to null. UpdateControlState comes after StartRead so it sees the
         /// new worker and locks the controls.
         /// </summary>
-        private void OnConfigClick(object sender, ItemClickEventArgs e)
+        private void OnReadClick(object sender, ItemClickEventArgs e)
         {
-            if (this.ConfigWorker2 == null)
+            if (this.ReadWorker == null)
             {
-                this.StartConfig();
+                this.StartRead();
                 this.UpdateControlState();
                 this.LogList.Items.Clear();
             }
         }
 
         /// <summary>
-        /// SensorWorker is set back to null in OnPollingCompleted, so a new poll can start only
+        /// PollWorker is set back to null in OnPollingCompleted, so a new poll can start only
         /// after the previous one has finished.
         /// </summary>
         private void OnPollClick(object sender, ItemClickEventArgs e)
         {
-            if (this.SensorWorker == null)
+            if (this.PollWorker == null)
             {
                 this.StartPolling();
                 this.UpdateControlState();
@@ -277,9 +277,9 @@ namespace IxraRo
 
         private void OnStopClick(object sender, ItemClickEventArgs e)
         {
-            if (this.SensorWorker != null)
+            if (this.PollWorker != null)
             {
-                this.SensorWorker.CancelAsync();
+                this.PollWorker.CancelAsync();
             }
         }
 
@@ -313,47 +313,47 @@ namespace IxraRo
 
         private void StartPolling()
         {
-            this.SensorWorker = new ProgressWorker();
-            this.SensorWorker.WorkerSupportsCancellation = true;
-            this.SensorWorker.DoWork += new DoWorkEventHandler(this.PollWork);
-            this.SensorWorker.ProgressChanged += new ProgressChangedEventHandler(this.OnPollProgress);
-            this.SensorWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnPollingCompleted);
+            this.PollWorker = new ProgressWorker();
+            this.PollWorker.WorkerSupportsCancellation = true;
+            this.PollWorker.DoWork += new DoWorkEventHandler(this.PollWork);
+            this.PollWorker.ProgressChanged += new ProgressChangedEventHandler(this.OnPollProgress);
+            this.PollWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnPollingCompleted);
             // The device is null because polling uses only the port and the password.
-            this.SensorWorker.Start(new FormConfig.ConnectionContext(null, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2272));
+            this.PollWorker.Start(new FormConfig.ConnectionContext(null, this.serialPort, this.Device, this.LockPasswordEdit.Text, this.Nodes, this.Language), ResourceReader.bq(2272));
         }
 
-        private void StartConfig()
+        private void StartRead()
         {
-            this.ConfigWorker2 = new ProgressWorker();
-            this.ConfigWorker2.WorkerSupportsCancellation = true;
-            this.ConfigWorker2.DoWork += new DoWorkEventHandler(this.ConfigWork);
-            this.ConfigWorker2.ProgressChanged += new ProgressChangedEventHandler(this.OnConfigProgress);
-            this.ConfigWorker2.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnConfigCompleted);
+            this.ReadWorker = new ProgressWorker();
+            this.ReadWorker.WorkerSupportsCancellation = true;
+            this.ReadWorker.DoWork += new DoWorkEventHandler(this.ReadWork);
+            this.ReadWorker.ProgressChanged += new ProgressChangedEventHandler(this.OnReadProgress);
+            this.ReadWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnReadCompleted);
             StartConfigDevice device = new StartConfigDevice(this.ConfigDevice);
-            this.ConfigWorker2.Start(new FormConfig.ConnectionContext(device, this.serialPort, this.ConfigSession, this.LockPasswordEdit.Text, this.Commands, this.Language), ResourceReader.bq(2280));
+            this.ReadWorker.Start(new FormConfig.ConnectionContext(device, this.serialPort, this.Device, this.LockPasswordEdit.Text, this.Nodes, this.Language), ResourceReader.bq(2280));
         }
 
         /// <summary>
         /// The worker is cleared before UpdateControlState so the controls unlock. p is null only
         /// when the context argument was missing.
         /// </summary>
-        private void OnConfigCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void OnReadCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.ConfigWorker2 = null;
+            this.ReadWorker = null;
             this.UpdateControlState();
             FormConfig.ConnectionContext p = e.Result as FormConfig.ConnectionContext;
             if (p != null)
             {
-                this.ConfigDevice = new StartConfigDevice(p.StartConfig);
+                this.ConfigDevice = new StartConfigDevice(p.Config);
                 this.LoadSettingsToForm();
             }
         }
 
         /// <summary>
-        /// Every report other than 0 is added to the log, the -1 reports that ConfigWork sends with
+        /// Every report other than 0 is added to the log, the -1 reports that ReadWork sends with
         /// an exception message among them.
         /// </summary>
-        private void OnConfigProgress(object sender, ProgressChangedEventArgs e)
+        private void OnReadProgress(object sender, ProgressChangedEventArgs e)
         {
             if (e.ProgressPercentage != 0)
             {
@@ -364,26 +364,26 @@ namespace IxraRo
 
         /// <summary>
         /// Runs on the worker thread, so it never touches controls; log text reaches the UI only
-        /// through ReportProgress. Commands run in array order, share one read buffer sized to the
-        /// port's ReadBufferSize, and the loop stops at the first command that returns false or
+        /// through ReportProgress. Nodes run in array order, share one read buffer sized to the
+        /// port's ReadBufferSize, and the loop stops at the first node that returns false or
         /// once bg.IsStopRequested() is true.
         /// </summary>
-        private void ConfigWork(object sender, DoWorkEventArgs e)
+        private void ReadWork(object sender, DoWorkEventArgs e)
         {
             ProgressWorker bg = sender as ProgressWorker;
             FormConfig.ConnectionContext param = e.Argument as FormConfig.ConnectionContext;
             try
             {
                 SerialPort sp = param.Port;
-                StartConfigDevice dev = param.StartConfig;
+                StartConfigDevice dev = param.Config;
 
                 if (sp.IsOpen)
                 {
                     sp.DiscardInBuffer();
                     sp.DiscardOutBuffer();
-                    NodeBase[] commands = param.Items;
+                    NodeBase[] commands = param.Nodes;
                     SensorKind sensorKind = param.Device;
-                    string password = param.Key;
+                    string password = param.Password;
                     BaseLanguage language = param.Language;
                     byte[] readBuffer = new byte[sp.ReadBufferSize];
                     for (int i = 0; i < commands.Length; i++)
@@ -403,14 +403,14 @@ namespace IxraRo
             {
                 bg.ReportProgress(-1, ex.Message);
             }
-            // Result is set even after an exception, so OnConfigCompleted can still reload the
+            // Result is set even after an exception, so OnReadCompleted can still reload the
             // form from whatever device state the commands left.
             e.Result = param;
         }
 
         private void OnPollingCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.SensorWorker = null;
+            this.PollWorker = null;
             this.UpdateControlState();
         }
 
@@ -463,7 +463,7 @@ namespace IxraRo
                 {
                     // A null result skips the report for this round, and the loop still goes on to
                     // the temperature query.
-                    int[] levels = this.QueryIntegers(sp, param.Key, readBuffer);
+                    int[] levels = this.QueryIntegers(sp, param.Password, readBuffer);
                     if (levels != null)
                     {
                         // Each report gets its own object, as the UI thread reads it later.
@@ -472,7 +472,7 @@ namespace IxraRo
                         result.Data = DisplayMode.Level;
                         bg.ReportProgress(1, result);
                     }
-                    float[] temperatures = this.QueryFloats(sp, param.Key, readBuffer);
+                    float[] temperatures = this.QueryFloats(sp, param.Password, readBuffer);
                     if (temperatures != null)
                     {
                         result = new SensorData();
@@ -569,12 +569,12 @@ namespace IxraRo
             }
             if (isOpen)
             {
-                if (this.SensorWorker == null)
+                if (this.PollWorker == null)
                 {
-                    this.aboutItem.Enabled = true;
-                    this.exitItem.Enabled = true;
-                    this.saveItem.Enabled = true;
-                    this.loadItem.Enabled = true;
+                    this.readItem.Enabled = true;
+                    this.sendItem.Enabled = true;
+                    this.pollItem.Enabled = true;
+                    this.stopItem.Enabled = true;
 
                     this.ScanPage.PageEnabled = true;
                     this.ManualPage.PageEnabled = true;
@@ -590,30 +590,30 @@ namespace IxraRo
 
                     // While either configuration worker exists, the tabs, menus and action button
                     // stay locked so settings cannot change under the running command sequence.
-                    if (this.ConfigWorker != null || this.ConfigWorker2 != null)
+                    if (this.WriteWorker != null || this.ReadWorker != null)
                     {
                         this.pollTimer.Enabled = false;
-                        this.actionButton.Enabled = false;
+                        this.writeButton.Enabled = false;
                         this.mainTabs.Enabled = false;
                         this.settingsMenu.Enabled = false;
-                        this.fileMenu.Enabled = false;
+                        this.deviceMenu.Enabled = false;
                         return;
                     }
 
                     this.pollTimer.Enabled = true;
-                    this.actionButton.Enabled = true;
+                    this.writeButton.Enabled = true;
                     this.mainTabs.Enabled = true;
                     this.settingsMenu.Enabled = true;
-                    this.fileMenu.Enabled = true;
+                    this.deviceMenu.Enabled = true;
                     return;
                 }
 
                 this.pollTimer.Enabled = false;
-                this.aboutItem.Enabled = false;
-                this.exitItem.Enabled = false;
-                this.saveItem.Enabled = false;
-                this.loadItem.Enabled = true;
-                this.actionButton.Enabled = false;
+                this.readItem.Enabled = false;
+                this.sendItem.Enabled = false;
+                this.pollItem.Enabled = false;
+                this.stopItem.Enabled = true;
+                this.writeButton.Enabled = false;
                 this.ScanPage.PageEnabled = false;
                 this.ManualPage.PageEnabled = false;
 
@@ -629,11 +629,11 @@ namespace IxraRo
             }
 
             this.pollTimer.Enabled = false;
-            this.aboutItem.Enabled = false;
-            this.exitItem.Enabled = false;
-            this.saveItem.Enabled = false;
-            this.loadItem.Enabled = false;
-            this.actionButton.Enabled = false;
+            this.readItem.Enabled = false;
+            this.sendItem.Enabled = false;
+            this.pollItem.Enabled = false;
+            this.stopItem.Enabled = false;
+            this.writeButton.Enabled = false;
             this.ScanPage.PageEnabled = false;
             this.ManualPage.PageEnabled = false;
 
@@ -686,7 +686,7 @@ namespace IxraRo
         /// <summary>
         /// Every iButton view follows the single ReadAnyIButtonCheck state.
         /// </summary>
-        private void OnEnableChecked(object sender, EventArgs e)
+        private void OnReadAnyIButtonChanged(object sender, EventArgs e)
         {
             for (int i = 0; i < this.IButtonViews.Length; i++)
             {
@@ -715,25 +715,25 @@ namespace IxraRo
         /// <summary>
         /// Rebinding through null makes the grid reread the emptied list.
         /// </summary>
-        private void OnClearConfigs(object sender, EventArgs e)
+        private void OnClearTabloClick(object sender, EventArgs e)
         {
             this.ConfigTablos.Clear();
             this.TabloBinding.DataSource = null;
             this.TabloBinding.DataSource = this.ConfigTablos;
         }
 
-        private void UpdateAddButtonState(object sender, EventArgs e)
+        private void OnUseTabloChanged(object sender, EventArgs e)
         {
             // The chained assignment gives both controls the checkbox state.
-            this.addButton.Enabled = this.dataGrid.Enabled = this.UseTabloCheck.Checked;
+            this.clearTabloButton.Enabled = this.dataGrid.Enabled = this.UseTabloCheck.Checked;
         }
 
-        private void UpdateScheduleState(object sender, EventArgs e)
+        private void OnPowerCanChanged(object sender, EventArgs e)
         {
             this.canBaudLabel.Enabled = this.CanBaudCombo.Enabled = this.PowerCanCheck.Checked;
         }
 
-        private void UpdateSpinState(object sender, EventArgs e)
+        private void OnAlertIButtonChanged(object sender, EventArgs e)
         {
             this.AlertIntervalSpin.Enabled = this.AlertIButtonCheck.Checked;
         }

@@ -38,13 +38,13 @@ namespace IxraRo
         private List<ConfigTablo> ConfigTablos;
         private List<ItemPhoneBook> PhoneBook;
 
-        private NodeBase[] Commands;
+        private NodeBase[] Nodes;
 
-        private ProgressWorker ConfigWorker;
-        private ProgressWorker SensorWorker;
-        private ProgressWorker ConfigWorker2;
+        private ProgressWorker WriteWorker;
+        private ProgressWorker PollWorker;
+        private ProgressWorker ReadWorker;
         private StartConfigDevice ConfigDevice;
-        private SensorKind ConfigSession;
+        private SensorKind Device;
         private string SaveFolder;
         private IContainer components;
 
@@ -54,7 +54,7 @@ namespace IxraRo
         private XtraTabPage GeneralPage;
         private XtraTabPage AdvancedPage;
         private SplitContainerControl mainSplitter;
-        private SimpleButton actionButton;
+        private SimpleButton writeButton;
         private TextEdit ServerPortEdit;
         private TextEdit ServerUrlEdit;
         private CheckEdit GsmCheck;
@@ -85,8 +85,8 @@ namespace IxraRo
         private GroupControl ioGroup;
         private XtraTabPage ManualPage;
         private TextEdit LockPasswordEdit;
-        private SimpleButton refreshButton;
-        private SimpleButton applyButton;
+        private SimpleButton removeLockButton;
+        private SimpleButton setLockButton;
         private ComboBoxEdit LockTypeCombo;
         private LabelControl firmwareLabel;
         private LabelControl versionLabel;
@@ -113,8 +113,8 @@ namespace IxraRo
         private BarDockControl dockLeft;
         private BarDockControl dockRight;
         private BarCheckItem englishCheckItem;
-        private BarSubItem fileMenu;
-        private BarButtonItem exitItem;
+        private BarSubItem deviceMenu;
+        private BarButtonItem sendItem;
         private CheckEdit LoadTileCheck;
         private CheckEdit LoadRouteCheck;
         private XtraTabControl routeTabs;
@@ -135,8 +135,8 @@ namespace IxraRo
         private LlsPanel llsPanelSeven;
         private LlsPanel llsPanelEight;
         private CheckEdit LogRs485Check;
-        private BarButtonItem saveItem;
-        private BarButtonItem loadItem;
+        private BarButtonItem pollItem;
+        private BarButtonItem stopItem;
         private XtraTabPage LevelPage;
         private XtraTabControl ioTabs;
         private XtraTabPage TemperaturePage;
@@ -144,7 +144,7 @@ namespace IxraRo
         private CheckEdit SendStatusCheck;
         private LabelControl modeLabel;
         private RadioGroup StatusTypeGroup;
-        private BarButtonItem aboutItem;
+        private BarButtonItem readItem;
         private GetLogPanel logPanelOne;
         private GetLogPanel logPanelTwo;
         private GetLogPanel logPanelThree;
@@ -215,7 +215,7 @@ namespace IxraRo
         private RepositoryItemLookUpEdit colorLookUp;
         private RepositoryItemSpinEdit sizeSpinEditor;
         private RepositoryItemLookUpEdit alignLookUp;
-        private SimpleButton addButton;
+        private SimpleButton clearTabloButton;
         private CheckEdit UseTabloCheck;
         private CheckEdit logGpsExternalCheck;
         private XtraTabPage NetworkPage;
@@ -254,7 +254,7 @@ namespace IxraRo
             // Инициализация
             ConfigTablos = new List<ConfigTablo>();
             PhoneBook = new List<ItemPhoneBook>();
-            Commands = new NodeBase[]
+            Nodes = new NodeBase[]
             {
                 new ServerNode(),
                 new GsmNode(),
@@ -547,41 +547,41 @@ namespace IxraRo
             // the version and firmware labels; the others keep the last values shown.
             if (answer <= 0)
             {
-                ConfigSession = SensorKind.Disconnected;
+                Device = SensorKind.Disconnected;
                 firmwareLabel.Text = Language.Text122;
                 versionLabel.Text = Language.Text122;
             }
             else if (answer <= 1)
             {
-                ConfigSession = SensorKind.AccessDenied;
+                Device = SensorKind.AccessDenied;
             }
             else if (answer <= 2)
             {
-                ConfigSession = SensorKind.NoAnswer;
+                Device = SensorKind.NoAnswer;
             }
             else if (answer <= 3)
             {
-                ConfigSession = SensorKind.PortLost;
+                Device = SensorKind.PortLost;
             }
             else if (answer <= 4)
             {
-                ConfigSession = SensorKind.DeviceType4;
+                Device = SensorKind.DeviceType4;
             }
             else if (answer <= 5)
             {
-                ConfigSession = SensorKind.DeviceType5;
+                Device = SensorKind.DeviceType5;
             }
             else if (answer <= 6)
             {
-                ConfigSession = SensorKind.DeviceType6;
+                Device = SensorKind.DeviceType6;
             }
             else if (answer <= 7)
             {
-                ConfigSession = SensorKind.DeviceType7;
+                Device = SensorKind.DeviceType7;
             }
             else
             {
-                ConfigSession = SensorKind.DeviceTypeOther;
+                Device = SensorKind.DeviceTypeOther;
             }
         }
 
@@ -595,29 +595,29 @@ namespace IxraRo
             // Each worker is stopped and its handlers detached before the port is closed and the
             // settings are saved. Removing with a new delegate works because delegates compare
             // equal by target and method.
-            if (ConfigWorker != null)
+            if (WriteWorker != null)
             {
-                ConfigWorker.Stop();
-                ConfigWorker.DoWork -= new System.ComponentModel.DoWorkEventHandler(DoWorkerTask);
-                ConfigWorker.ProgressChanged -= new System.ComponentModel.ProgressChangedEventHandler(OnWorkerProgress);
-                ConfigWorker.RunWorkerCompleted -= new System.ComponentModel.RunWorkerCompletedEventHandler(OnWorkerCompleted);
-                ConfigWorker = null;
+                WriteWorker.Stop();
+                WriteWorker.DoWork -= new System.ComponentModel.DoWorkEventHandler(WriteWork);
+                WriteWorker.ProgressChanged -= new System.ComponentModel.ProgressChangedEventHandler(OnWriteProgress);
+                WriteWorker.RunWorkerCompleted -= new System.ComponentModel.RunWorkerCompletedEventHandler(OnWriteCompleted);
+                WriteWorker = null;
             }
-            if (SensorWorker != null)
+            if (PollWorker != null)
             {
-                SensorWorker.Stop();
-                SensorWorker.DoWork -= new System.ComponentModel.DoWorkEventHandler(PollWork);
-                SensorWorker.ProgressChanged -= new System.ComponentModel.ProgressChangedEventHandler(OnPollProgress);
-                SensorWorker.RunWorkerCompleted -= new System.ComponentModel.RunWorkerCompletedEventHandler(OnPollingCompleted);
-                SensorWorker = null;
+                PollWorker.Stop();
+                PollWorker.DoWork -= new System.ComponentModel.DoWorkEventHandler(PollWork);
+                PollWorker.ProgressChanged -= new System.ComponentModel.ProgressChangedEventHandler(OnPollProgress);
+                PollWorker.RunWorkerCompleted -= new System.ComponentModel.RunWorkerCompletedEventHandler(OnPollingCompleted);
+                PollWorker = null;
             }
-            if (ConfigWorker2 != null)
+            if (ReadWorker != null)
             {
-                ConfigWorker2.Stop();
-                ConfigWorker2.DoWork -= new DoWorkEventHandler(ConfigWork);
-                ConfigWorker2.ProgressChanged -= new ProgressChangedEventHandler(OnConfigProgress);
-                ConfigWorker2.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(OnConfigCompleted);
-                ConfigWorker2 = null;
+                ReadWorker.Stop();
+                ReadWorker.DoWork -= new DoWorkEventHandler(ReadWork);
+                ReadWorker.ProgressChanged -= new ProgressChangedEventHandler(OnReadProgress);
+                ReadWorker.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(OnReadCompleted);
+                ReadWorker = null;
             }
             // Errors on close are ignored so the configuration and the language state are still
             // written.

@@ -34,10 +34,10 @@ namespace IxraRo
         /// <summary>
         /// Writes the section to the controller.
         /// </summary>
-        internal bool Write(SensorKind device, string key, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
+        internal bool Write(SensorKind device, string password, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
         {
             string answer;
-            bool ok = Send(device, port, "AT^w" + code + "|" + key + "|" + Format(config) + "\n", buffer, out answer);
+            bool ok = Send(device, port, "AT^w" + code + "|" + password + "|" + Format(config) + "\n", buffer, out answer);
             worker.ReportProgress(1, texts(language)[ok ? 0 : 1]);
             return ok;
         }
@@ -45,10 +45,10 @@ namespace IxraRo
         /// <summary>
         /// Reads the section from the controller into the configuration.
         /// </summary>
-        internal bool Read(SensorKind device, string key, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
+        internal bool Read(SensorKind device, string password, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
         {
             string answer;
-            bool ok = Send(device, port, "AT^r" + code + "|" + key + "\n", buffer, out answer);
+            bool ok = Send(device, port, "AT^r" + code + "|" + password + "\n", buffer, out answer);
             if (ok)
             {
                 Parse(config, Split(answer.Substring(1).Trim()));

@@ -115,7 +115,7 @@ namespace IxraRo.Tests
             Harness.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns.OfType<DataGridViewButtonColumn>().First().Index, 1));
             Assert.Equal(new[] { "2" }, F<System.Collections.Generic.List<ItemPhoneBook>>(form, "PhoneBook").Select(p => p.Column2));
             Check(form, "UseTabloCheck", true);
-            Harness.Call(F<SimpleButton>(form, "addButton"), "OnClick", System.EventArgs.Empty);
+            Harness.Call(F<SimpleButton>(form, "clearTabloButton"), "OnClick", System.EventArgs.Empty);
             Assert.Empty(F<System.Collections.Generic.List<ConfigTablo>>(form, "ConfigTablos"));
             form.Close();
         }

@@ -42,7 +42,7 @@ namespace IxraRo.Tests
                 Assert.Equal(F<BaseLanguage>(form, "Language").Text123 + " - COM7", form.Text);
                 Assert.Equal("1.0.5", F<LabelControl>(form, "versionLabel").Text);
                 Assert.Equal("stand-in", F<LabelControl>(form, "firmwareLabel").Text);
-                Assert.Equal(SensorKind.DeviceType5, F<SensorKind>(form, "ConfigSession"));
+                Assert.Equal(SensorKind.DeviceType5, F<SensorKind>(form, "Device"));
             }
             finally
             {
@@ -68,7 +68,7 @@ namespace IxraRo.Tests
                 Lock(form, "OnSetLockTypeClick", "0000", 2);
                 Assert.Equal(new[] { l.Text118 }, Harness.Log(form));
 
-                Lock(form, "OnSetPasswordClick", "1234");
+                Lock(form, "OnRemoveLockClick", "1234");
                 Assert.Equal(new[] { l.Text119 }, Harness.Log(form));
                 Assert.Equal("", Saved().passwordLockSettings);
                 Assert.Equal(LockTypeSettings.WithoutProtection, Saved().lockTypeSettings);
@@ -93,14 +93,14 @@ namespace IxraRo.Tests
                 Lock(form, "OnSetLockTypeClick", "1234", 1);
                 Lock(form, "OnSetLockTypeClick", "0000", 2);
                 Assert.Equal(new[] { l.Text118 }, Harness.Log(form));
-                Lock(form, "OnSetPasswordClick", "0000");
+                Lock(form, "OnRemoveLockClick", "0000");
                 Assert.Equal(new[] { l.Text120 }, Harness.Log(form));
                 Assert.Equal("1234", Saved().passwordLockSettings);
                 Assert.Equal((LockTypeSettings)1, Saved().lockTypeSettings);
             }
             finally
             {
-                Lock(form, "OnSetPasswordClick", "1234");
+                Lock(form, "OnRemoveLockClick", "1234");
                 form.Close();
             }
         }

@@ -49,7 +49,7 @@ namespace IxraRo.Tests
                 lls.SetConfig(new ConfigLls { IsUse = true, arrayItemLls = new[] { new ItemLls { Value = 10, Liter = 2.5 }, new ItemLls { Value = 90, Liter = 40 } } });
                 F<SpinEdit>(form, "AlertIntervalSpin").Value = 45;
 
-                List<string> boxes = Run(form, "OnStartClick", "ConfigWorker");
+                List<string> boxes = Run(form, "OnWriteClick", "WriteWorker");
                 Assert.Equal(new[] { l.Text45, l.Text49, l.Text53, l.Text57, l.Text61, l.Text65, l.Text69, l.Text72, l.Text76, l.Text80, l.Text84, l.Text125, l.Text133, l.Text143, l.Text174 }, Harness.Log(form));
                 Assert.Single(boxes);
                 Assert.StartsWith(l.Text178 + "|", boxes[0]);
@@ -60,7 +60,7 @@ namespace IxraRo.Tests
                 lls.SetConfig(new ConfigLls());
                 F<SpinEdit>(form, "AlertIntervalSpin").Value = 5;
 
-                Run(form, "OnConfigClick", "ConfigWorker2");
+                Run(form, "OnReadClick", "ReadWorker");
                 Assert.Equal(new[] { l.Text47, l.Text51, l.Text55, l.Text59, l.Text63, l.Text67, l.Text71, l.Text74, l.Text78, l.Text82, l.Text86, l.Text127, l.Text135, l.Text145, l.Text176 }, Harness.Log(form));
                 Assert.Equal("srv.test", F<TextEdit>(form, "ServerUrlEdit").Text);
                 Assert.Equal("Иван, мл.|%", F<List<ItemPhoneBook>>(form, "PhoneBook").Single().Column1);
@@ -88,11 +88,11 @@ namespace IxraRo.Tests
                 Func<OneWireSensorControl, int> temperature = p => F<ProgressBarControl>(p, "progress").Position;
                 LlsPanel[] panels = F<LlsPanel[]>(form, "LevelPanels");
                 OneWireSensorControl[] dallas = F<OneWireSensorControl[]>(form, "DallasViews");
-                Click(form, "saveItem");
+                Click(form, "pollItem");
                 Harness.Pump(() => level(panels[3]) == 44 && temperature(dallas[5]) == 7);
-                Assert.NotNull(F<ProgressWorker>(form, "SensorWorker"));
-                Click(form, "loadItem");
-                Harness.Pump(() => F<ProgressWorker>(form, "SensorWorker") == null);
+                Assert.NotNull(F<ProgressWorker>(form, "PollWorker"));
+                Click(form, "stopItem");
+                Harness.Pump(() => F<ProgressWorker>(form, "PollWorker") == null);
                 Assert.Equal(new[] { 11, 22, 33, 44, 0, 0, 0, 0 }, panels.Select(level));
                 Assert.Equal(new[] { 30, 25, 19, 12, 5, 7, 0, 0 }, dallas.Select(temperature));
             }
@@ -111,7 +111,7 @@ namespace IxraRo.Tests
             try
             {
                 F<TextEdit>(form, "LockPasswordEdit").Text = "pw";
-                Click(form, "exitItem");
+                Click(form, "sendItem");
                 Harness.Pump(() => { lock (device.Log) return device.Log.Skip(sent).Any(line => line.StartsWith("getflex,pw ")); });
             }
             finally
@@ -132,7 +132,7 @@ namespace IxraRo.Tests
                 F<ComboBoxEdit>(form, "LockTypeCombo").SelectedIndex = 1;
                 Harness.Call(form, "OnSetLockTypeClick", null, EventArgs.Empty);
                 password.Text = "wrong";
-                Assert.Empty(Run(form, "OnStartClick", "ConfigWorker"));
+                Assert.Empty(Run(form, "OnWriteClick", "WriteWorker"));
                 Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Harness.Log(form));
             }
             finally
@@ -153,7 +153,7 @@ namespace IxraRo.Tests
             try
             {
                 device.Set("mute", "1");
-                Run(form, "OnConfigClick", "ConfigWorker2");
+                Run(form, "OnReadClick", "ReadWorker");
                 Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text48 }, Harness.Log(form));
             }
             finally
@@ -172,7 +172,7 @@ namespace IxraRo.Tests
             {
                 System.IO.Ports.SerialPort port = F<System.IO.Ports.SerialPort>(form, "serialPort");
                 device.Set("mute", "1");
-                foreach (string[] job in new[] { new[] { "OnStartClick", "ConfigWorker", "AT^w0|" }, new[] { "OnConfigClick", "ConfigWorker2", "AT^r0|" } })
+                foreach (string[] job in new[] { new[] { "OnWriteClick", "WriteWorker", "AT^w0|" }, new[] { "OnReadClick", "ReadWorker", "AT^r0|" } })
                 {
                     int sent = device.Log.Count;
                     if (!port.IsOpen) port.Open();
@@ -199,7 +199,7 @@ namespace IxraRo.Tests
             FormConfig form = Harness.Open(true);
             try
             {
-                Assert.Empty(Run(form, "OnStartClick", "ConfigWorker"));
+                Assert.Empty(Run(form, "OnWriteClick", "WriteWorker"));
                 Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text46 }, Harness.Log(form));
                 lock (device.Log) Assert.DoesNotContain(device.Log.Skip(sent), line => line.StartsWith("AT^w"));
             }
