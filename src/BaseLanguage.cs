@@ -58,9 +58,9 @@ namespace IxraRo
         /// <summary>
         /// This array's length comes from bq(1024) when the field is set up. DefaultLanguage
         /// replaces the whole array, so this length applies only to a subclass that never assigns
-        /// OptionListA.
+        /// LockTypeOptions.
         /// </summary>
-        internal string[] OptionListA = new string[Common.ResourceReader.bq(1024)];
+        internal string[] LockTypeOptions = new string[Common.ResourceReader.bq(1024)];
         internal string Text45 = string.Empty;
         internal string Text46 = string.Empty;
         internal string Text47 = string.Empty;
@@ -107,7 +107,7 @@ namespace IxraRo
         internal string Text88 = string.Empty;
         internal string Text89 = string.Empty;
         internal string Text90 = string.Empty;
-        internal string[] OptionListB = new string[Common.ResourceReader.bq(1028)];
+        internal string[] StatusTypeOptions = new string[Common.ResourceReader.bq(1028)];
         internal string Text91 = string.Empty;
         internal string Text92 = string.Empty;
         internal string Text93 = string.Empty;
@@ -160,7 +160,7 @@ namespace IxraRo
         internal string Text140 = string.Empty;
         internal string Text141 = string.Empty;
         internal string Text142 = string.Empty;
-        internal string[] OptionListC = new string[Common.ResourceReader.bq(1032)];
+        internal string[] Rs232ModeOptions = new string[Common.ResourceReader.bq(1032)];
         internal string Text143 = string.Empty;
         internal string Text144 = string.Empty;
         internal string Text145 = string.Empty;

@@ -200,7 +200,7 @@ namespace IxraRo {
                     port.DiscardOutBuffer();
 
                     NodeBase[] items = context.Nodes;
-                    SensorKind device = context.Device;
+                    DeviceState device = context.Device;
                     string password = context.Password;
                     BaseLanguage language = context.Language;
                     // One buffer sized to the port's read buffer is reused by every node.
@@ -234,7 +234,7 @@ namespace IxraRo {
         /// <param name="_fileName"></param>
         /// <param name="paramType">0-Log params; 1-Log1Wire; 2-Sensor1Wire; 3-IButtonParameters; 4-ListIButton; 5-RecordersAuto; 6-KontaktDallas; 7-CanConfig; 8-TabloParams</param>
         /// <param name="password"></param>
-        private void SendParameterCommand(string _fileName, IndicatorKind paramType, string password) {
+        private void SendParameterCommand(string _fileName, FileKind paramType, string password) {
             LogList.Items.Clear();
             try {
                 if (serialPort.IsOpen) {
@@ -243,34 +243,34 @@ namespace IxraRo {
 
                     byte[] bytes = null;
                     switch (paramType) {
-                        case IndicatorKind.TabloParams:
+                        case FileKind.TabloParams:
                             // Commands have the form "AT^l<code>|password|fileName\n" and are
                             // encoded in Windows-1251, so Cyrillic text goes out as one byte per
                             // character.
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l8|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.CanConfig:
+                        case FileKind.CanConfig:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l7|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.KontaktDallas:
+                        case FileKind.KontaktDallas:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l6|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.RecordersAuto:
+                        case FileKind.RecordersAuto:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l5|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.ListIButton:
+                        case FileKind.ListIButton:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l4|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.IButtonParameters:
+                        case FileKind.IButtonParameters:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l3|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.Sensor1Wire:
+                        case FileKind.Sensor1Wire:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l2|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.Log1Wire:
+                        case FileKind.Log1Wire:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l1|" + password + "|" + _fileName + "\n");
                             break;
-                        case IndicatorKind.LogParams:
+                        case FileKind.LogParams:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l0|" + password + "|" + _fileName + "\n");
                             break;
                     }
@@ -448,7 +448,7 @@ namespace IxraRo {
         /// <summary>
         /// Функция считывания параметра log  
         /// </summary>       
-        private void SendParamLogCommand(ParamLog paramLog, IndicatorKind paramType) {
+        private void SendParamLogCommand(ParamLog paramLog, FileKind paramType) {
             string password = ((Control)LockPasswordEdit).Text;
             // The tabs are disabled while the blocking read runs on the UI thread.
             // SendParameterCommand catches every exception, so they are always re-enabled.
@@ -460,7 +460,7 @@ namespace IxraRo {
         /// <summary>
         /// Функция считывания параметров log  
         /// </summary>     
-        private void ReadLogList(List<ParamLog> logs, IndicatorKind paramType) {
+        private void ReadLogList(List<ParamLog> logs, FileKind paramType) {
             string password = ((Control)LockPasswordEdit).Text;
             LogList.Items.Clear();
             // The caller's list is emptied before the request, so it stays empty on any failure or
@@ -474,31 +474,31 @@ namespace IxraRo {
 
                     byte[] bytes = null;
                     switch (paramType) {
-                        case IndicatorKind.LogParams:
+                        case FileKind.LogParams:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l7|" + password + "\n");
                             break;
-                        case IndicatorKind.Log1Wire:
+                        case FileKind.Log1Wire:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l8|" + password + "\n");
                             break;
-                        case IndicatorKind.Sensor1Wire:
+                        case FileKind.Sensor1Wire:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^l9|" + password + "\n");
                             break;
-                        case IndicatorKind.IButtonParameters:
+                        case FileKind.IButtonParameters:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^lA|" + password + "\n");
                             break;
-                        case IndicatorKind.ListIButton:
+                        case FileKind.ListIButton:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^lB|" + password + "\n");
                             break;
-                        case IndicatorKind.RecordersAuto:
+                        case FileKind.RecordersAuto:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^lC|" + password + "\n");
                             break;
-                        case IndicatorKind.KontaktDallas:
+                        case FileKind.KontaktDallas:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^lD|" + password + "\n");
                             break;
-                        case IndicatorKind.CanConfig:
+                        case FileKind.CanConfig:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^lE|" + password + "\n");
                             break;
-                        case IndicatorKind.TabloParams:
+                        case FileKind.TabloParams:
                             bytes = Encoding.GetEncoding(1251).GetBytes("AT^lF|" + password + "\n");
                             break;
                     }

@@ -30,7 +30,7 @@ namespace IxraRo
         {
             internal StartConfigDevice Config;
             internal SerialPort Port;
-            internal SensorKind Device;
+            internal DeviceState Device;
             internal string Password;
             internal NodeBase[] Nodes;
             internal BaseLanguage Language;
@@ -39,7 +39,7 @@ namespace IxraRo
             /// Arguments are stored as given with no null checks; the Nodes array is kept by
             /// reference, not copied.
             /// </summary>
-            internal ConnectionContext(StartConfigDevice config, SerialPort port, SensorKind device, string password,
+            internal ConnectionContext(StartConfigDevice config, SerialPort port, DeviceState device, string password,
                 NodeBase[] nodes, BaseLanguage language)
             {
                 Config = config;

@@ -73,14 +73,14 @@ namespace IxraRo
             this.removeLockButton.Text = this.Language.Text44;
 
             // Clearing the items resets the selection, so the index is saved first and restored by
-            // position. OptionListA must therefore keep the same order and count in every
+            // position. LockTypeOptions must therefore keep the same order and count in every
             // language.
             ComboBoxItemCollection lockTypes = this.LockTypeCombo.Properties.Items;
             int selectedLockType = this.LockTypeCombo.SelectedIndex;
             lockTypes.Clear();
-            for (int i = 0; i < this.Language.OptionListA.Length; i++)
+            for (int i = 0; i < this.Language.LockTypeOptions.Length; i++)
             {
-                lockTypes.Add(this.Language.OptionListA[i]);
+                lockTypes.Add(this.Language.LockTypeOptions[i]);
             }
             this.LockTypeCombo.SelectedIndex = selectedLockType;
 
@@ -125,11 +125,11 @@ namespace IxraRo
             this.SensorBPage.Text = this.Language.Text103;
             this.DevicePage.Text = this.Language.Text90;
             this.modeLabel.Text = this.Language.Text89;
-            // The loop runs over the radio group's item count, so OptionListB must have at least
+            // The loop runs over the radio group's item count, so StatusTypeOptions must have at least
             // that many entries or an IndexOutOfRangeException is thrown.
             for (int i = 0; i < this.StatusTypeGroup.Properties.Items.Count; i++)
             {
-                this.StatusTypeGroup.Properties.Items[i].Description = this.Language.OptionListB[i];
+                this.StatusTypeGroup.Properties.Items[i].Description = this.Language.StatusTypeOptions[i];
             }
             this.SendStatusCheck.Text = this.Language.Text91;
             this.readItem.Caption = this.Language.Text88;
@@ -153,10 +153,10 @@ namespace IxraRo
             this.ShutdownCheck.Text = this.Language.Text138;
             this.DeletePostsCheck.Text = this.Language.Text139;
             this.DeleteTasksCheck.Text = this.Language.Text140;
-            // Same rule as above: OptionListC must cover every item of Rs232ModeGroup.
+            // Same rule as above: Rs232ModeOptions must cover every item of Rs232ModeGroup.
             for (int i = 0; i < this.Rs232ModeGroup.Properties.Items.Count; i++)
             {
-                this.Rs232ModeGroup.Properties.Items[i].Description = this.Language.OptionListC[i];
+                this.Rs232ModeGroup.Properties.Items[i].Description = this.Language.Rs232ModeOptions[i];
             }
 
             this.modeLabel2.Text = this.Language.Text147;
@@ -181,28 +181,28 @@ namespace IxraRo
             // Setting null first makes the lookup rebind to the new array. The keys 0 to 4 stay
             // the same in every language, so stored values still match.
             this.firstLookUp.DataSource = null;
-            this.firstLookUp.DataSource = new FileTypeInfo[]
+            this.firstLookUp.DataSource = new LookupItem[]
             {
-                new FileTypeInfo(0, this.Language.Text163),
-                new FileTypeInfo(1, this.Language.Text164),
-                new FileTypeInfo(2, this.Language.Text165),
-                new FileTypeInfo(3, this.Language.Text166),
-                new FileTypeInfo(4, this.Language.Text167)
+                new LookupItem(0, this.Language.Text163),
+                new LookupItem(1, this.Language.Text164),
+                new LookupItem(2, this.Language.Text165),
+                new LookupItem(3, this.Language.Text166),
+                new LookupItem(4, this.Language.Text167)
             };
 
             this.colorLookUp.DataSource = null;
-            this.colorLookUp.DataSource = new FileTypeInfo[]
+            this.colorLookUp.DataSource = new LookupItem[]
             {
-                new FileTypeInfo(0, SettingsReader.bw(9187)),
-                new FileTypeInfo(1, SettingsReader.bw(9190)),
-                new FileTypeInfo(2, SettingsReader.bw(9195))
+                new LookupItem(0, SettingsReader.bw(9187)),
+                new LookupItem(1, SettingsReader.bw(9190)),
+                new LookupItem(2, SettingsReader.bw(9195))
             };
 
             this.alignLookUp.DataSource = null;
-            this.alignLookUp.DataSource = new FileTypeInfo[]
+            this.alignLookUp.DataSource = new LookupItem[]
             {
-                new FileTypeInfo(0, this.Language.Text168),
-                new FileTypeInfo(1, this.Language.Text169)
+                new LookupItem(0, this.Language.Text168),
+                new LookupItem(1, this.Language.Text169)
             };
 
             this.AlarmPage.Text = this.Language.Text154;
@@ -225,7 +225,7 @@ namespace IxraRo
         #region Menu
 
         /// <summary>
-        /// The Tag of the clicked item decides the table: Off selects StringTable and any other
+        /// The Tag of the clicked item decides the table: Off selects RussianLanguage and any other
         /// state selects DefaultLanguage. The casts throw if the sender is not a BarCheckItem or
         /// its Tag is not a ToggleState.
         /// </summary>
@@ -233,7 +233,7 @@ namespace IxraRo
         {
             if ((ToggleState)((BarItem)(sender as BarCheckItem)).Tag == ToggleState.Off)
             {
-                this.Language = new StringTable();
+                this.Language = new RussianLanguage();
             }
             else
             {
@@ -382,7 +382,7 @@ namespace IxraRo
                     sp.DiscardInBuffer();
                     sp.DiscardOutBuffer();
                     NodeBase[] commands = param.Nodes;
-                    SensorKind sensorKind = param.Device;
+                    DeviceState sensorKind = param.Device;
                     string password = param.Password;
                     BaseLanguage language = param.Language;
                     byte[] readBuffer = new byte[sp.ReadBufferSize];
@@ -424,7 +424,7 @@ namespace IxraRo
             if (e.ProgressPercentage > 0)
             {
                 SensorData data = e.UserState as SensorData;
-                if (data.Data == DisplayMode.Level)
+                if (data.Mode == DisplayMode.Level)
                 {
                     for (int i = 0; i < this.LevelPanels.Length && i < data.IntValues.Length; i++)
                     {
@@ -432,7 +432,7 @@ namespace IxraRo
                     }
                     return;
                 }
-                if (data.Data == DisplayMode.Temperature)
+                if (data.Mode == DisplayMode.Temperature)
                 {
                     for (int i = 0; i < this.DallasViews.Length && i < data.FloatValues.Length; i++)
                     {
@@ -469,7 +469,7 @@ namespace IxraRo
                         // Each report gets its own object, as the UI thread reads it later.
                         result = new SensorData();
                         result.IntValues = levels;
-                        result.Data = DisplayMode.Level;
+                        result.Mode = DisplayMode.Level;
                         bg.ReportProgress(1, result);
                     }
                     float[] temperatures = this.QueryFloats(sp, param.Password, readBuffer);
@@ -477,7 +477,7 @@ namespace IxraRo
                     {
                         result = new SensorData();
                         result.FloatValues = temperatures;
-                        result.Data = DisplayMode.Temperature;
+                        result.Mode = DisplayMode.Temperature;
                         bg.ReportProgress(2, result);
                     }
                 }

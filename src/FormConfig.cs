@@ -44,7 +44,7 @@ namespace IxraRo
         private ProgressWorker PollWorker;
         private ProgressWorker ReadWorker;
         private StartConfigDevice ConfigDevice;
-        private SensorKind Device;
+        private DeviceState Device;
         private string SaveFolder;
         private IContainer components;
 
@@ -305,15 +305,15 @@ namespace IxraRo
             // logPanelEight sits fifth here. Each panel's kind is set explicitly below, so this
             // order only decides the sequence of the callback wiring loop.
             LogPanels = new[] { logPanelOne, logPanelTwo, logPanelThree, logPanelFour, logPanelEight, logPanelFive, logPanelSix, logPanelSeven, logPanelNine };
-            logPanelOne.SetTypeFile(IndicatorKind.Log);
-            logPanelTwo.SetTypeFile(IndicatorKind.Rs232);
-            logPanelThree.SetTypeFile(IndicatorKind.GPS_GLONASS);
-            logPanelFour.SetTypeFile(IndicatorKind.GSM);
-            logPanelEight.SetTypeFile(IndicatorKind.CAN);
-            logPanelFive.SetTypeFile(IndicatorKind.MATRIX);
-            logPanelSix.SetTypeFile(IndicatorKind.Rs485);
-            logPanelSeven.SetTypeFile(IndicatorKind.RFID);
-            logPanelNine.SetTypeFile(IndicatorKind.NRF);
+            logPanelOne.SetTypeFile(FileKind.Log);
+            logPanelTwo.SetTypeFile(FileKind.Rs232);
+            logPanelThree.SetTypeFile(FileKind.GPS_GLONASS);
+            logPanelFour.SetTypeFile(FileKind.GSM);
+            logPanelEight.SetTypeFile(FileKind.CAN);
+            logPanelFive.SetTypeFile(FileKind.MATRIX);
+            logPanelSix.SetTypeFile(FileKind.Rs485);
+            logPanelSeven.SetTypeFile(FileKind.RFID);
+            logPanelNine.SetTypeFile(FileKind.NRF);
 
             // ConfigIndex equals the position in CanDdViews, which is also the position of that
             // control's result in ArrayConfigCanDd; canDdSix gets 0 and canDdOne gets 5.
@@ -342,7 +342,7 @@ namespace IxraRo
             // Определяем тип языка интерфейса - русский или английский
             if (BaseLanguage.ReadState(SaveFolder) == 0)
             {
-                Language = new StringTable();
+                Language = new RussianLanguage();
                 russianCheckItem.Checked = true;
             }
             else
@@ -547,41 +547,41 @@ namespace IxraRo
             // the version and firmware labels; the others keep the last values shown.
             if (answer <= 0)
             {
-                Device = SensorKind.Disconnected;
+                Device = DeviceState.Disconnected;
                 firmwareLabel.Text = Language.Text122;
                 versionLabel.Text = Language.Text122;
             }
             else if (answer <= 1)
             {
-                Device = SensorKind.AccessDenied;
+                Device = DeviceState.AccessDenied;
             }
             else if (answer <= 2)
             {
-                Device = SensorKind.NoAnswer;
+                Device = DeviceState.NoAnswer;
             }
             else if (answer <= 3)
             {
-                Device = SensorKind.PortLost;
+                Device = DeviceState.PortLost;
             }
             else if (answer <= 4)
             {
-                Device = SensorKind.DeviceType4;
+                Device = DeviceState.DeviceType4;
             }
             else if (answer <= 5)
             {
-                Device = SensorKind.DeviceType5;
+                Device = DeviceState.DeviceType5;
             }
             else if (answer <= 6)
             {
-                Device = SensorKind.DeviceType6;
+                Device = DeviceState.DeviceType6;
             }
             else if (answer <= 7)
             {
-                Device = SensorKind.DeviceType7;
+                Device = DeviceState.DeviceType7;
             }
             else
             {
-                Device = SensorKind.DeviceTypeOther;
+                Device = DeviceState.DeviceTypeOther;
             }
         }
 

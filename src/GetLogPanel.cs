@@ -37,7 +37,7 @@ namespace IxraRo
         /// <summary>
         /// Sent with both callbacks; SetTypeFile replaces it.
         /// </summary>
-        private IndicatorKind typeFileLog = (IndicatorKind)ResourceReader.bq(7564);
+        private FileKind typeFileLog = (FileKind)ResourceReader.bq(7564);
 
         public GetLogPanel()
         {
@@ -78,7 +78,7 @@ namespace IxraRo
             simpleButtonGetLog.Text = language.Text41;
         }
 
-        internal void SetTypeFile(IndicatorKind typeFile)
+        internal void SetTypeFile(FileKind typeFile)
         {
             typeFileLog = typeFile;
         }
@@ -171,8 +171,8 @@ namespace IxraRo
         }
 
         #region Delegat GetLogPanel
-        internal delegate void LogListHandler(List<ParamLog> listLog, IndicatorKind typeFileLog);
-        internal delegate void LogEntryHandler(ParamLog paramLog, IndicatorKind typeFileLog);
+        internal delegate void LogListHandler(List<ParamLog> listLog, FileKind typeFileLog);
+        internal delegate void LogEntryHandler(ParamLog paramLog, FileKind typeFileLog);
         #endregion
     }
 }

@@ -34,7 +34,7 @@ namespace IxraRo
         /// <summary>
         /// Writes the section to the controller.
         /// </summary>
-        internal bool Write(SensorKind device, string password, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
+        internal bool Write(DeviceState device, string password, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
         {
             string answer;
             bool ok = Send(device, port, "AT^w" + code + "|" + password + "|" + Format(config) + "\n", buffer, out answer);
@@ -45,7 +45,7 @@ namespace IxraRo
         /// <summary>
         /// Reads the section from the controller into the configuration.
         /// </summary>
-        internal bool Read(SensorKind device, string password, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
+        internal bool Read(DeviceState device, string password, SerialPort port, StartConfigDevice config, ProgressWorker worker, BaseLanguage language, byte[] buffer)
         {
             string answer;
             bool ok = Send(device, port, "AT^r" + code + "|" + password + "\n", buffer, out answer);
@@ -61,10 +61,10 @@ namespace IxraRo
         /// Nothing is sent to a device that did not identify itself; otherwise only a reply
         /// starting with "А" within the port's read timeout counts.
         /// </summary>
-        private static bool Send(SensorKind device, SerialPort port, string command, byte[] buffer, out string answer)
+        private static bool Send(DeviceState device, SerialPort port, string command, byte[] buffer, out string answer)
         {
             answer = null;
-            if (device < SensorKind.DeviceType4)
+            if (device < DeviceState.DeviceType4)
             {
                 return false;
             }

@@ -42,7 +42,7 @@ namespace IxraRo.Tests
                 Assert.Equal(F<BaseLanguage>(form, "Language").Text123 + " - COM7", form.Text);
                 Assert.Equal("1.0.5", F<LabelControl>(form, "versionLabel").Text);
                 Assert.Equal("stand-in", F<LabelControl>(form, "firmwareLabel").Text);
-                Assert.Equal(SensorKind.DeviceType5, F<SensorKind>(form, "Device"));
+                Assert.Equal(DeviceState.DeviceType5, F<DeviceState>(form, "Device"));
             }
             finally
             {
@@ -64,7 +64,7 @@ namespace IxraRo.Tests
                 Assert.Equal((LockTypeSettings)2, Saved().lockTypeSettings);
 
                 // Listing the Sensor1Wire files leaves the protection on: another password is refused.
-                Harness.Call(F<GetLogPanel[]>(form, "LogPanels").Single(p => F<IndicatorKind>(p, "typeFileLog") == IndicatorKind.Sensor1Wire), "simpleButtonGetLog_Click", null, EventArgs.Empty);
+                Harness.Call(F<GetLogPanel[]>(form, "LogPanels").Single(p => F<FileKind>(p, "typeFileLog") == FileKind.Sensor1Wire), "simpleButtonGetLog_Click", null, EventArgs.Empty);
                 Lock(form, "OnSetLockTypeClick", "0000", 2);
                 Assert.Equal(new[] { l.Text118 }, Harness.Log(form));
 
@@ -120,7 +120,7 @@ namespace IxraRo.Tests
             {
                 foreach (GetLogPanel panel in F<GetLogPanel[]>(form, "LogPanels"))
                 {
-                    string name = codes[(int)F<IndicatorKind>(panel, "typeFileLog")] + ".log";
+                    string name = codes[(int)F<FileKind>(panel, "typeFileLog")] + ".log";
                     File.Delete(Path.Combine(Harness.Folder, name));
                     Harness.Call(panel, "simpleButtonGetLog_Click", null, EventArgs.Empty);
                     Assert.Equal(name, F<List<ParamLog>>(panel, "listLog").Single().fileName);
@@ -145,7 +145,7 @@ namespace IxraRo.Tests
             try
             {
                 GetLogPanel panel = F<GetLogPanel>(form, "logPanelOne");
-                panel.LogEntryCallback(new ParamLog("missing.log"), IndicatorKind.LogParams);
+                panel.LogEntryCallback(new ParamLog("missing.log"), FileKind.LogParams);
                 Assert.Equal(new[] { F<BaseLanguage>(form, "Language").Text121 + "missing.log" }, Harness.Log(form));
                 Assert.False(File.Exists(Path.Combine(Harness.Folder, "missing.log")));
             }

@@ -18,12 +18,12 @@ namespace IxraRo.Tests
             Assert.IsType<DefaultLanguage>(F<BaseLanguage>(form, "Language"));
             string title = form.Text;
             F<ToolStripMenuItem>(F<BarCheckItem>(form, "russianCheckItem"), "Menu").PerformClick();
-            Assert.IsType<StringTable>(F<BaseLanguage>(form, "Language"));
+            Assert.IsType<RussianLanguage>(F<BaseLanguage>(form, "Language"));
             Assert.NotEqual(title, form.Text);
             form.Close();
 
             form = Harness.Open();
-            Assert.IsType<StringTable>(F<BaseLanguage>(form, "Language"));
+            Assert.IsType<RussianLanguage>(F<BaseLanguage>(form, "Language"));
             Assert.True(F<BarCheckItem>(form, "russianCheckItem").Checked);
             Assert.False(F<BarCheckItem>(form, "englishCheckItem").Checked);
             form.Close();

@@ -14,7 +14,7 @@ namespace IxraRo.Common
             // Each bw argument picks one entry from the decoded settings data, and one entry can
             // feed several fields. For example, 520 fills Text04 and Text14, 1309 fills Text28 and
             // Text39, 1624 fills Text44 and Text171, and 539 and 1635 feed both a Text field and
-            // OptionListA. Changing such an entry changes every field that uses it.
+            // LockTypeOptions. Changing such an entry changes every field that uses it.
             Text01 = SettingsReader.bw(467);
             Text02 = SettingsReader.bw(494);
             Text03 = SettingsReader.bw(507);
@@ -62,8 +62,8 @@ namespace IxraRo.Common
             Text43 = SettingsReader.bw(1617);
             Text44 = SettingsReader.bw(1624);
 
-            // str is given a new array before each list is filled. That keeps OptionListA,
-            // OptionListB and OptionListC in separate storage, even though one variable builds all
+            // str is given a new array before each list is filled. That keeps LockTypeOptions,
+            // StatusTypeOptions and Rs232ModeOptions in separate storage, even though one variable builds all
             // three.
             string[] str;
             // The length from bq(1040) must be larger than each index used below, or the
@@ -75,7 +75,7 @@ namespace IxraRo.Common
             str[ResourceReader.bq(1044)] = SettingsReader.bw(1635);
             str[ResourceReader.bq(1048)] = SettingsReader.bw(539);
             str[ResourceReader.bq(1052)] = SettingsReader.bw(1644);
-            OptionListA = str;
+            LockTypeOptions = str;
 
             Text45 = SettingsReader.bw(1653);
             Text46 = SettingsReader.bw(1716);
@@ -120,13 +120,13 @@ namespace IxraRo.Common
             Text90 = SettingsReader.bw(3537);
             Text89 = SettingsReader.bw(3554);
 
-            // Same rule as OptionListA: bq(1056) must be larger than the indices from bq(1060),
+            // Same rule as LockTypeOptions: bq(1056) must be larger than the indices from bq(1060),
             // bq(1064) and bq(1068).
             str = new string[ResourceReader.bq(1056)];
             str[ResourceReader.bq(1060)] = SettingsReader.bw(3603);
             str[ResourceReader.bq(1064)] = SettingsReader.bw(3620);
             str[ResourceReader.bq(1068)] = SettingsReader.bw(3639);
-            OptionListB = str;
+            StatusTypeOptions = str;
 
             Text91 = SettingsReader.bw(3670);
             Text92 = SettingsReader.bw(3747);
@@ -194,12 +194,12 @@ namespace IxraRo.Common
             Text177 = SettingsReader.bw(6869);
 
             // Only two entries are filled here. Any slot that bq(1072) provides beyond the indices
-            // from bq(1076) and bq(1080) stays null, so code that walks OptionListC must allow for
+            // from bq(1076) and bq(1080) stays null, so code that walks Rs232ModeOptions must allow for
             // nulls.
             str = new string[ResourceReader.bq(1072)];
             str[ResourceReader.bq(1076)] = SettingsReader.bw(6928);
             str[ResourceReader.bq(1080)] = SettingsReader.bw(6945);
-            OptionListC = str;
+            Rs232ModeOptions = str;
 
             Text147 = SettingsReader.bw(7046);
             Text148 = SettingsReader.bw(7071);

@@ -6,7 +6,7 @@ namespace IxraRo.Common
         /// Both arrays stay null until a caller assigns them.
         /// </summary>
         internal int[] IntValues;
-        internal DisplayMode Data;
+        internal DisplayMode Mode;
         internal float[] FloatValues;
 
         public SensorData()

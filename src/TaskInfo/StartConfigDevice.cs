@@ -112,7 +112,7 @@ namespace TaskInfo
     }
 
     /// <summary>
-    /// A tablo row; the properties are the grid columns' FieldNames, the byte ones hold FileTypeInfo.index.
+    /// A tablo row; the properties are the grid columns' FieldNames, the byte ones hold LookupItem.index.
     /// </summary>
     public class ConfigTablo
     {

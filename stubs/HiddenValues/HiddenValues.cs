@@ -32,10 +32,10 @@ namespace IxraRo.Common
             { 1004, 1 }, { 1008, 0 }, { 1012, 0 }, { 1016, 1 }, { 1020, 0 },
             // BaseLanguage option list lengths A, B, C (LockTypeCombo 3, StatusTypeGroup 3, Rs232ModeGroup 2)
             { 1024, 3 }, { 1028, 3 }, { 1032, 2 },
-            // DefaultLanguage: State On; option lists A, B, C (length, then indexes)
+            // DefaultLanguage: State On; lock type, status type and RS-232 mode options (length, then indexes)
             { 1036, 1 }, { 1040, 3 }, { 1044, 0 }, { 1048, 1 }, { 1052, 2 },
             { 1056, 3 }, { 1060, 0 }, { 1064, 1 }, { 1068, 2 }, { 1072, 2 }, { 1076, 0 }, { 1080, 1 },
-            // StringTable: State Off; option lists A, B, C
+            // RussianLanguage: State Off; the same three option lists
             { 8284, 0 }, { 8288, 3 }, { 8292, 0 }, { 8296, 1 }, { 8300, 2 },
             { 8304, 3 }, { 8308, 0 }, { 8312, 1 }, { 8316, 2 }, { 8320, 2 }, { 8324, 0 }, { 8328, 1 },
             // FormConfig: worker start delays (ms)

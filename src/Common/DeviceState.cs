@@ -3,7 +3,7 @@ namespace IxraRo.Common
     /// <summary>
     /// Connection states numbered 0 to 3, device types 4 to 7 and any other type 8; explicit values survive reordering.
     /// </summary>
-    internal enum SensorKind
+    internal enum DeviceState
     {
         Disconnected = 0,
         AccessDenied = 1,

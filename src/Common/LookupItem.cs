@@ -1,6 +1,6 @@
 namespace IxraRo.Common
 {
-    internal class FileTypeInfo
+    internal class LookupItem
     {
         /// <summary>
         /// The parameterless constructor leaves index at zero and Description null.
@@ -8,11 +8,11 @@ namespace IxraRo.Common
         private byte _index;
         private string _description;
 
-        public FileTypeInfo()
+        public LookupItem()
         {
         }
 
-        internal FileTypeInfo(byte index, string description)
+        internal LookupItem(byte index, string description)
         {
             this.index = index;
             Description = description;

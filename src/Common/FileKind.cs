@@ -3,7 +3,7 @@ namespace IxraRo.Common
     /// <summary>
     /// Nine kinds numbered 0 to 8; the log panels' names stand for the same numbers. Explicit values survive reordering.
     /// </summary>
-    internal enum IndicatorKind
+    internal enum FileKind
     {
         LogParams = 0,
         Log1Wire = 1,

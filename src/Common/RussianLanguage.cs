@@ -6,13 +6,13 @@ namespace IxraRo.Common
 	/// their captions from it; CanDdConfigControl.SetBaseLanguage reads Text108, Text110, Text180
 	/// and Text181.
 	/// </summary>
-	internal class StringTable : BaseLanguage
+	internal class RussianLanguage : BaseLanguage
 	{
 		/// <summary>
 		/// Slots are not assigned in numeric order, so look a slot up by its name, not by where it
 		/// sits in this list.
 		/// </summary>
-		internal StringTable()
+		internal RussianLanguage()
 		{
 			// State is set before any text slot and does not depend on them.
 			this.State = (ToggleState)ResourceReader.bq(8284);
@@ -66,15 +66,15 @@ namespace IxraRo.Common
 			this.Text44 = SettingsReader.bw(17939);
 			// The array length and each index come from separate calls. If an index is not below
 			// the length, the constructor throws IndexOutOfRangeException and no table is built.
-			// The list is filled in a local and assigned whole, so OptionListA is never seen half
+			// The list is filled in a local and assigned whole, so LockTypeOptions is never seen half
 			// filled.
-			string[] optionListA = new string[ResourceReader.bq(8288)];
+			string[] lockTypeOptions = new string[ResourceReader.bq(8288)];
 			// Key 17826 is also used for Text122.
-			optionListA[ResourceReader.bq(8292)] = SettingsReader.bw(17826);
+			lockTypeOptions[ResourceReader.bq(8292)] = SettingsReader.bw(17826);
 			// Key 9402 is also used for Text05, so this entry shows the same text.
-			optionListA[ResourceReader.bq(8296)] = SettingsReader.bw(9402);
-			optionListA[ResourceReader.bq(8300)] = SettingsReader.bw(17864);
-			this.OptionListA = optionListA;
+			lockTypeOptions[ResourceReader.bq(8296)] = SettingsReader.bw(9402);
+			lockTypeOptions[ResourceReader.bq(8300)] = SettingsReader.bw(17864);
+			this.LockTypeOptions = lockTypeOptions;
 			this.Text45 = SettingsReader.bw(19341);
 			this.Text46 = SettingsReader.bw(19392);
 			this.Text47 = SettingsReader.bw(19465);
@@ -134,12 +134,12 @@ namespace IxraRo.Common
 			this.Text88 = SettingsReader.bw(10131);
 			this.Text90 = SettingsReader.bw(16800);
 			this.Text89 = SettingsReader.bw(16852);
-			// Same length and index rule as OptionListA.
-			string[] optionListB = new string[ResourceReader.bq(8304)];
-			optionListB[ResourceReader.bq(8308)] = SettingsReader.bw(16930);
-			optionListB[ResourceReader.bq(8312)] = SettingsReader.bw(16953);
-			optionListB[ResourceReader.bq(8316)] = SettingsReader.bw(16980);
-			this.OptionListB = optionListB;
+			// Same length and index rule as LockTypeOptions.
+			string[] statusTypeOptions = new string[ResourceReader.bq(8304)];
+			statusTypeOptions[ResourceReader.bq(8308)] = SettingsReader.bw(16930);
+			statusTypeOptions[ResourceReader.bq(8312)] = SettingsReader.bw(16953);
+			statusTypeOptions[ResourceReader.bq(8316)] = SettingsReader.bw(16980);
+			this.StatusTypeOptions = statusTypeOptions;
 			this.Text91 = SettingsReader.bw(17062);
 			this.Text92 = SettingsReader.bw(16079);
 			this.Text93 = SettingsReader.bw(16150);
@@ -185,11 +185,11 @@ namespace IxraRo.Common
 			this.Text140 = SettingsReader.bw(17543);
 			this.Text141 = SettingsReader.bw(17379);
 			this.Text142 = SettingsReader.bw(17250);
-			// Same length and index rule as OptionListA.
-			string[] optionListC = new string[ResourceReader.bq(8320)];
-			optionListC[ResourceReader.bq(8324)] = SettingsReader.bw(14176);
-			optionListC[ResourceReader.bq(8328)] = SettingsReader.bw(14193);
-			this.OptionListC = optionListC;
+			// Same length and index rule as LockTypeOptions.
+			string[] rs232ModeOptions = new string[ResourceReader.bq(8320)];
+			rs232ModeOptions[ResourceReader.bq(8324)] = SettingsReader.bw(14176);
+			rs232ModeOptions[ResourceReader.bq(8328)] = SettingsReader.bw(14193);
+			this.Rs232ModeOptions = rs232ModeOptions;
 			this.Text143 = SettingsReader.bw(23332);
 			this.Text144 = SettingsReader.bw(23399);
 			this.Text145 = SettingsReader.bw(23472);
