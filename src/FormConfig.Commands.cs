@@ -452,9 +452,9 @@ namespace IxraRo {
             string password = ((Control)LockPasswordEdit).Text;
             // The tabs are disabled while the blocking read runs on the UI thread.
             // SendParameterCommand catches every exception, so they are always re-enabled.
-            SettingsTabs.Enabled = false;
+            FileTabs.Enabled = false;
             SendParameterCommand(paramLog.fileName, paramType, password);
-            SettingsTabs.Enabled = true;
+            FileTabs.Enabled = true;
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace IxraRo
             this.gsmLabel = new DevExpress.XtraEditors.LabelControl();
             this.PinEdit = new DevExpress.XtraEditors.TextEdit();
             this.urlLabel = new DevExpress.XtraEditors.LabelControl();
-            this.ChannelPage = new DevExpress.XtraTab.XtraTabPage();
+            this.PhoneBookPage = new DevExpress.XtraTab.XtraTabPage();
             this.OutputCallCheck = new DevExpress.XtraEditors.CheckEdit();
             this.PhoneGrid = new DevExpress.XtraGrid.GridControl();
             this.PhoneBinding = new System.Windows.Forms.BindingSource(this.components);
@@ -60,7 +60,7 @@ namespace IxraRo
             this.checkEditor = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.phoneEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.RandomNumberCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.AdvancedPage = new DevExpress.XtraTab.XtraTabPage();
+            this.LoggingPage = new DevExpress.XtraTab.XtraTabPage();
             this.LogCanCheck = new DevExpress.XtraEditors.CheckEdit();
             this.logGpsExternalCheck = new DevExpress.XtraEditors.CheckEdit();
             this.LogOneWireCheck = new DevExpress.XtraEditors.CheckEdit();
@@ -69,29 +69,29 @@ namespace IxraRo
             this.LogGsmCheck = new DevExpress.XtraEditors.CheckEdit();
             this.LogGpsInsideCheck = new DevExpress.XtraEditors.CheckEdit();
             this.LogPostsCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.ScanPage = new DevExpress.XtraTab.XtraTabPage();
-            this.SettingsTabs = new DevExpress.XtraTab.XtraTabControl();
-            this.ConfigPage = new DevExpress.XtraTab.XtraTabPage();
+            this.FilesPage = new DevExpress.XtraTab.XtraTabPage();
+            this.FileTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.LogFilesPage = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelOne = new GetLogPanel();
-            this.SensorPage = new DevExpress.XtraTab.XtraTabPage();
+            this.Rs232FilesPage = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelTwo = new GetLogPanel();
-            this.LogPage = new DevExpress.XtraTab.XtraTabPage();
+            this.GpsFilesPage = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelThree = new GetLogPanel();
-            this.OptionsPage = new DevExpress.XtraTab.XtraTabPage();
+            this.GsmFilesPage = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelFour = new GetLogPanel();
-            this.NetworkPage = new DevExpress.XtraTab.XtraTabPage();
+            this.CanFilesPage = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelEight = new GetLogPanel();
-            this.phoneBookTab = new DevExpress.XtraTab.XtraTabPage();
+            this.matrixFilesTab = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelFive = new GetLogPanel();
-            this.tabletsTab = new DevExpress.XtraTab.XtraTabPage();
+            this.rs485FilesTab = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelSix = new GetLogPanel();
-            this.maintenanceTab = new DevExpress.XtraTab.XtraTabPage();
+            this.rfidFilesTab = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelSeven = new GetLogPanel();
-            this.sensorsExtraTab = new DevExpress.XtraTab.XtraTabPage();
+            this.nrfFilesTab = new DevExpress.XtraTab.XtraTabPage();
             this.logPanelNine = new GetLogPanel();
-            this.cabinetTab = new DevExpress.XtraTab.XtraTabPage();
-            this.cabinetTabs = new DevExpress.XtraTab.XtraTabControl();
-            this.ButtonPage = new DevExpress.XtraTab.XtraTabPage();
+            this.oneWireTab = new DevExpress.XtraTab.XtraTabPage();
+            this.oneWireTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.DallasPage = new DevExpress.XtraTab.XtraTabPage();
             this.oneWireFour = new OneWireSensorControl();
             this.oneWireFive = new OneWireSensorControl();
             this.oneWireSix = new OneWireSensorControl();
@@ -100,7 +100,7 @@ namespace IxraRo
             this.oneWireThree = new OneWireSensorControl();
             this.oneWireTwo = new OneWireSensorControl();
             this.oneWireOne = new OneWireSensorControl();
-            this.RelayPage = new DevExpress.XtraTab.XtraTabPage();
+            this.IButtonPage = new DevExpress.XtraTab.XtraTabPage();
             this.iButtonOne = new ucIButton();
             this.iButtonTwo = new ucIButton();
             this.iButtonThree = new ucIButton();
@@ -113,30 +113,30 @@ namespace IxraRo
             this.Rs232BaudCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.modeLabel2 = new DevExpress.XtraEditors.LabelControl();
             this.Rs232ModeGroup = new DevExpress.XtraEditors.RadioGroup();
-            this.tabloMainTab = new DevExpress.XtraTab.XtraTabPage();
-            this.tabloTabs = new DevExpress.XtraTab.XtraTabControl();
-            this.TimePage = new DevExpress.XtraTab.XtraTabPage();
+            this.rs485Tab = new DevExpress.XtraTab.XtraTabPage();
+            this.rs485Tabs = new DevExpress.XtraTab.XtraTabControl();
+            this.Rs485SettingsPage = new DevExpress.XtraTab.XtraTabPage();
             this.baudRateRs485Label = new DevExpress.XtraEditors.LabelControl();
             this.Rs485BaudCombo = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.ProtocolPage = new DevExpress.XtraTab.XtraTabPage();
-            this.routeTabs = new DevExpress.XtraTab.XtraTabControl();
-            this.routeTab = new DevExpress.XtraTab.XtraTabPage();
+            this.LlsPage = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.llsTabOne = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelOne = new LlsPanel();
-            this.tabloTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabTwo = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelTwo = new LlsPanel();
-            this.sensorTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabThree = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelThree = new LlsPanel();
-            this.relayTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabFour = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelFour = new LlsPanel();
-            this.serialTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabFive = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelFive = new LlsPanel();
-            this.uartTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabSix = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelSix = new LlsPanel();
-            this.cameraTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabSeven = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelSeven = new LlsPanel();
-            this.miscTab = new DevExpress.XtraTab.XtraTabPage();
+            this.llsTabEight = new DevExpress.XtraTab.XtraTabPage();
             this.llsPanelEight = new LlsPanel();
-            this.ExportPage = new DevExpress.XtraTab.XtraTabPage();
+            this.TabloPage = new DevExpress.XtraTab.XtraTabPage();
             this.UseTabloCheck = new DevExpress.XtraEditors.CheckEdit();
             this.clearTabloButton = new DevExpress.XtraEditors.SimpleButton();
             this.dataGrid = new DevExpress.XtraGrid.GridControl();
@@ -153,37 +153,37 @@ namespace IxraRo
             this.alignLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.seventhColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.sizeSpinEditor = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
-            this.canSettingsTab = new DevExpress.XtraTab.XtraTabPage();
-            this.indicatorTabs = new DevExpress.XtraTab.XtraTabControl();
-            this.AlarmPage = new DevExpress.XtraTab.XtraTabPage();
+            this.canTab = new DevExpress.XtraTab.XtraTabPage();
+            this.canTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.CanSettingsPage = new DevExpress.XtraTab.XtraTabPage();
             this.PowerCanCheck = new DevExpress.XtraEditors.CheckEdit();
             this.canBaudLabel = new DevExpress.XtraEditors.LabelControl();
             this.CanBaudCombo = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.SchedulePage = new DevExpress.XtraTab.XtraTabPage();
+            this.CanSensorsPage = new DevExpress.XtraTab.XtraTabPage();
             this.canDdOne = new CanDdConfigControl();
             this.canDdTwo = new CanDdConfigControl();
             this.canDdThree = new CanDdConfigControl();
             this.canDdFour = new CanDdConfigControl();
             this.canDdFive = new CanDdConfigControl();
             this.canDdSix = new CanDdConfigControl();
-            this.LevelPage = new DevExpress.XtraTab.XtraTabPage();
-            this.ioTabs = new DevExpress.XtraTab.XtraTabControl();
-            this.TemperaturePage = new DevExpress.XtraTab.XtraTabPage();
-            this.sensorTabs = new DevExpress.XtraTab.XtraTabControl();
-            this.SensorAPage = new DevExpress.XtraTab.XtraTabPage();
+            this.IndicatorPage = new DevExpress.XtraTab.XtraTabPage();
+            this.indicatorTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.ScreenPage = new DevExpress.XtraTab.XtraTabPage();
+            this.screenTabs = new DevExpress.XtraTab.XtraTabControl();
+            this.LeftSensorPage = new DevExpress.XtraTab.XtraTabPage();
             this.LeftSensorItem = new ucItemSensor();
-            this.PowerPage = new DevExpress.XtraTab.XtraTabPage();
+            this.SpeedPage = new DevExpress.XtraTab.XtraTabPage();
             this.VehicleDistanceCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.SpeedFieldCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.powerLabelB = new DevExpress.XtraEditors.LabelControl();
             this.distanceFieldLabel = new DevExpress.XtraEditors.LabelControl();
-            this.SensorBPage = new DevExpress.XtraTab.XtraTabPage();
+            this.RightSensorPage = new DevExpress.XtraTab.XtraTabPage();
             this.RightSensorItem = new ucItemSensor();
-            this.DevicePage = new DevExpress.XtraTab.XtraTabPage();
+            this.StatusPage = new DevExpress.XtraTab.XtraTabPage();
             this.modeLabel = new DevExpress.XtraEditors.LabelControl();
             this.StatusTypeGroup = new DevExpress.XtraEditors.RadioGroup();
             this.SendStatusCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.ManualPage = new DevExpress.XtraTab.XtraTabPage();
+            this.DevicePage = new DevExpress.XtraTab.XtraTabPage();
             this.alertIntervalLabel = new DevExpress.XtraEditors.LabelControl();
             this.AlertIntervalSpin = new DevExpress.XtraEditors.SpinEdit();
             this.AlertIButtonCheck = new DevExpress.XtraEditors.CheckEdit();
@@ -225,7 +225,7 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.NameEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PasswordEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PinEdit.Properties)).BeginInit();
-            this.ChannelPage.SuspendLayout();
+            this.PhoneBookPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.OutputCallCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PhoneGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PhoneBinding)).BeginInit();
@@ -235,7 +235,7 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.checkEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.phoneEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RandomNumberCheck.Properties)).BeginInit();
-            this.AdvancedPage.SuspendLayout();
+            this.LoggingPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.LogCanCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.logGpsExternalCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LogOneWireCheck.Properties)).BeginInit();
@@ -244,45 +244,45 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.LogGsmCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LogGpsInsideCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LogPostsCheck.Properties)).BeginInit();
-            this.ScanPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.SettingsTabs)).BeginInit();
-            this.SettingsTabs.SuspendLayout();
-            this.ConfigPage.SuspendLayout();
-            this.SensorPage.SuspendLayout();
-            this.LogPage.SuspendLayout();
-            this.OptionsPage.SuspendLayout();
-            this.NetworkPage.SuspendLayout();
-            this.phoneBookTab.SuspendLayout();
-            this.tabletsTab.SuspendLayout();
-            this.maintenanceTab.SuspendLayout();
-            this.sensorsExtraTab.SuspendLayout();
-            this.cabinetTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cabinetTabs)).BeginInit();
-            this.cabinetTabs.SuspendLayout();
-            this.ButtonPage.SuspendLayout();
-            this.RelayPage.SuspendLayout();
+            this.FilesPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.FileTabs)).BeginInit();
+            this.FileTabs.SuspendLayout();
+            this.LogFilesPage.SuspendLayout();
+            this.Rs232FilesPage.SuspendLayout();
+            this.GpsFilesPage.SuspendLayout();
+            this.GsmFilesPage.SuspendLayout();
+            this.CanFilesPage.SuspendLayout();
+            this.matrixFilesTab.SuspendLayout();
+            this.rs485FilesTab.SuspendLayout();
+            this.rfidFilesTab.SuspendLayout();
+            this.nrfFilesTab.SuspendLayout();
+            this.oneWireTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.oneWireTabs)).BeginInit();
+            this.oneWireTabs.SuspendLayout();
+            this.DallasPage.SuspendLayout();
+            this.IButtonPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ReadAnyIButtonCheck.Properties)).BeginInit();
             this.rs232Tab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Rs232FormatCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Rs232BaudCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Rs232ModeGroup.Properties)).BeginInit();
-            this.tabloMainTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.tabloTabs)).BeginInit();
-            this.tabloTabs.SuspendLayout();
-            this.TimePage.SuspendLayout();
+            this.rs485Tab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.rs485Tabs)).BeginInit();
+            this.rs485Tabs.SuspendLayout();
+            this.Rs485SettingsPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Rs485BaudCombo.Properties)).BeginInit();
-            this.ProtocolPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.routeTabs)).BeginInit();
-            this.routeTabs.SuspendLayout();
-            this.routeTab.SuspendLayout();
-            this.tabloTab.SuspendLayout();
-            this.sensorTab.SuspendLayout();
-            this.relayTab.SuspendLayout();
-            this.serialTab.SuspendLayout();
-            this.uartTab.SuspendLayout();
-            this.cameraTab.SuspendLayout();
-            this.miscTab.SuspendLayout();
-            this.ExportPage.SuspendLayout();
+            this.LlsPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.llsTabs)).BeginInit();
+            this.llsTabs.SuspendLayout();
+            this.llsTabOne.SuspendLayout();
+            this.llsTabTwo.SuspendLayout();
+            this.llsTabThree.SuspendLayout();
+            this.llsTabFour.SuspendLayout();
+            this.llsTabFive.SuspendLayout();
+            this.llsTabSix.SuspendLayout();
+            this.llsTabSeven.SuspendLayout();
+            this.llsTabEight.SuspendLayout();
+            this.TabloPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UseTabloCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TabloBinding)).BeginInit();
@@ -291,28 +291,28 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.colorLookUp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.alignLookUp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sizeSpinEditor)).BeginInit();
-            this.canSettingsTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.indicatorTabs)).BeginInit();
-            this.indicatorTabs.SuspendLayout();
-            this.AlarmPage.SuspendLayout();
+            this.canTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.canTabs)).BeginInit();
+            this.canTabs.SuspendLayout();
+            this.CanSettingsPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PowerCanCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CanBaudCombo.Properties)).BeginInit();
-            this.SchedulePage.SuspendLayout();
-            this.LevelPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ioTabs)).BeginInit();
-            this.ioTabs.SuspendLayout();
-            this.TemperaturePage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sensorTabs)).BeginInit();
-            this.sensorTabs.SuspendLayout();
-            this.SensorAPage.SuspendLayout();
-            this.PowerPage.SuspendLayout();
+            this.CanSensorsPage.SuspendLayout();
+            this.IndicatorPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.indicatorTabs)).BeginInit();
+            this.indicatorTabs.SuspendLayout();
+            this.ScreenPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.screenTabs)).BeginInit();
+            this.screenTabs.SuspendLayout();
+            this.LeftSensorPage.SuspendLayout();
+            this.SpeedPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.VehicleDistanceCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SpeedFieldCombo.Properties)).BeginInit();
-            this.SensorBPage.SuspendLayout();
-            this.DevicePage.SuspendLayout();
+            this.RightSensorPage.SuspendLayout();
+            this.StatusPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.StatusTypeGroup.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SendStatusCheck.Properties)).BeginInit();
-            this.ManualPage.SuspendLayout();
+            this.DevicePage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AlertIntervalSpin.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.AlertIButtonCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DeleteTasksCheck.Properties)).BeginInit();
@@ -348,16 +348,16 @@ namespace IxraRo
             this.mainTabs.TabIndex = 0;
             this.mainTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.GeneralPage,
-            this.ChannelPage,
-            this.AdvancedPage,
-            this.ScanPage,
-            this.cabinetTab,
+            this.PhoneBookPage,
+            this.LoggingPage,
+            this.FilesPage,
+            this.oneWireTab,
             this.rs232Tab,
-            this.tabloMainTab,
-            this.canSettingsTab,
-            this.LevelPage,
-            this.DevicePage,
-            this.ManualPage});
+            this.rs485Tab,
+            this.canTab,
+            this.IndicatorPage,
+            this.StatusPage,
+            this.DevicePage});
             // 
             // GeneralPage
             // 
@@ -752,15 +752,15 @@ namespace IxraRo
             this.urlLabel.TabIndex = 0;
             this.urlLabel.Text = "Build";
             // 
-            // ChannelPage
+            // PhoneBookPage
             // 
-            this.ChannelPage.Controls.Add(this.OutputCallCheck);
-            this.ChannelPage.Controls.Add(this.PhoneGrid);
-            this.ChannelPage.Controls.Add(this.RandomNumberCheck);
-            this.ChannelPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.sound;
-            this.ChannelPage.Name = "ChannelPage";
-            this.ChannelPage.Size = new System.Drawing.Size(530, 366);
-            this.ChannelPage.Text = "Töntöffnungen";
+            this.PhoneBookPage.Controls.Add(this.OutputCallCheck);
+            this.PhoneBookPage.Controls.Add(this.PhoneGrid);
+            this.PhoneBookPage.Controls.Add(this.RandomNumberCheck);
+            this.PhoneBookPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.sound;
+            this.PhoneBookPage.Name = "PhoneBookPage";
+            this.PhoneBookPage.Size = new System.Drawing.Size(530, 366);
+            this.PhoneBookPage.Text = "Töntöffnungen";
             // 
             // OutputCallCheck
             // 
@@ -874,20 +874,20 @@ namespace IxraRo
             this.RandomNumberCheck.Size = new System.Drawing.Size(100, 19);
             this.RandomNumberCheck.TabIndex = 0;
             // 
-            // AdvancedPage
+            // LoggingPage
             // 
-            this.AdvancedPage.Controls.Add(this.LogCanCheck);
-            this.AdvancedPage.Controls.Add(this.logGpsExternalCheck);
-            this.AdvancedPage.Controls.Add(this.LogOneWireCheck);
-            this.AdvancedPage.Controls.Add(this.LogRs485Check);
-            this.AdvancedPage.Controls.Add(this.LogCallCheck);
-            this.AdvancedPage.Controls.Add(this.LogGsmCheck);
-            this.AdvancedPage.Controls.Add(this.LogGpsInsideCheck);
-            this.AdvancedPage.Controls.Add(this.LogPostsCheck);
-            this.AdvancedPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.app_options;
-            this.AdvancedPage.Name = "AdvancedPage";
-            this.AdvancedPage.Size = new System.Drawing.Size(530, 366);
-            this.AdvancedPage.Text = "Applikationseinstellungen";
+            this.LoggingPage.Controls.Add(this.LogCanCheck);
+            this.LoggingPage.Controls.Add(this.logGpsExternalCheck);
+            this.LoggingPage.Controls.Add(this.LogOneWireCheck);
+            this.LoggingPage.Controls.Add(this.LogRs485Check);
+            this.LoggingPage.Controls.Add(this.LogCallCheck);
+            this.LoggingPage.Controls.Add(this.LogGsmCheck);
+            this.LoggingPage.Controls.Add(this.LogGpsInsideCheck);
+            this.LoggingPage.Controls.Add(this.LogPostsCheck);
+            this.LoggingPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.app_options;
+            this.LoggingPage.Name = "LoggingPage";
+            this.LoggingPage.Size = new System.Drawing.Size(530, 366);
+            this.LoggingPage.Text = "Applikationseinstellungen";
             // 
             // LogCanCheck
             // 
@@ -957,39 +957,39 @@ namespace IxraRo
             this.LogPostsCheck.Size = new System.Drawing.Size(317, 19);
             this.LogPostsCheck.TabIndex = 1;
             // 
-            // ScanPage
+            // FilesPage
             // 
-            this.ScanPage.Controls.Add(this.SettingsTabs);
-            this.ScanPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.app_preferences;
-            this.ScanPage.Name = "ScanPage";
-            this.ScanPage.Size = new System.Drawing.Size(530, 366);
-            this.ScanPage.Text = "Debug";
+            this.FilesPage.Controls.Add(this.FileTabs);
+            this.FilesPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.app_preferences;
+            this.FilesPage.Name = "FilesPage";
+            this.FilesPage.Size = new System.Drawing.Size(530, 366);
+            this.FilesPage.Text = "Debug";
             // 
-            // SettingsTabs
+            // FileTabs
             // 
-            this.SettingsTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SettingsTabs.Location = new System.Drawing.Point(0, 0);
-            this.SettingsTabs.Name = "SettingsTabs";
-            this.SettingsTabs.SelectedTabPage = this.ConfigPage;
-            this.SettingsTabs.Size = new System.Drawing.Size(530, 366);
-            this.SettingsTabs.TabIndex = 0;
-            this.SettingsTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.ConfigPage,
-            this.SensorPage,
-            this.LogPage,
-            this.OptionsPage,
-            this.NetworkPage,
-            this.phoneBookTab,
-            this.tabletsTab,
-            this.maintenanceTab,
-            this.sensorsExtraTab});
+            this.FileTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FileTabs.Location = new System.Drawing.Point(0, 0);
+            this.FileTabs.Name = "FileTabs";
+            this.FileTabs.SelectedTabPage = this.LogFilesPage;
+            this.FileTabs.Size = new System.Drawing.Size(530, 366);
+            this.FileTabs.TabIndex = 0;
+            this.FileTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.LogFilesPage,
+            this.Rs232FilesPage,
+            this.GpsFilesPage,
+            this.GsmFilesPage,
+            this.CanFilesPage,
+            this.matrixFilesTab,
+            this.rs485FilesTab,
+            this.rfidFilesTab,
+            this.nrfFilesTab});
             // 
-            // ConfigPage
+            // LogFilesPage
             // 
-            this.ConfigPage.Controls.Add(this.logPanelOne);
-            this.ConfigPage.Name = "ConfigPage";
-            this.ConfigPage.Size = new System.Drawing.Size(528, 340);
-            this.ConfigPage.Text = "Mähwerk";
+            this.LogFilesPage.Controls.Add(this.logPanelOne);
+            this.LogFilesPage.Name = "LogFilesPage";
+            this.LogFilesPage.Size = new System.Drawing.Size(528, 340);
+            this.LogFilesPage.Text = "Mähwerk";
             // 
             // logPanelOne
             // 
@@ -999,12 +999,12 @@ namespace IxraRo
             this.logPanelOne.Size = new System.Drawing.Size(528, 340);
             this.logPanelOne.TabIndex = 0;
             // 
-            // SensorPage
+            // Rs232FilesPage
             // 
-            this.SensorPage.Controls.Add(this.logPanelTwo);
-            this.SensorPage.Name = "SensorPage";
-            this.SensorPage.Size = new System.Drawing.Size(528, 340);
-            this.SensorPage.Text = "Ladestation";
+            this.Rs232FilesPage.Controls.Add(this.logPanelTwo);
+            this.Rs232FilesPage.Name = "Rs232FilesPage";
+            this.Rs232FilesPage.Size = new System.Drawing.Size(528, 340);
+            this.Rs232FilesPage.Text = "Ladestation";
             // 
             // logPanelTwo
             // 
@@ -1014,12 +1014,12 @@ namespace IxraRo
             this.logPanelTwo.Size = new System.Drawing.Size(528, 340);
             this.logPanelTwo.TabIndex = 2;
             // 
-            // LogPage
+            // GpsFilesPage
             // 
-            this.LogPage.Controls.Add(this.logPanelThree);
-            this.LogPage.Name = "LogPage";
-            this.LogPage.Size = new System.Drawing.Size(528, 340);
-            this.LogPage.Text = "Detector";
+            this.GpsFilesPage.Controls.Add(this.logPanelThree);
+            this.GpsFilesPage.Name = "GpsFilesPage";
+            this.GpsFilesPage.Size = new System.Drawing.Size(528, 340);
+            this.GpsFilesPage.Text = "Detector";
             // 
             // logPanelThree
             // 
@@ -1029,12 +1029,12 @@ namespace IxraRo
             this.logPanelThree.Size = new System.Drawing.Size(528, 340);
             this.logPanelThree.TabIndex = 1;
             // 
-            // OptionsPage
+            // GsmFilesPage
             // 
-            this.OptionsPage.Controls.Add(this.logPanelFour);
-            this.OptionsPage.Name = "OptionsPage";
-            this.OptionsPage.Size = new System.Drawing.Size(528, 340);
-            this.OptionsPage.Text = "Pumpe";
+            this.GsmFilesPage.Controls.Add(this.logPanelFour);
+            this.GsmFilesPage.Name = "GsmFilesPage";
+            this.GsmFilesPage.Size = new System.Drawing.Size(528, 340);
+            this.GsmFilesPage.Text = "Pumpe";
             // 
             // logPanelFour
             // 
@@ -1044,12 +1044,12 @@ namespace IxraRo
             this.logPanelFour.Size = new System.Drawing.Size(528, 340);
             this.logPanelFour.TabIndex = 2;
             // 
-            // NetworkPage
+            // CanFilesPage
             // 
-            this.NetworkPage.Controls.Add(this.logPanelEight);
-            this.NetworkPage.Name = "NetworkPage";
-            this.NetworkPage.Size = new System.Drawing.Size(528, 340);
-            this.NetworkPage.Text = "Dispenser";
+            this.CanFilesPage.Controls.Add(this.logPanelEight);
+            this.CanFilesPage.Name = "CanFilesPage";
+            this.CanFilesPage.Size = new System.Drawing.Size(528, 340);
+            this.CanFilesPage.Text = "Dispenser";
             // 
             // logPanelEight
             // 
@@ -1059,12 +1059,12 @@ namespace IxraRo
             this.logPanelEight.Size = new System.Drawing.Size(528, 340);
             this.logPanelEight.TabIndex = 0;
             // 
-            // phoneBookTab
+            // matrixFilesTab
             // 
-            this.phoneBookTab.Controls.Add(this.logPanelFive);
-            this.phoneBookTab.Name = "phoneBookTab";
-            this.phoneBookTab.Size = new System.Drawing.Size(528, 340);
-            this.phoneBookTab.Text = "Lift";
+            this.matrixFilesTab.Controls.Add(this.logPanelFive);
+            this.matrixFilesTab.Name = "matrixFilesTab";
+            this.matrixFilesTab.Size = new System.Drawing.Size(528, 340);
+            this.matrixFilesTab.Text = "Lift";
             // 
             // logPanelFive
             // 
@@ -1074,12 +1074,12 @@ namespace IxraRo
             this.logPanelFive.Size = new System.Drawing.Size(528, 340);
             this.logPanelFive.TabIndex = 0;
             // 
-            // tabletsTab
+            // rs485FilesTab
             // 
-            this.tabletsTab.Controls.Add(this.logPanelSix);
-            this.tabletsTab.Name = "tabletsTab";
-            this.tabletsTab.Size = new System.Drawing.Size(528, 340);
-            this.tabletsTab.Text = "Schnidage";
+            this.rs485FilesTab.Controls.Add(this.logPanelSix);
+            this.rs485FilesTab.Name = "rs485FilesTab";
+            this.rs485FilesTab.Size = new System.Drawing.Size(528, 340);
+            this.rs485FilesTab.Text = "Schnidage";
             // 
             // logPanelSix
             // 
@@ -1089,12 +1089,12 @@ namespace IxraRo
             this.logPanelSix.Size = new System.Drawing.Size(528, 340);
             this.logPanelSix.TabIndex = 0;
             // 
-            // maintenanceTab
+            // rfidFilesTab
             // 
-            this.maintenanceTab.Controls.Add(this.logPanelSeven);
-            this.maintenanceTab.Name = "maintenanceTab";
-            this.maintenanceTab.Size = new System.Drawing.Size(528, 340);
-            this.maintenanceTab.Text = "Tacho";
+            this.rfidFilesTab.Controls.Add(this.logPanelSeven);
+            this.rfidFilesTab.Name = "rfidFilesTab";
+            this.rfidFilesTab.Size = new System.Drawing.Size(528, 340);
+            this.rfidFilesTab.Text = "Tacho";
             // 
             // logPanelSeven
             // 
@@ -1104,12 +1104,12 @@ namespace IxraRo
             this.logPanelSeven.Size = new System.Drawing.Size(528, 340);
             this.logPanelSeven.TabIndex = 2;
             // 
-            // sensorsExtraTab
+            // nrfFilesTab
             // 
-            this.sensorsExtraTab.Controls.Add(this.logPanelNine);
-            this.sensorsExtraTab.Name = "sensorsExtraTab";
-            this.sensorsExtraTab.Size = new System.Drawing.Size(528, 340);
-            this.sensorsExtraTab.Text = "Aux1";
+            this.nrfFilesTab.Controls.Add(this.logPanelNine);
+            this.nrfFilesTab.Name = "nrfFilesTab";
+            this.nrfFilesTab.Size = new System.Drawing.Size(528, 340);
+            this.nrfFilesTab.Text = "Aux1";
             // 
             // logPanelNine
             // 
@@ -1119,40 +1119,40 @@ namespace IxraRo
             this.logPanelNine.Size = new System.Drawing.Size(528, 340);
             this.logPanelNine.TabIndex = 0;
             // 
-            // cabinetTab
+            // oneWireTab
             // 
-            this.cabinetTab.Controls.Add(this.cabinetTabs);
-            this.cabinetTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
-            this.cabinetTab.Name = "cabinetTab";
-            this.cabinetTab.Size = new System.Drawing.Size(530, 366);
-            this.cabinetTab.Text = "Periphäriegeräte";
+            this.oneWireTab.Controls.Add(this.oneWireTabs);
+            this.oneWireTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
+            this.oneWireTab.Name = "oneWireTab";
+            this.oneWireTab.Size = new System.Drawing.Size(530, 366);
+            this.oneWireTab.Text = "Periphäriegeräte";
             // 
-            // cabinetTabs
+            // oneWireTabs
             // 
-            this.cabinetTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cabinetTabs.Location = new System.Drawing.Point(0, 0);
-            this.cabinetTabs.Name = "cabinetTabs";
-            this.cabinetTabs.SelectedTabPage = this.ButtonPage;
-            this.cabinetTabs.Size = new System.Drawing.Size(530, 366);
-            this.cabinetTabs.TabIndex = 0;
-            this.cabinetTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.ButtonPage,
-            this.RelayPage});
+            this.oneWireTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.oneWireTabs.Location = new System.Drawing.Point(0, 0);
+            this.oneWireTabs.Name = "oneWireTabs";
+            this.oneWireTabs.SelectedTabPage = this.DallasPage;
+            this.oneWireTabs.Size = new System.Drawing.Size(530, 366);
+            this.oneWireTabs.TabIndex = 0;
+            this.oneWireTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.DallasPage,
+            this.IButtonPage});
             // 
-            // ButtonPage
+            // DallasPage
             // 
-            this.ButtonPage.Controls.Add(this.oneWireFour);
-            this.ButtonPage.Controls.Add(this.oneWireFive);
-            this.ButtonPage.Controls.Add(this.oneWireSix);
-            this.ButtonPage.Controls.Add(this.oneWireSeven);
-            this.ButtonPage.Controls.Add(this.oneWireEight);
-            this.ButtonPage.Controls.Add(this.oneWireThree);
-            this.ButtonPage.Controls.Add(this.oneWireTwo);
-            this.ButtonPage.Controls.Add(this.oneWireOne);
-            this.ButtonPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Thermometer_Full;
-            this.ButtonPage.Name = "ButtonPage";
-            this.ButtonPage.Size = new System.Drawing.Size(527, 340);
-            this.ButtonPage.Text = "DS18B20 Bus";
+            this.DallasPage.Controls.Add(this.oneWireFour);
+            this.DallasPage.Controls.Add(this.oneWireFive);
+            this.DallasPage.Controls.Add(this.oneWireSix);
+            this.DallasPage.Controls.Add(this.oneWireSeven);
+            this.DallasPage.Controls.Add(this.oneWireEight);
+            this.DallasPage.Controls.Add(this.oneWireThree);
+            this.DallasPage.Controls.Add(this.oneWireTwo);
+            this.DallasPage.Controls.Add(this.oneWireOne);
+            this.DallasPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Thermometer_Full;
+            this.DallasPage.Name = "DallasPage";
+            this.DallasPage.Size = new System.Drawing.Size(527, 340);
+            this.DallasPage.Text = "DS18B20 Bus";
             // 
             // oneWireFour
             // 
@@ -1218,17 +1218,17 @@ namespace IxraRo
             this.oneWireOne.Size = new System.Drawing.Size(255, 79);
             this.oneWireOne.TabIndex = 3;
             // 
-            // RelayPage
+            // IButtonPage
             // 
-            this.RelayPage.Controls.Add(this.iButtonOne);
-            this.RelayPage.Controls.Add(this.iButtonTwo);
-            this.RelayPage.Controls.Add(this.iButtonThree);
-            this.RelayPage.Controls.Add(this.iButtonFour);
-            this.RelayPage.Controls.Add(this.ReadAnyIButtonCheck);
-            this.RelayPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.id;
-            this.RelayPage.Name = "RelayPage";
-            this.RelayPage.Size = new System.Drawing.Size(527, 340);
-            this.RelayPage.Text = "iButton Bus";
+            this.IButtonPage.Controls.Add(this.iButtonOne);
+            this.IButtonPage.Controls.Add(this.iButtonTwo);
+            this.IButtonPage.Controls.Add(this.iButtonThree);
+            this.IButtonPage.Controls.Add(this.iButtonFour);
+            this.IButtonPage.Controls.Add(this.ReadAnyIButtonCheck);
+            this.IButtonPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.id;
+            this.IButtonPage.Name = "IButtonPage";
+            this.IButtonPage.Size = new System.Drawing.Size(527, 340);
+            this.IButtonPage.Text = "iButton Bus";
             // 
             // iButtonOne
             // 
@@ -1365,35 +1365,35 @@ namespace IxraRo
             this.Rs232ModeGroup.Size = new System.Drawing.Size(166, 55);
             this.Rs232ModeGroup.TabIndex = 3;
             // 
-            // tabloMainTab
+            // rs485Tab
             // 
-            this.tabloMainTab.Controls.Add(this.tabloTabs);
-            this.tabloMainTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
-            this.tabloMainTab.Name = "tabloMainTab";
-            this.tabloMainTab.Size = new System.Drawing.Size(530, 366);
-            this.tabloMainTab.Text = "Linux";
+            this.rs485Tab.Controls.Add(this.rs485Tabs);
+            this.rs485Tab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
+            this.rs485Tab.Name = "rs485Tab";
+            this.rs485Tab.Size = new System.Drawing.Size(530, 366);
+            this.rs485Tab.Text = "Linux";
             // 
-            // tabloTabs
+            // rs485Tabs
             // 
-            this.tabloTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabloTabs.Location = new System.Drawing.Point(0, 0);
-            this.tabloTabs.Name = "tabloTabs";
-            this.tabloTabs.SelectedTabPage = this.TimePage;
-            this.tabloTabs.Size = new System.Drawing.Size(530, 366);
-            this.tabloTabs.TabIndex = 0;
-            this.tabloTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.TimePage,
-            this.ProtocolPage,
-            this.ExportPage});
+            this.rs485Tabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rs485Tabs.Location = new System.Drawing.Point(0, 0);
+            this.rs485Tabs.Name = "rs485Tabs";
+            this.rs485Tabs.SelectedTabPage = this.Rs485SettingsPage;
+            this.rs485Tabs.Size = new System.Drawing.Size(530, 366);
+            this.rs485Tabs.TabIndex = 0;
+            this.rs485Tabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.Rs485SettingsPage,
+            this.LlsPage,
+            this.TabloPage});
             // 
-            // TimePage
+            // Rs485SettingsPage
             // 
-            this.TimePage.Controls.Add(this.baudRateRs485Label);
-            this.TimePage.Controls.Add(this.Rs485BaudCombo);
-            this.TimePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.settings;
-            this.TimePage.Name = "TimePage";
-            this.TimePage.Size = new System.Drawing.Size(528, 340);
-            this.TimePage.Text = "Uhr";
+            this.Rs485SettingsPage.Controls.Add(this.baudRateRs485Label);
+            this.Rs485SettingsPage.Controls.Add(this.Rs485BaudCombo);
+            this.Rs485SettingsPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.settings;
+            this.Rs485SettingsPage.Name = "Rs485SettingsPage";
+            this.Rs485SettingsPage.Size = new System.Drawing.Size(528, 340);
+            this.Rs485SettingsPage.Text = "Uhr";
             // 
             // baudRateRs485Label
             // 
@@ -1427,39 +1427,39 @@ namespace IxraRo
             this.Rs485BaudCombo.Size = new System.Drawing.Size(372, 23);
             this.Rs485BaudCombo.TabIndex = 3;
             // 
-            // ProtocolPage
+            // LlsPage
             // 
-            this.ProtocolPage.Controls.Add(this.routeTabs);
-            this.ProtocolPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Image30x18;
-            this.ProtocolPage.Name = "ProtocolPage";
-            this.ProtocolPage.Size = new System.Drawing.Size(528, 340);
-            this.ProtocolPage.Text = "WLAN";
+            this.LlsPage.Controls.Add(this.llsTabs);
+            this.LlsPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Image30x18;
+            this.LlsPage.Name = "LlsPage";
+            this.LlsPage.Size = new System.Drawing.Size(528, 340);
+            this.LlsPage.Text = "WLAN";
             // 
-            // routeTabs
+            // llsTabs
             // 
-            this.routeTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.routeTabs.Location = new System.Drawing.Point(0, 0);
-            this.routeTabs.Name = "routeTabs";
-            this.routeTabs.SelectedTabPage = this.routeTab;
-            this.routeTabs.Size = new System.Drawing.Size(528, 340);
-            this.routeTabs.TabIndex = 0;
-            this.routeTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.routeTab,
-            this.tabloTab,
-            this.sensorTab,
-            this.relayTab,
-            this.serialTab,
-            this.uartTab,
-            this.cameraTab,
-            this.miscTab});
+            this.llsTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.llsTabs.Location = new System.Drawing.Point(0, 0);
+            this.llsTabs.Name = "llsTabs";
+            this.llsTabs.SelectedTabPage = this.llsTabOne;
+            this.llsTabs.Size = new System.Drawing.Size(528, 340);
+            this.llsTabs.TabIndex = 0;
+            this.llsTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.llsTabOne,
+            this.llsTabTwo,
+            this.llsTabThree,
+            this.llsTabFour,
+            this.llsTabFive,
+            this.llsTabSix,
+            this.llsTabSeven,
+            this.llsTabEight});
             // 
-            // routeTab
+            // llsTabOne
             // 
-            this.routeTab.Controls.Add(this.llsPanelOne);
-            this.routeTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green01;
-            this.routeTab.Name = "routeTab";
-            this.routeTab.Size = new System.Drawing.Size(526, 314);
-            this.routeTab.Text = "NAVIGATION";
+            this.llsTabOne.Controls.Add(this.llsPanelOne);
+            this.llsTabOne.ImageOptions.Image = global::IxraRo.Common.ImageResources.green01;
+            this.llsTabOne.Name = "llsTabOne";
+            this.llsTabOne.Size = new System.Drawing.Size(526, 314);
+            this.llsTabOne.Text = "NAVIGATION";
             // 
             // llsPanelOne
             // 
@@ -1469,13 +1469,13 @@ namespace IxraRo
             this.llsPanelOne.Size = new System.Drawing.Size(526, 314);
             this.llsPanelOne.TabIndex = 2;
             // 
-            // tabloTab
+            // llsTabTwo
             // 
-            this.tabloTab.Controls.Add(this.llsPanelTwo);
-            this.tabloTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green02;
-            this.tabloTab.Name = "tabloTab";
-            this.tabloTab.Size = new System.Drawing.Size(526, 314);
-            this.tabloTab.Text = "NAVIGATION";
+            this.llsTabTwo.Controls.Add(this.llsPanelTwo);
+            this.llsTabTwo.ImageOptions.Image = global::IxraRo.Common.ImageResources.green02;
+            this.llsTabTwo.Name = "llsTabTwo";
+            this.llsTabTwo.Size = new System.Drawing.Size(526, 314);
+            this.llsTabTwo.Text = "NAVIGATION";
             // 
             // llsPanelTwo
             // 
@@ -1485,13 +1485,13 @@ namespace IxraRo
             this.llsPanelTwo.Size = new System.Drawing.Size(526, 314);
             this.llsPanelTwo.TabIndex = 2;
             // 
-            // sensorTab
+            // llsTabThree
             // 
-            this.sensorTab.Controls.Add(this.llsPanelThree);
-            this.sensorTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green03;
-            this.sensorTab.Name = "sensorTab";
-            this.sensorTab.Size = new System.Drawing.Size(526, 314);
-            this.sensorTab.Text = "NAVIGATION";
+            this.llsTabThree.Controls.Add(this.llsPanelThree);
+            this.llsTabThree.ImageOptions.Image = global::IxraRo.Common.ImageResources.green03;
+            this.llsTabThree.Name = "llsTabThree";
+            this.llsTabThree.Size = new System.Drawing.Size(526, 314);
+            this.llsTabThree.Text = "NAVIGATION";
             // 
             // llsPanelThree
             // 
@@ -1501,13 +1501,13 @@ namespace IxraRo
             this.llsPanelThree.Size = new System.Drawing.Size(526, 314);
             this.llsPanelThree.TabIndex = 2;
             // 
-            // relayTab
+            // llsTabFour
             // 
-            this.relayTab.Controls.Add(this.llsPanelFour);
-            this.relayTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green04;
-            this.relayTab.Name = "relayTab";
-            this.relayTab.Size = new System.Drawing.Size(526, 314);
-            this.relayTab.Text = "NAVIGATION";
+            this.llsTabFour.Controls.Add(this.llsPanelFour);
+            this.llsTabFour.ImageOptions.Image = global::IxraRo.Common.ImageResources.green04;
+            this.llsTabFour.Name = "llsTabFour";
+            this.llsTabFour.Size = new System.Drawing.Size(526, 314);
+            this.llsTabFour.Text = "NAVIGATION";
             // 
             // llsPanelFour
             // 
@@ -1517,13 +1517,13 @@ namespace IxraRo
             this.llsPanelFour.Size = new System.Drawing.Size(526, 314);
             this.llsPanelFour.TabIndex = 2;
             // 
-            // serialTab
+            // llsTabFive
             // 
-            this.serialTab.Controls.Add(this.llsPanelFive);
-            this.serialTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green05;
-            this.serialTab.Name = "serialTab";
-            this.serialTab.Size = new System.Drawing.Size(526, 314);
-            this.serialTab.Text = "NAVIGATION";
+            this.llsTabFive.Controls.Add(this.llsPanelFive);
+            this.llsTabFive.ImageOptions.Image = global::IxraRo.Common.ImageResources.green05;
+            this.llsTabFive.Name = "llsTabFive";
+            this.llsTabFive.Size = new System.Drawing.Size(526, 314);
+            this.llsTabFive.Text = "NAVIGATION";
             // 
             // llsPanelFive
             // 
@@ -1533,13 +1533,13 @@ namespace IxraRo
             this.llsPanelFive.Size = new System.Drawing.Size(526, 314);
             this.llsPanelFive.TabIndex = 2;
             // 
-            // uartTab
+            // llsTabSix
             // 
-            this.uartTab.Controls.Add(this.llsPanelSix);
-            this.uartTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green06;
-            this.uartTab.Name = "uartTab";
-            this.uartTab.Size = new System.Drawing.Size(526, 314);
-            this.uartTab.Text = "NAVIGATION";
+            this.llsTabSix.Controls.Add(this.llsPanelSix);
+            this.llsTabSix.ImageOptions.Image = global::IxraRo.Common.ImageResources.green06;
+            this.llsTabSix.Name = "llsTabSix";
+            this.llsTabSix.Size = new System.Drawing.Size(526, 314);
+            this.llsTabSix.Text = "NAVIGATION";
             // 
             // llsPanelSix
             // 
@@ -1549,13 +1549,13 @@ namespace IxraRo
             this.llsPanelSix.Size = new System.Drawing.Size(526, 314);
             this.llsPanelSix.TabIndex = 2;
             // 
-            // cameraTab
+            // llsTabSeven
             // 
-            this.cameraTab.Controls.Add(this.llsPanelSeven);
-            this.cameraTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green07;
-            this.cameraTab.Name = "cameraTab";
-            this.cameraTab.Size = new System.Drawing.Size(526, 314);
-            this.cameraTab.Text = "NAVIGATION";
+            this.llsTabSeven.Controls.Add(this.llsPanelSeven);
+            this.llsTabSeven.ImageOptions.Image = global::IxraRo.Common.ImageResources.green07;
+            this.llsTabSeven.Name = "llsTabSeven";
+            this.llsTabSeven.Size = new System.Drawing.Size(526, 314);
+            this.llsTabSeven.Text = "NAVIGATION";
             // 
             // llsPanelSeven
             // 
@@ -1565,13 +1565,13 @@ namespace IxraRo
             this.llsPanelSeven.Size = new System.Drawing.Size(526, 314);
             this.llsPanelSeven.TabIndex = 2;
             // 
-            // miscTab
+            // llsTabEight
             // 
-            this.miscTab.Controls.Add(this.llsPanelEight);
-            this.miscTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.green08;
-            this.miscTab.Name = "miscTab";
-            this.miscTab.Size = new System.Drawing.Size(526, 314);
-            this.miscTab.Text = "NAVIGATION";
+            this.llsTabEight.Controls.Add(this.llsPanelEight);
+            this.llsTabEight.ImageOptions.Image = global::IxraRo.Common.ImageResources.green08;
+            this.llsTabEight.Name = "llsTabEight";
+            this.llsTabEight.Size = new System.Drawing.Size(526, 314);
+            this.llsTabEight.Text = "NAVIGATION";
             // 
             // llsPanelEight
             // 
@@ -1581,15 +1581,15 @@ namespace IxraRo
             this.llsPanelEight.Size = new System.Drawing.Size(526, 314);
             this.llsPanelEight.TabIndex = 2;
             // 
-            // ExportPage
+            // TabloPage
             // 
-            this.ExportPage.Controls.Add(this.UseTabloCheck);
-            this.ExportPage.Controls.Add(this.clearTabloButton);
-            this.ExportPage.Controls.Add(this.dataGrid);
-            this.ExportPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
-            this.ExportPage.Name = "ExportPage";
-            this.ExportPage.Size = new System.Drawing.Size(530, 366);
-            this.ExportPage.Text = "Display";
+            this.TabloPage.Controls.Add(this.UseTabloCheck);
+            this.TabloPage.Controls.Add(this.clearTabloButton);
+            this.TabloPage.Controls.Add(this.dataGrid);
+            this.TabloPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
+            this.TabloPage.Name = "TabloPage";
+            this.TabloPage.Size = new System.Drawing.Size(530, 366);
+            this.TabloPage.Text = "Display";
             // 
             // UseTabloCheck
             // 
@@ -1783,35 +1783,35 @@ namespace IxraRo
             0});
             this.sizeSpinEditor.Name = "sizeSpinEditor";
             // 
-            // canSettingsTab
+            // canTab
             // 
-            this.canSettingsTab.Controls.Add(this.indicatorTabs);
-            this.canSettingsTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
-            this.canSettingsTab.Name = "canSettingsTab";
-            this.canSettingsTab.Size = new System.Drawing.Size(530, 366);
-            this.canSettingsTab.Text = "Serielle Schnittstelle";
+            this.canTab.Controls.Add(this.canTabs);
+            this.canTab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
+            this.canTab.Name = "canTab";
+            this.canTab.Size = new System.Drawing.Size(530, 366);
+            this.canTab.Text = "Serielle Schnittstelle";
             // 
-            // indicatorTabs
+            // canTabs
             // 
-            this.indicatorTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.indicatorTabs.Location = new System.Drawing.Point(0, 0);
-            this.indicatorTabs.Name = "indicatorTabs";
-            this.indicatorTabs.SelectedTabPage = this.AlarmPage;
-            this.indicatorTabs.Size = new System.Drawing.Size(530, 366);
-            this.indicatorTabs.TabIndex = 0;
-            this.indicatorTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.AlarmPage,
-            this.SchedulePage});
+            this.canTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.canTabs.Location = new System.Drawing.Point(0, 0);
+            this.canTabs.Name = "canTabs";
+            this.canTabs.SelectedTabPage = this.CanSettingsPage;
+            this.canTabs.Size = new System.Drawing.Size(530, 366);
+            this.canTabs.TabIndex = 0;
+            this.canTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.CanSettingsPage,
+            this.CanSensorsPage});
             // 
-            // AlarmPage
+            // CanSettingsPage
             // 
-            this.AlarmPage.Controls.Add(this.PowerCanCheck);
-            this.AlarmPage.Controls.Add(this.canBaudLabel);
-            this.AlarmPage.Controls.Add(this.CanBaudCombo);
-            this.AlarmPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.settings;
-            this.AlarmPage.Name = "AlarmPage";
-            this.AlarmPage.Size = new System.Drawing.Size(528, 340);
-            this.AlarmPage.Text = "Uhr";
+            this.CanSettingsPage.Controls.Add(this.PowerCanCheck);
+            this.CanSettingsPage.Controls.Add(this.canBaudLabel);
+            this.CanSettingsPage.Controls.Add(this.CanBaudCombo);
+            this.CanSettingsPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.settings;
+            this.CanSettingsPage.Name = "CanSettingsPage";
+            this.CanSettingsPage.Size = new System.Drawing.Size(528, 340);
+            this.CanSettingsPage.Text = "Uhr";
             // 
             // PowerCanCheck
             // 
@@ -1852,18 +1852,18 @@ namespace IxraRo
             this.CanBaudCombo.Size = new System.Drawing.Size(332, 23);
             this.CanBaudCombo.TabIndex = 3;
             // 
-            // SchedulePage
+            // CanSensorsPage
             // 
-            this.SchedulePage.Controls.Add(this.canDdOne);
-            this.SchedulePage.Controls.Add(this.canDdTwo);
-            this.SchedulePage.Controls.Add(this.canDdThree);
-            this.SchedulePage.Controls.Add(this.canDdFour);
-            this.SchedulePage.Controls.Add(this.canDdFive);
-            this.SchedulePage.Controls.Add(this.canDdSix);
-            this.SchedulePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Image30x18;
-            this.SchedulePage.Name = "SchedulePage";
-            this.SchedulePage.Size = new System.Drawing.Size(528, 340);
-            this.SchedulePage.Text = "Pro&&Pro - Mini";
+            this.CanSensorsPage.Controls.Add(this.canDdOne);
+            this.CanSensorsPage.Controls.Add(this.canDdTwo);
+            this.CanSensorsPage.Controls.Add(this.canDdThree);
+            this.CanSensorsPage.Controls.Add(this.canDdFour);
+            this.CanSensorsPage.Controls.Add(this.canDdFive);
+            this.CanSensorsPage.Controls.Add(this.canDdSix);
+            this.CanSensorsPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.Image30x18;
+            this.CanSensorsPage.Name = "CanSensorsPage";
+            this.CanSensorsPage.Size = new System.Drawing.Size(528, 340);
+            this.CanSensorsPage.Text = "Pro&&Pro - Mini";
             // 
             // canDdOne
             // 
@@ -1907,52 +1907,52 @@ namespace IxraRo
             this.canDdSix.Size = new System.Drawing.Size(244, 54);
             this.canDdSix.TabIndex = 7;
             // 
-            // LevelPage
+            // IndicatorPage
             // 
-            this.LevelPage.Controls.Add(this.ioTabs);
-            this.LevelPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.speed;
-            this.LevelPage.Name = "LevelPage";
-            this.LevelPage.Size = new System.Drawing.Size(530, 366);
-            this.LevelPage.Text = "Weitere Sensoren";
+            this.IndicatorPage.Controls.Add(this.indicatorTabs);
+            this.IndicatorPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.speed;
+            this.IndicatorPage.Name = "IndicatorPage";
+            this.IndicatorPage.Size = new System.Drawing.Size(530, 366);
+            this.IndicatorPage.Text = "Weitere Sensoren";
             // 
-            // ioTabs
+            // indicatorTabs
             // 
-            this.ioTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ioTabs.Location = new System.Drawing.Point(0, 0);
-            this.ioTabs.Name = "ioTabs";
-            this.ioTabs.SelectedTabPage = this.TemperaturePage;
-            this.ioTabs.Size = new System.Drawing.Size(530, 366);
-            this.ioTabs.TabIndex = 0;
-            this.ioTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.TemperaturePage});
+            this.indicatorTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.indicatorTabs.Location = new System.Drawing.Point(0, 0);
+            this.indicatorTabs.Name = "indicatorTabs";
+            this.indicatorTabs.SelectedTabPage = this.ScreenPage;
+            this.indicatorTabs.Size = new System.Drawing.Size(530, 366);
+            this.indicatorTabs.TabIndex = 0;
+            this.indicatorTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.ScreenPage});
             // 
-            // TemperaturePage
+            // ScreenPage
             // 
-            this.TemperaturePage.Controls.Add(this.sensorTabs);
-            this.TemperaturePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
-            this.TemperaturePage.Name = "TemperaturePage";
-            this.TemperaturePage.Size = new System.Drawing.Size(528, 340);
-            this.TemperaturePage.Text = "Traktion";
+            this.ScreenPage.Controls.Add(this.screenTabs);
+            this.ScreenPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
+            this.ScreenPage.Name = "ScreenPage";
+            this.ScreenPage.Size = new System.Drawing.Size(528, 340);
+            this.ScreenPage.Text = "Traktion";
             // 
-            // sensorTabs
+            // screenTabs
             // 
-            this.sensorTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.sensorTabs.Location = new System.Drawing.Point(0, 0);
-            this.sensorTabs.Name = "sensorTabs";
-            this.sensorTabs.SelectedTabPage = this.SensorAPage;
-            this.sensorTabs.Size = new System.Drawing.Size(528, 340);
-            this.sensorTabs.TabIndex = 0;
-            this.sensorTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.SensorAPage,
-            this.PowerPage,
-            this.SensorBPage});
+            this.screenTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.screenTabs.Location = new System.Drawing.Point(0, 0);
+            this.screenTabs.Name = "screenTabs";
+            this.screenTabs.SelectedTabPage = this.LeftSensorPage;
+            this.screenTabs.Size = new System.Drawing.Size(528, 340);
+            this.screenTabs.TabIndex = 0;
+            this.screenTabs.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.LeftSensorPage,
+            this.SpeedPage,
+            this.RightSensorPage});
             // 
-            // SensorAPage
+            // LeftSensorPage
             // 
-            this.SensorAPage.Controls.Add(this.LeftSensorItem);
-            this.SensorAPage.Name = "SensorAPage";
-            this.SensorAPage.Size = new System.Drawing.Size(526, 314);
-            this.SensorAPage.Text = "Spot";
+            this.LeftSensorPage.Controls.Add(this.LeftSensorItem);
+            this.LeftSensorPage.Name = "LeftSensorPage";
+            this.LeftSensorPage.Size = new System.Drawing.Size(526, 314);
+            this.LeftSensorPage.Text = "Spot";
             // 
             // LeftSensorItem
             // 
@@ -1962,15 +1962,15 @@ namespace IxraRo
             this.LeftSensorItem.Size = new System.Drawing.Size(526, 314);
             this.LeftSensorItem.TabIndex = 2;
             // 
-            // PowerPage
+            // SpeedPage
             // 
-            this.PowerPage.Controls.Add(this.VehicleDistanceCombo);
-            this.PowerPage.Controls.Add(this.SpeedFieldCombo);
-            this.PowerPage.Controls.Add(this.powerLabelB);
-            this.PowerPage.Controls.Add(this.distanceFieldLabel);
-            this.PowerPage.Name = "PowerPage";
-            this.PowerPage.Size = new System.Drawing.Size(526, 314);
-            this.PowerPage.Text = "Status";
+            this.SpeedPage.Controls.Add(this.VehicleDistanceCombo);
+            this.SpeedPage.Controls.Add(this.SpeedFieldCombo);
+            this.SpeedPage.Controls.Add(this.powerLabelB);
+            this.SpeedPage.Controls.Add(this.distanceFieldLabel);
+            this.SpeedPage.Name = "SpeedPage";
+            this.SpeedPage.Size = new System.Drawing.Size(526, 314);
+            this.SpeedPage.Text = "Status";
             // 
             // VehicleDistanceCombo
             // 
@@ -2020,12 +2020,12 @@ namespace IxraRo
             this.distanceFieldLabel.TabIndex = 0;
             this.distanceFieldLabel.Text = "Weitere Sensoren";
             // 
-            // SensorBPage
+            // RightSensorPage
             // 
-            this.SensorBPage.Controls.Add(this.RightSensorItem);
-            this.SensorBPage.Name = "SensorBPage";
-            this.SensorBPage.Size = new System.Drawing.Size(526, 314);
-            this.SensorBPage.Text = "Arm";
+            this.RightSensorPage.Controls.Add(this.RightSensorItem);
+            this.RightSensorPage.Name = "RightSensorPage";
+            this.RightSensorPage.Size = new System.Drawing.Size(526, 314);
+            this.RightSensorPage.Text = "Arm";
             // 
             // RightSensorItem
             // 
@@ -2035,15 +2035,15 @@ namespace IxraRo
             this.RightSensorItem.Size = new System.Drawing.Size(526, 314);
             this.RightSensorItem.TabIndex = 2;
             // 
-            // DevicePage
+            // StatusPage
             // 
-            this.DevicePage.Controls.Add(this.modeLabel);
-            this.DevicePage.Controls.Add(this.StatusTypeGroup);
-            this.DevicePage.Controls.Add(this.SendStatusCheck);
-            this.DevicePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.preferences_contact_list;
-            this.DevicePage.Name = "DevicePage";
-            this.DevicePage.Size = new System.Drawing.Size(530, 366);
-            this.DevicePage.Text = "Grundeinstellungen";
+            this.StatusPage.Controls.Add(this.modeLabel);
+            this.StatusPage.Controls.Add(this.StatusTypeGroup);
+            this.StatusPage.Controls.Add(this.SendStatusCheck);
+            this.StatusPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.preferences_contact_list;
+            this.StatusPage.Name = "StatusPage";
+            this.StatusPage.Size = new System.Drawing.Size(530, 366);
+            this.StatusPage.Text = "Grundeinstellungen";
             // 
             // modeLabel
             // 
@@ -2075,22 +2075,22 @@ namespace IxraRo
             this.SendStatusCheck.Size = new System.Drawing.Size(174, 19);
             this.SendStatusCheck.TabIndex = 3;
             // 
-            // ManualPage
+            // DevicePage
             // 
-            this.ManualPage.Controls.Add(this.alertIntervalLabel);
-            this.ManualPage.Controls.Add(this.AlertIntervalSpin);
-            this.ManualPage.Controls.Add(this.AlertIButtonCheck);
-            this.ManualPage.Controls.Add(this.DeleteTasksCheck);
-            this.ManualPage.Controls.Add(this.DeletePostsCheck);
-            this.ManualPage.Controls.Add(this.ShutdownCheck);
-            this.ManualPage.Controls.Add(this.LockTypeCombo);
-            this.ManualPage.Controls.Add(this.LockPasswordEdit);
-            this.ManualPage.Controls.Add(this.removeLockButton);
-            this.ManualPage.Controls.Add(this.setLockButton);
-            this.ManualPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.unlock;
-            this.ManualPage.Name = "ManualPage";
-            this.ManualPage.Size = new System.Drawing.Size(530, 366);
-            this.ManualPage.Text = "Passwort";
+            this.DevicePage.Controls.Add(this.alertIntervalLabel);
+            this.DevicePage.Controls.Add(this.AlertIntervalSpin);
+            this.DevicePage.Controls.Add(this.AlertIButtonCheck);
+            this.DevicePage.Controls.Add(this.DeleteTasksCheck);
+            this.DevicePage.Controls.Add(this.DeletePostsCheck);
+            this.DevicePage.Controls.Add(this.ShutdownCheck);
+            this.DevicePage.Controls.Add(this.LockTypeCombo);
+            this.DevicePage.Controls.Add(this.LockPasswordEdit);
+            this.DevicePage.Controls.Add(this.removeLockButton);
+            this.DevicePage.Controls.Add(this.setLockButton);
+            this.DevicePage.ImageOptions.Image = global::IxraRo.Common.ImageResources.unlock;
+            this.DevicePage.Name = "DevicePage";
+            this.DevicePage.Size = new System.Drawing.Size(530, 366);
+            this.DevicePage.Text = "Passwort";
             // 
             // alertIntervalLabel
             // 
@@ -2344,7 +2344,7 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.NameEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PasswordEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PinEdit.Properties)).EndInit();
-            this.ChannelPage.ResumeLayout(false);
+            this.PhoneBookPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.OutputCallCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PhoneGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PhoneBinding)).EndInit();
@@ -2354,7 +2354,7 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.checkEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.phoneEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RandomNumberCheck.Properties)).EndInit();
-            this.AdvancedPage.ResumeLayout(false);
+            this.LoggingPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.LogCanCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.logGpsExternalCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LogOneWireCheck.Properties)).EndInit();
@@ -2363,47 +2363,47 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.LogGsmCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LogGpsInsideCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LogPostsCheck.Properties)).EndInit();
-            this.ScanPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.SettingsTabs)).EndInit();
-            this.SettingsTabs.ResumeLayout(false);
-            this.ConfigPage.ResumeLayout(false);
-            this.SensorPage.ResumeLayout(false);
-            this.LogPage.ResumeLayout(false);
-            this.OptionsPage.ResumeLayout(false);
-            this.NetworkPage.ResumeLayout(false);
-            this.phoneBookTab.ResumeLayout(false);
-            this.tabletsTab.ResumeLayout(false);
-            this.maintenanceTab.ResumeLayout(false);
-            this.sensorsExtraTab.ResumeLayout(false);
-            this.cabinetTab.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.cabinetTabs)).EndInit();
-            this.cabinetTabs.ResumeLayout(false);
-            this.ButtonPage.ResumeLayout(false);
-            this.RelayPage.ResumeLayout(false);
+            this.FilesPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.FileTabs)).EndInit();
+            this.FileTabs.ResumeLayout(false);
+            this.LogFilesPage.ResumeLayout(false);
+            this.Rs232FilesPage.ResumeLayout(false);
+            this.GpsFilesPage.ResumeLayout(false);
+            this.GsmFilesPage.ResumeLayout(false);
+            this.CanFilesPage.ResumeLayout(false);
+            this.matrixFilesTab.ResumeLayout(false);
+            this.rs485FilesTab.ResumeLayout(false);
+            this.rfidFilesTab.ResumeLayout(false);
+            this.nrfFilesTab.ResumeLayout(false);
+            this.oneWireTab.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.oneWireTabs)).EndInit();
+            this.oneWireTabs.ResumeLayout(false);
+            this.DallasPage.ResumeLayout(false);
+            this.IButtonPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ReadAnyIButtonCheck.Properties)).EndInit();
             this.rs232Tab.ResumeLayout(false);
             this.rs232Tab.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Rs232FormatCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Rs232BaudCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Rs232ModeGroup.Properties)).EndInit();
-            this.tabloMainTab.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.tabloTabs)).EndInit();
-            this.tabloTabs.ResumeLayout(false);
-            this.TimePage.ResumeLayout(false);
-            this.TimePage.PerformLayout();
+            this.rs485Tab.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.rs485Tabs)).EndInit();
+            this.rs485Tabs.ResumeLayout(false);
+            this.Rs485SettingsPage.ResumeLayout(false);
+            this.Rs485SettingsPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Rs485BaudCombo.Properties)).EndInit();
-            this.ProtocolPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.routeTabs)).EndInit();
-            this.routeTabs.ResumeLayout(false);
-            this.routeTab.ResumeLayout(false);
-            this.tabloTab.ResumeLayout(false);
-            this.sensorTab.ResumeLayout(false);
-            this.relayTab.ResumeLayout(false);
-            this.serialTab.ResumeLayout(false);
-            this.uartTab.ResumeLayout(false);
-            this.cameraTab.ResumeLayout(false);
-            this.miscTab.ResumeLayout(false);
-            this.ExportPage.ResumeLayout(false);
+            this.LlsPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.llsTabs)).EndInit();
+            this.llsTabs.ResumeLayout(false);
+            this.llsTabOne.ResumeLayout(false);
+            this.llsTabTwo.ResumeLayout(false);
+            this.llsTabThree.ResumeLayout(false);
+            this.llsTabFour.ResumeLayout(false);
+            this.llsTabFive.ResumeLayout(false);
+            this.llsTabSix.ResumeLayout(false);
+            this.llsTabSeven.ResumeLayout(false);
+            this.llsTabEight.ResumeLayout(false);
+            this.TabloPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.UseTabloCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TabloBinding)).EndInit();
@@ -2412,31 +2412,31 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.colorLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.alignLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sizeSpinEditor)).EndInit();
-            this.canSettingsTab.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.indicatorTabs)).EndInit();
-            this.indicatorTabs.ResumeLayout(false);
-            this.AlarmPage.ResumeLayout(false);
-            this.AlarmPage.PerformLayout();
+            this.canTab.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.canTabs)).EndInit();
+            this.canTabs.ResumeLayout(false);
+            this.CanSettingsPage.ResumeLayout(false);
+            this.CanSettingsPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PowerCanCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CanBaudCombo.Properties)).EndInit();
-            this.SchedulePage.ResumeLayout(false);
-            this.LevelPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.ioTabs)).EndInit();
-            this.ioTabs.ResumeLayout(false);
-            this.TemperaturePage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sensorTabs)).EndInit();
-            this.sensorTabs.ResumeLayout(false);
-            this.SensorAPage.ResumeLayout(false);
-            this.PowerPage.ResumeLayout(false);
+            this.CanSensorsPage.ResumeLayout(false);
+            this.IndicatorPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.indicatorTabs)).EndInit();
+            this.indicatorTabs.ResumeLayout(false);
+            this.ScreenPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.screenTabs)).EndInit();
+            this.screenTabs.ResumeLayout(false);
+            this.LeftSensorPage.ResumeLayout(false);
+            this.SpeedPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.VehicleDistanceCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SpeedFieldCombo.Properties)).EndInit();
-            this.SensorBPage.ResumeLayout(false);
-            this.DevicePage.ResumeLayout(false);
-            this.DevicePage.PerformLayout();
+            this.RightSensorPage.ResumeLayout(false);
+            this.StatusPage.ResumeLayout(false);
+            this.StatusPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.StatusTypeGroup.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SendStatusCheck.Properties)).EndInit();
-            this.ManualPage.ResumeLayout(false);
-            this.ManualPage.PerformLayout();
+            this.DevicePage.ResumeLayout(false);
+            this.DevicePage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AlertIntervalSpin.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AlertIButtonCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DeleteTasksCheck.Properties)).EndInit();

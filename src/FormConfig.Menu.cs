@@ -41,7 +41,7 @@ namespace IxraRo
             this.deviceGroup.Text = this.Language.Text16;
             this.serialLabel.Text = this.Language.Text17;
             this.addressLabel.Text = this.Language.Text18;
-            this.AdvancedPage.Text = this.Language.Text19;
+            this.LoggingPage.Text = this.Language.Text19;
             this.LogPostsCheck.Text = this.Language.Text20;
             this.LogGpsInsideCheck.Text = this.Language.Text21;
             this.logGpsExternalCheck.Text = this.Language.Text22;
@@ -50,25 +50,25 @@ namespace IxraRo
             this.LogRs485Check.Text = this.Language.Text25;
             this.LogOneWireCheck.Text = this.Language.Text26;
             this.LogCanCheck.Text = this.Language.Text27;
-            this.ChannelPage.Text = this.Language.Text28;
+            this.PhoneBookPage.Text = this.Language.Text28;
             this.OutputCallCheck.Text = this.Language.Text29;
             this.RandomNumberCheck.Text = this.Language.Text30;
             this.captionColumn.Caption = this.Language.Text31;
             this.nameColumn.Caption = this.Language.Text32;
             this.checkColumn.Caption = this.Language.Text33;
-            this.OptionsPage.Text = this.Language.Text34;
-            this.NetworkPage.Text = this.Language.Text35;
-            this.ScanPage.Text = this.Language.Text36;
-            this.ConfigPage.Text = this.Language.Text37;
-            this.SensorPage.Text = this.Language.Text38;
-            this.LogPage.Text = this.Language.Text39;
+            this.GsmFilesPage.Text = this.Language.Text34;
+            this.CanFilesPage.Text = this.Language.Text35;
+            this.FilesPage.Text = this.Language.Text36;
+            this.LogFilesPage.Text = this.Language.Text37;
+            this.Rs232FilesPage.Text = this.Language.Text38;
+            this.GpsFilesPage.Text = this.Language.Text39;
 
             for (int i = 0; i < this.LogPanels.Length; i++)
             {
                 this.LogPanels[i].ApplyLanguage(this.Language);
             }
 
-            this.ManualPage.Text = this.Language.Text42;
+            this.DevicePage.Text = this.Language.Text42;
             this.setLockButton.Text = this.Language.Text43;
             this.removeLockButton.Text = this.Language.Text44;
 
@@ -104,7 +104,7 @@ namespace IxraRo
 
             this.pollItem.Caption = this.Language.Text114;
             this.stopItem.Caption = this.Language.Text115;
-            this.ProtocolPage.Text = this.Language.Text107;
+            this.LlsPage.Text = this.Language.Text107;
 
             for (int i = 0; i < this.LevelPanels.Length; i++)
             {
@@ -117,13 +117,13 @@ namespace IxraRo
                 c.MinLabel.Text = this.Language.Text113;
             }
 
-            this.LevelPage.Text = this.Language.Text92;
-            this.TemperaturePage.Text = this.Language.Text93;
+            this.IndicatorPage.Text = this.Language.Text92;
+            this.ScreenPage.Text = this.Language.Text93;
             this.LeftSensorItem.ApplyBaseLanguage(this.Language);
             this.RightSensorItem.ApplyBaseLanguage(this.Language);
-            this.SensorAPage.Text = this.Language.Text102;
-            this.SensorBPage.Text = this.Language.Text103;
-            this.DevicePage.Text = this.Language.Text90;
+            this.LeftSensorPage.Text = this.Language.Text102;
+            this.RightSensorPage.Text = this.Language.Text103;
+            this.StatusPage.Text = this.Language.Text90;
             this.modeLabel.Text = this.Language.Text89;
             // The loop runs over the radio group's item count, so StatusTypeOptions must have at least
             // that many entries or an IndexOutOfRangeException is thrown.
@@ -134,7 +134,7 @@ namespace IxraRo
             this.SendStatusCheck.Text = this.Language.Text91;
             this.readItem.Caption = this.Language.Text88;
 
-            this.ButtonPage.Text = this.Language.Text131;
+            this.DallasPage.Text = this.Language.Text131;
             for (int i = 0; i < this.DallasViews.Length; i++)
             {
                 OneWireSensorControl sensor = this.DallasViews[i];
@@ -142,7 +142,7 @@ namespace IxraRo
                 sensor.ReadButton.Text = this.Language.Text130;
             }
 
-            this.RelayPage.Text = this.Language.Text132;
+            this.IButtonPage.Text = this.Language.Text132;
             for (int i = 0; i < this.IButtonViews.Length; i++)
             {
                 ucIButton button = this.IButtonViews[i];
@@ -166,8 +166,8 @@ namespace IxraRo
             this.docLink.Text = this.Language.Text151;
             this.LoadLocYandexCheck.Text = this.Language.Text152;
             this.baudRateRs485Label.Text = this.Language.Text153;
-            this.TimePage.Text = this.Language.Text154;
-            this.ExportPage.Text = this.Language.Text155;
+            this.Rs485SettingsPage.Text = this.Language.Text154;
+            this.TabloPage.Text = this.Language.Text155;
             this.firstColumn.Caption = this.Language.Text156;
             this.secondColumn.Caption = this.Language.Text157;
             this.tabloRowColumn.Caption = this.Language.Text158;
@@ -205,17 +205,17 @@ namespace IxraRo
                 new LookupItem(1, this.Language.Text169)
             };
 
-            this.AlarmPage.Text = this.Language.Text154;
+            this.CanSettingsPage.Text = this.Language.Text154;
             this.PowerCanCheck.Text = this.Language.Text172;
             this.canBaudLabel.Text = this.Language.Text173;
-            this.PowerPage.Text = this.Language.Text104;
+            this.SpeedPage.Text = this.Language.Text104;
             this.distanceFieldLabel.Text = this.Language.Text105;
             this.powerLabelB.Text = this.Language.Text106;
             for (int i = 0; i < this.CanDdViews.Length; i++)
             {
                 this.CanDdViews[i].SetBaseLanguage(this.Language);
             }
-            this.SchedulePage.Text = this.Language.Text107;
+            this.CanSensorsPage.Text = this.Language.Text107;
             this.AlertIButtonCheck.Text = this.Language.Text141;
             this.alertIntervalLabel.Text = this.Language.Text142;
         }
@@ -576,8 +576,8 @@ namespace IxraRo
                     this.pollItem.Enabled = true;
                     this.stopItem.Enabled = true;
 
-                    this.ScanPage.PageEnabled = true;
-                    this.ManualPage.PageEnabled = true;
+                    this.FilesPage.PageEnabled = true;
+                    this.DevicePage.PageEnabled = true;
 
                     for (int i = 0; i < this.DallasViews.Length; i++)
                     {
@@ -614,8 +614,8 @@ namespace IxraRo
                 this.pollItem.Enabled = false;
                 this.stopItem.Enabled = true;
                 this.writeButton.Enabled = false;
-                this.ScanPage.PageEnabled = false;
-                this.ManualPage.PageEnabled = false;
+                this.FilesPage.PageEnabled = false;
+                this.DevicePage.PageEnabled = false;
 
                 for (int i = 0; i < this.DallasViews.Length; i++)
                 {
@@ -634,8 +634,8 @@ namespace IxraRo
             this.pollItem.Enabled = false;
             this.stopItem.Enabled = false;
             this.writeButton.Enabled = false;
-            this.ScanPage.PageEnabled = false;
-            this.ManualPage.PageEnabled = false;
+            this.FilesPage.PageEnabled = false;
+            this.DevicePage.PageEnabled = false;
 
             for (int i = 0; i < this.DallasViews.Length; i++)
             {

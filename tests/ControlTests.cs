@@ -125,7 +125,7 @@ namespace IxraRo.Tests
         public void SensorTypeChoiceShowsItsPanel()
         {
             FormConfig form = Harness.Open(true);
-            foreach (string page in new[] { "LevelPage", "TemperaturePage", "SensorAPage" })
+            foreach (string page in new[] { "IndicatorPage", "ScreenPage", "LeftSensorPage" })
             {
                 XtraTabPage tab = F<XtraTabPage>(form, page);
                 ((TabControl)tab.Parent).SelectedTab = tab;
