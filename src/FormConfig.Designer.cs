@@ -10,12 +10,12 @@ namespace IxraRo
             this.pollTimer = new System.Windows.Forms.Timer(this.components);
             this.mainTabs = new DevExpress.XtraTab.XtraTabControl();
             this.GeneralPage = new DevExpress.XtraTab.XtraTabPage();
-            this.portGroup = new DevExpress.XtraEditors.GroupControl();
+            this.serverGroup = new DevExpress.XtraEditors.GroupControl();
             this.ServerUrlEdit = new DevExpress.XtraEditors.TextEdit();
             this.ServerPortEdit = new DevExpress.XtraEditors.TextEdit();
-            this.pinLabel = new DevExpress.XtraEditors.LabelControl();
+            this.urlLabel = new DevExpress.XtraEditors.LabelControl();
             this.portLabel = new DevExpress.XtraEditors.LabelControl();
-            this.gprsGroup = new DevExpress.XtraEditors.GroupControl();
+            this.gsmGroup = new DevExpress.XtraEditors.GroupControl();
             this.LoadLocYandexCheck = new DevExpress.XtraEditors.CheckEdit();
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
             this.mainBar = new DevExpress.XtraBars.Bar();
@@ -38,15 +38,15 @@ namespace IxraRo
             this.LoadTileCheck = new DevExpress.XtraEditors.CheckEdit();
             this.UseGsmCheck = new DevExpress.XtraEditors.CheckEdit();
             this.GsmCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.ioGroup = new DevExpress.XtraEditors.GroupControl();
+            this.apnGroup = new DevExpress.XtraEditors.GroupControl();
             this.ApnEdit = new DevExpress.XtraEditors.TextEdit();
-            this.postsLabel = new DevExpress.XtraEditors.LabelControl();
+            this.apnLabel = new DevExpress.XtraEditors.LabelControl();
             this.NameEdit = new DevExpress.XtraEditors.TextEdit();
-            this.dataLabel = new DevExpress.XtraEditors.LabelControl();
+            this.nameLabel = new DevExpress.XtraEditors.LabelControl();
             this.PasswordEdit = new DevExpress.XtraEditors.TextEdit();
-            this.gsmLabel = new DevExpress.XtraEditors.LabelControl();
+            this.passwordLabel = new DevExpress.XtraEditors.LabelControl();
             this.PinEdit = new DevExpress.XtraEditors.TextEdit();
-            this.urlLabel = new DevExpress.XtraEditors.LabelControl();
+            this.pinLabel = new DevExpress.XtraEditors.LabelControl();
             this.PhoneBookPage = new DevExpress.XtraTab.XtraTabPage();
             this.OutputCallCheck = new DevExpress.XtraEditors.CheckEdit();
             this.PhoneGrid = new DevExpress.XtraGrid.GridControl();
@@ -111,7 +111,7 @@ namespace IxraRo
             this.Rs232FormatCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.baudRateLabel = new DevExpress.XtraEditors.LabelControl();
             this.Rs232BaudCombo = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.modeLabel2 = new DevExpress.XtraEditors.LabelControl();
+            this.rs232ModeLabel = new DevExpress.XtraEditors.LabelControl();
             this.Rs232ModeGroup = new DevExpress.XtraEditors.RadioGroup();
             this.rs485Tab = new DevExpress.XtraTab.XtraTabPage();
             this.rs485Tabs = new DevExpress.XtraTab.XtraTabControl();
@@ -175,7 +175,7 @@ namespace IxraRo
             this.SpeedPage = new DevExpress.XtraTab.XtraTabPage();
             this.VehicleDistanceCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.SpeedFieldCombo = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.powerLabelB = new DevExpress.XtraEditors.LabelControl();
+            this.speedFieldLabel = new DevExpress.XtraEditors.LabelControl();
             this.distanceFieldLabel = new DevExpress.XtraEditors.LabelControl();
             this.RightSensorPage = new DevExpress.XtraTab.XtraTabPage();
             this.RightSensorItem = new ucItemSensor();
@@ -205,12 +205,12 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.mainTabs)).BeginInit();
             this.mainTabs.SuspendLayout();
             this.GeneralPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.portGroup)).BeginInit();
-            this.portGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.serverGroup)).BeginInit();
+            this.serverGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ServerUrlEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ServerPortEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gprsGroup)).BeginInit();
-            this.gprsGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gsmGroup)).BeginInit();
+            this.gsmGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.LoadLocYandexCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.YandexKeyEdit.Properties)).BeginInit();
@@ -219,8 +219,8 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.LoadTileCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UseGsmCheck.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GsmCheck.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ioGroup)).BeginInit();
-            this.ioGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.apnGroup)).BeginInit();
+            this.apnGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ApnEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NameEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PasswordEdit.Properties)).BeginInit();
@@ -361,27 +361,27 @@ namespace IxraRo
             // 
             // GeneralPage
             // 
-            this.GeneralPage.Controls.Add(this.portGroup);
-            this.GeneralPage.Controls.Add(this.gprsGroup);
-            this.GeneralPage.Controls.Add(this.ioGroup);
+            this.GeneralPage.Controls.Add(this.serverGroup);
+            this.GeneralPage.Controls.Add(this.gsmGroup);
+            this.GeneralPage.Controls.Add(this.apnGroup);
             this.GeneralPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.computer;
             this.GeneralPage.Name = "GeneralPage";
             this.GeneralPage.Size = new System.Drawing.Size(530, 366);
             this.GeneralPage.Text = "Hauptprogramm";
             // 
-            // portGroup
+            // serverGroup
             // 
-            this.portGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.serverGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.portGroup.Controls.Add(this.ServerUrlEdit);
-            this.portGroup.Controls.Add(this.ServerPortEdit);
-            this.portGroup.Controls.Add(this.pinLabel);
-            this.portGroup.Controls.Add(this.portLabel);
-            this.portGroup.Location = new System.Drawing.Point(292, 240);
-            this.portGroup.Name = "portGroup";
-            this.portGroup.Size = new System.Drawing.Size(229, 123);
-            this.portGroup.TabIndex = 2;
-            this.portGroup.Text = "Aktuelle Tagesfahrt";
+            this.serverGroup.Controls.Add(this.ServerUrlEdit);
+            this.serverGroup.Controls.Add(this.ServerPortEdit);
+            this.serverGroup.Controls.Add(this.urlLabel);
+            this.serverGroup.Controls.Add(this.portLabel);
+            this.serverGroup.Location = new System.Drawing.Point(292, 240);
+            this.serverGroup.Name = "serverGroup";
+            this.serverGroup.Size = new System.Drawing.Size(229, 123);
+            this.serverGroup.TabIndex = 2;
+            this.serverGroup.Text = "Aktuelle Tagesfahrt";
             // 
             // ServerUrlEdit
             // 
@@ -401,16 +401,16 @@ namespace IxraRo
             this.ServerPortEdit.Size = new System.Drawing.Size(132, 23);
             this.ServerPortEdit.TabIndex = 2;
             // 
-            // pinLabel
+            // urlLabel
             // 
-            this.pinLabel.Appearance.Options.UseTextOptions = true;
-            this.pinLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.pinLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.pinLabel.Location = new System.Drawing.Point(5, 52);
-            this.pinLabel.Name = "pinLabel";
-            this.pinLabel.Size = new System.Drawing.Size(68, 17);
-            this.pinLabel.TabIndex = 1;
-            this.pinLabel.Text = "in Stunden";
+            this.urlLabel.Appearance.Options.UseTextOptions = true;
+            this.urlLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.urlLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.urlLabel.Location = new System.Drawing.Point(5, 52);
+            this.urlLabel.Name = "urlLabel";
+            this.urlLabel.Size = new System.Drawing.Size(68, 17);
+            this.urlLabel.TabIndex = 1;
+            this.urlLabel.Text = "in Stunden";
             // 
             // portLabel
             // 
@@ -423,23 +423,23 @@ namespace IxraRo
             this.portLabel.TabIndex = 0;
             this.portLabel.Text = "mit Pausen";
             // 
-            // gprsGroup
+            // gsmGroup
             // 
-            this.gprsGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.gsmGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.gprsGroup.Controls.Add(this.LoadLocYandexCheck);
-            this.gprsGroup.Controls.Add(this.docLink);
-            this.gprsGroup.Controls.Add(this.YandexKeyEdit);
-            this.gprsGroup.Controls.Add(this.LoadGsmLocCheck);
-            this.gprsGroup.Controls.Add(this.LoadRouteCheck);
-            this.gprsGroup.Controls.Add(this.LoadTileCheck);
-            this.gprsGroup.Controls.Add(this.UseGsmCheck);
-            this.gprsGroup.Controls.Add(this.GsmCheck);
-            this.gprsGroup.Location = new System.Drawing.Point(292, 115);
-            this.gprsGroup.Name = "gprsGroup";
-            this.gprsGroup.Size = new System.Drawing.Size(229, 119);
-            this.gprsGroup.TabIndex = 1;
-            this.gprsGroup.Text = "Optionen";
+            this.gsmGroup.Controls.Add(this.LoadLocYandexCheck);
+            this.gsmGroup.Controls.Add(this.docLink);
+            this.gsmGroup.Controls.Add(this.YandexKeyEdit);
+            this.gsmGroup.Controls.Add(this.LoadGsmLocCheck);
+            this.gsmGroup.Controls.Add(this.LoadRouteCheck);
+            this.gsmGroup.Controls.Add(this.LoadTileCheck);
+            this.gsmGroup.Controls.Add(this.UseGsmCheck);
+            this.gsmGroup.Controls.Add(this.GsmCheck);
+            this.gsmGroup.Location = new System.Drawing.Point(292, 115);
+            this.gsmGroup.Name = "gsmGroup";
+            this.gsmGroup.Size = new System.Drawing.Size(229, 119);
+            this.gsmGroup.TabIndex = 1;
+            this.gsmGroup.Text = "Optionen";
             // 
             // LoadLocYandexCheck
             // 
@@ -661,23 +661,23 @@ namespace IxraRo
             this.GsmCheck.TabIndex = 1;
             this.GsmCheck.CheckedChanged += new System.EventHandler(this.OnGsmCheckChanged);
             // 
-            // ioGroup
+            // apnGroup
             // 
-            this.ioGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.apnGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.ioGroup.Controls.Add(this.ApnEdit);
-            this.ioGroup.Controls.Add(this.postsLabel);
-            this.ioGroup.Controls.Add(this.NameEdit);
-            this.ioGroup.Controls.Add(this.dataLabel);
-            this.ioGroup.Controls.Add(this.PasswordEdit);
-            this.ioGroup.Controls.Add(this.gsmLabel);
-            this.ioGroup.Controls.Add(this.PinEdit);
-            this.ioGroup.Controls.Add(this.urlLabel);
-            this.ioGroup.Location = new System.Drawing.Point(292, 3);
-            this.ioGroup.Name = "ioGroup";
-            this.ioGroup.Size = new System.Drawing.Size(229, 109);
-            this.ioGroup.TabIndex = 3;
-            this.ioGroup.Text = "Informationen";
+            this.apnGroup.Controls.Add(this.ApnEdit);
+            this.apnGroup.Controls.Add(this.apnLabel);
+            this.apnGroup.Controls.Add(this.NameEdit);
+            this.apnGroup.Controls.Add(this.nameLabel);
+            this.apnGroup.Controls.Add(this.PasswordEdit);
+            this.apnGroup.Controls.Add(this.passwordLabel);
+            this.apnGroup.Controls.Add(this.PinEdit);
+            this.apnGroup.Controls.Add(this.pinLabel);
+            this.apnGroup.Location = new System.Drawing.Point(292, 3);
+            this.apnGroup.Name = "apnGroup";
+            this.apnGroup.Size = new System.Drawing.Size(229, 109);
+            this.apnGroup.TabIndex = 3;
+            this.apnGroup.Text = "Informationen";
             // 
             // ApnEdit
             // 
@@ -687,13 +687,13 @@ namespace IxraRo
             this.ApnEdit.Size = new System.Drawing.Size(144, 20);
             this.ApnEdit.TabIndex = 7;
             // 
-            // postsLabel
+            // apnLabel
             // 
-            this.postsLabel.Location = new System.Drawing.Point(12, 80);
-            this.postsLabel.Name = "postsLabel";
-            this.postsLabel.Size = new System.Drawing.Size(59, 13);
-            this.postsLabel.TabIndex = 6;
-            this.postsLabel.Text = "Mähroboter";
+            this.apnLabel.Location = new System.Drawing.Point(12, 80);
+            this.apnLabel.Name = "apnLabel";
+            this.apnLabel.Size = new System.Drawing.Size(59, 13);
+            this.apnLabel.TabIndex = 6;
+            this.apnLabel.Text = "Mähroboter";
             // 
             // NameEdit
             // 
@@ -703,16 +703,16 @@ namespace IxraRo
             this.NameEdit.Size = new System.Drawing.Size(144, 20);
             this.NameEdit.TabIndex = 5;
             // 
-            // dataLabel
+            // nameLabel
             // 
-            this.dataLabel.Appearance.Options.UseTextOptions = true;
-            this.dataLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.dataLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.dataLabel.Location = new System.Drawing.Point(9, 56);
-            this.dataLabel.Name = "dataLabel";
-            this.dataLabel.Size = new System.Drawing.Size(65, 13);
-            this.dataLabel.TabIndex = 4;
-            this.dataLabel.Text = "Bewegung";
+            this.nameLabel.Appearance.Options.UseTextOptions = true;
+            this.nameLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.nameLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.nameLabel.Location = new System.Drawing.Point(9, 56);
+            this.nameLabel.Name = "nameLabel";
+            this.nameLabel.Size = new System.Drawing.Size(65, 13);
+            this.nameLabel.TabIndex = 4;
+            this.nameLabel.Text = "Bewegung";
             // 
             // PasswordEdit
             // 
@@ -722,16 +722,16 @@ namespace IxraRo
             this.PasswordEdit.Size = new System.Drawing.Size(144, 20);
             this.PasswordEdit.TabIndex = 3;
             // 
-            // gsmLabel
+            // passwordLabel
             // 
-            this.gsmLabel.Appearance.Options.UseTextOptions = true;
-            this.gsmLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.gsmLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.gsmLabel.Location = new System.Drawing.Point(12, 30);
-            this.gsmLabel.Name = "gsmLabel";
-            this.gsmLabel.Size = new System.Drawing.Size(62, 13);
-            this.gsmLabel.TabIndex = 2;
-            this.gsmLabel.Text = "Firmware";
+            this.passwordLabel.Appearance.Options.UseTextOptions = true;
+            this.passwordLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.passwordLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.passwordLabel.Location = new System.Drawing.Point(12, 30);
+            this.passwordLabel.Name = "passwordLabel";
+            this.passwordLabel.Size = new System.Drawing.Size(62, 13);
+            this.passwordLabel.TabIndex = 2;
+            this.passwordLabel.Text = "Firmware";
             // 
             // PinEdit
             // 
@@ -744,13 +744,13 @@ namespace IxraRo
             this.PinEdit.Size = new System.Drawing.Size(144, 20);
             this.PinEdit.TabIndex = 1;
             // 
-            // urlLabel
+            // pinLabel
             // 
-            this.urlLabel.Location = new System.Drawing.Point(43, 5);
-            this.urlLabel.Name = "urlLabel";
-            this.urlLabel.Size = new System.Drawing.Size(28, 13);
-            this.urlLabel.TabIndex = 0;
-            this.urlLabel.Text = "Build";
+            this.pinLabel.Location = new System.Drawing.Point(43, 5);
+            this.pinLabel.Name = "pinLabel";
+            this.pinLabel.Size = new System.Drawing.Size(28, 13);
+            this.pinLabel.TabIndex = 0;
+            this.pinLabel.Text = "Build";
             // 
             // PhoneBookPage
             // 
@@ -1274,7 +1274,7 @@ namespace IxraRo
             this.rs232Tab.Controls.Add(this.Rs232FormatCombo);
             this.rs232Tab.Controls.Add(this.baudRateLabel);
             this.rs232Tab.Controls.Add(this.Rs232BaudCombo);
-            this.rs232Tab.Controls.Add(this.modeLabel2);
+            this.rs232Tab.Controls.Add(this.rs232ModeLabel);
             this.rs232Tab.Controls.Add(this.Rs232ModeGroup);
             this.rs232Tab.ImageOptions.Image = global::IxraRo.Common.ImageResources.RS232;
             this.rs232Tab.Name = "rs232Tab";
@@ -1344,13 +1344,13 @@ namespace IxraRo
             this.Rs232BaudCombo.Size = new System.Drawing.Size(105, 23);
             this.Rs232BaudCombo.TabIndex = 3;
             // 
-            // modeLabel2
+            // rs232ModeLabel
             // 
-            this.modeLabel2.Location = new System.Drawing.Point(3, 127);
-            this.modeLabel2.Name = "modeLabel2";
-            this.modeLabel2.Size = new System.Drawing.Size(29, 13);
-            this.modeLabel2.TabIndex = 0;
-            this.modeLabel2.Text = "Mode";
+            this.rs232ModeLabel.Location = new System.Drawing.Point(3, 127);
+            this.rs232ModeLabel.Name = "rs232ModeLabel";
+            this.rs232ModeLabel.Size = new System.Drawing.Size(29, 13);
+            this.rs232ModeLabel.TabIndex = 0;
+            this.rs232ModeLabel.Text = "Mode";
             // 
             // Rs232ModeGroup
             // 
@@ -1966,7 +1966,7 @@ namespace IxraRo
             // 
             this.SpeedPage.Controls.Add(this.VehicleDistanceCombo);
             this.SpeedPage.Controls.Add(this.SpeedFieldCombo);
-            this.SpeedPage.Controls.Add(this.powerLabelB);
+            this.SpeedPage.Controls.Add(this.speedFieldLabel);
             this.SpeedPage.Controls.Add(this.distanceFieldLabel);
             this.SpeedPage.Name = "SpeedPage";
             this.SpeedPage.Size = new System.Drawing.Size(526, 314);
@@ -1998,16 +1998,16 @@ namespace IxraRo
             this.SpeedFieldCombo.Size = new System.Drawing.Size(392, 23);
             this.SpeedFieldCombo.TabIndex = 2;
             // 
-            // powerLabelB
+            // speedFieldLabel
             // 
-            this.powerLabelB.Appearance.Options.UseTextOptions = true;
-            this.powerLabelB.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.powerLabelB.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.powerLabelB.Location = new System.Drawing.Point(3, 23);
-            this.powerLabelB.Name = "powerLabelB";
-            this.powerLabelB.Size = new System.Drawing.Size(107, 13);
-            this.powerLabelB.TabIndex = 0;
-            this.powerLabelB.Text = "Weitere Sensoren";
+            this.speedFieldLabel.Appearance.Options.UseTextOptions = true;
+            this.speedFieldLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.speedFieldLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.speedFieldLabel.Location = new System.Drawing.Point(3, 23);
+            this.speedFieldLabel.Name = "speedFieldLabel";
+            this.speedFieldLabel.Size = new System.Drawing.Size(107, 13);
+            this.speedFieldLabel.TabIndex = 0;
+            this.speedFieldLabel.Text = "Weitere Sensoren";
             // 
             // distanceFieldLabel
             // 
@@ -2322,13 +2322,13 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.mainTabs)).EndInit();
             this.mainTabs.ResumeLayout(false);
             this.GeneralPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.portGroup)).EndInit();
-            this.portGroup.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.serverGroup)).EndInit();
+            this.serverGroup.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ServerUrlEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ServerPortEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gprsGroup)).EndInit();
-            this.gprsGroup.ResumeLayout(false);
-            this.gprsGroup.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gsmGroup)).EndInit();
+            this.gsmGroup.ResumeLayout(false);
+            this.gsmGroup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.LoadLocYandexCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.YandexKeyEdit.Properties)).EndInit();
@@ -2337,9 +2337,9 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.LoadTileCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UseGsmCheck.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GsmCheck.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ioGroup)).EndInit();
-            this.ioGroup.ResumeLayout(false);
-            this.ioGroup.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.apnGroup)).EndInit();
+            this.apnGroup.ResumeLayout(false);
+            this.apnGroup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ApnEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NameEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PasswordEdit.Properties)).EndInit();

@@ -27,12 +27,12 @@ namespace IxraRo
             this.deviceMenu.Caption = this.Language.Text02;
             this.sendItem.Caption = this.Language.Text03;
             this.GeneralPage.Text = this.Language.Text04;
-            this.portGroup.Text = this.Language.Text05;
-            this.pinLabel.Text = this.Language.Text06;
+            this.serverGroup.Text = this.Language.Text05;
+            this.urlLabel.Text = this.Language.Text06;
             this.portLabel.Text = this.Language.Text07;
-            this.gsmLabel.Text = this.Language.Text08;
-            this.dataLabel.Text = this.Language.Text09;
-            this.gprsGroup.Text = this.Language.Text14;
+            this.passwordLabel.Text = this.Language.Text08;
+            this.nameLabel.Text = this.Language.Text09;
+            this.gsmGroup.Text = this.Language.Text14;
             this.GsmCheck.Text = this.Language.Text10;
             this.UseGsmCheck.Text = this.Language.Text11;
             this.LoadTileCheck.Text = this.Language.Text12;
@@ -159,7 +159,7 @@ namespace IxraRo
                 this.Rs232ModeGroup.Properties.Items[i].Description = this.Language.Rs232ModeOptions[i];
             }
 
-            this.modeLabel2.Text = this.Language.Text147;
+            this.rs232ModeLabel.Text = this.Language.Text147;
             this.baudRateLabel.Text = this.Language.Text148;
             this.formatLabel.Text = this.Language.Text149;
             this.LoadGsmLocCheck.Text = this.Language.Text150;
@@ -210,7 +210,7 @@ namespace IxraRo
             this.canBaudLabel.Text = this.Language.Text173;
             this.SpeedPage.Text = this.Language.Text104;
             this.distanceFieldLabel.Text = this.Language.Text105;
-            this.powerLabelB.Text = this.Language.Text106;
+            this.speedFieldLabel.Text = this.Language.Text106;
             for (int i = 0; i < this.CanDdViews.Length; i++)
             {
                 this.CanDdViews[i].SetBaseLanguage(this.Language);
