@@ -52,10 +52,10 @@ namespace IxraRo
             this.PhoneGrid = new DevExpress.XtraGrid.GridControl();
             this.PhoneBinding = new System.Windows.Forms.BindingSource(this.components);
             this.PhoneGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.captionColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.buttonEditor = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.nameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.nameEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.buttonEditor = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.numberColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.numberEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.checkColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.checkEditor = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.phoneEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
@@ -139,20 +139,20 @@ namespace IxraRo
             this.TabloPage = new DevExpress.XtraTab.XtraTabPage();
             this.UseTabloCheck = new DevExpress.XtraEditors.CheckEdit();
             this.clearTabloButton = new DevExpress.XtraEditors.SimpleButton();
-            this.dataGrid = new DevExpress.XtraGrid.GridControl();
+            this.tabloGrid = new DevExpress.XtraGrid.GridControl();
             this.TabloBinding = new System.Windows.Forms.BindingSource(this.components);
             this.tabloView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.firstColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.firstLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.secondColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.tabloRowColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.fourthColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.fifthColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colorLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.sixthColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.alignLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.seventhColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.sizeSpinEditor = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.displayNameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.displayNameLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.tiltRangeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.tiltOffsetColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rollRangeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.orientationColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.orientationLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.touchMaskColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.touchMaskLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.swapIntervalColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.swapIntervalSpinEditor = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             this.canTab = new DevExpress.XtraTab.XtraTabPage();
             this.canTabs = new DevExpress.XtraTab.XtraTabControl();
             this.CanSettingsPage = new DevExpress.XtraTab.XtraTabPage();
@@ -231,7 +231,7 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.PhoneBinding)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PhoneGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.buttonEditor)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nameEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.phoneEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.RandomNumberCheck.Properties)).BeginInit();
@@ -284,13 +284,13 @@ namespace IxraRo
             this.llsTabEight.SuspendLayout();
             this.TabloPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UseTabloCheck.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabloGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TabloBinding)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabloView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.firstLookUp)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colorLookUp)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.alignLookUp)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sizeSpinEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.displayNameLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orientationLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.touchMaskLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.swapIntervalSpinEditor)).BeginInit();
             this.canTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.canTabs)).BeginInit();
             this.canTabs.SuspendLayout();
@@ -783,7 +783,7 @@ namespace IxraRo
             this.PhoneGrid.Name = "PhoneGrid";
             this.PhoneGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.phoneEditor,
-            this.nameEditor,
+            this.numberEditor,
             this.checkEditor,
             this.buttonEditor});
             this.PhoneGrid.Size = new System.Drawing.Size(518, 366);
@@ -794,8 +794,8 @@ namespace IxraRo
             // PhoneGridView
             // 
             this.PhoneGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.captionColumn,
             this.nameColumn,
+            this.numberColumn,
             this.checkColumn});
             this.PhoneGridView.GridControl = this.PhoneGrid;
             this.PhoneGridView.Name = "PhoneGridView";
@@ -811,15 +811,15 @@ namespace IxraRo
             this.PhoneGridView.OptionsView.ShowIndicator = false;
             this.PhoneGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnPhoneGridKeyDown);
             // 
-            // captionColumn
+            // nameColumn
             // 
-            this.captionColumn.Caption = "COM";
-            this.captionColumn.ColumnEdit = this.buttonEditor;
-            this.captionColumn.FieldName = "Column1";
-            this.captionColumn.Name = "captionColumn";
-            this.captionColumn.Visible = true;
-            this.captionColumn.VisibleIndex = 0;
-            this.captionColumn.Width = 108;
+            this.nameColumn.Caption = "COM";
+            this.nameColumn.ColumnEdit = this.buttonEditor;
+            this.nameColumn.FieldName = "Column1";
+            this.nameColumn.Name = "nameColumn";
+            this.nameColumn.Visible = true;
+            this.nameColumn.VisibleIndex = 0;
+            this.nameColumn.Width = 108;
             // 
             // buttonEditor
             // 
@@ -829,21 +829,21 @@ namespace IxraRo
             this.buttonEditor.Name = "buttonEditor";
             this.buttonEditor.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnDeleteRowsClick);
             // 
-            // nameColumn
+            // numberColumn
             // 
-            this.nameColumn.Caption = "Typ";
-            this.nameColumn.ColumnEdit = this.nameEditor;
-            this.nameColumn.FieldName = "Column2";
-            this.nameColumn.Name = "nameColumn";
-            this.nameColumn.Visible = true;
-            this.nameColumn.VisibleIndex = 1;
-            this.nameColumn.Width = 108;
+            this.numberColumn.Caption = "Typ";
+            this.numberColumn.ColumnEdit = this.numberEditor;
+            this.numberColumn.FieldName = "Column2";
+            this.numberColumn.Name = "numberColumn";
+            this.numberColumn.Visible = true;
+            this.numberColumn.VisibleIndex = 1;
+            this.numberColumn.Width = 108;
             // 
-            // nameEditor
+            // numberEditor
             // 
-            this.nameEditor.AutoHeight = false;
-            this.nameEditor.Name = "nameEditor";
-            this.nameEditor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitsOnlyKeyPress);
+            this.numberEditor.AutoHeight = false;
+            this.numberEditor.Name = "numberEditor";
+            this.numberEditor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitsOnlyKeyPress);
             // 
             // checkColumn
             // 
@@ -1585,7 +1585,7 @@ namespace IxraRo
             // 
             this.TabloPage.Controls.Add(this.UseTabloCheck);
             this.TabloPage.Controls.Add(this.clearTabloButton);
-            this.TabloPage.Controls.Add(this.dataGrid);
+            this.TabloPage.Controls.Add(this.tabloGrid);
             this.TabloPage.ImageOptions.Image = global::IxraRo.Common.ImageResources.monitor_screen_saver;
             this.TabloPage.Name = "TabloPage";
             this.TabloPage.Size = new System.Drawing.Size(530, 366);
@@ -1613,175 +1613,175 @@ namespace IxraRo
             this.clearTabloButton.Text = "Apply";
             this.clearTabloButton.Click += new System.EventHandler(this.OnClearTabloClick);
             // 
-            // dataGrid
+            // tabloGrid
             // 
-            this.dataGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.tabloGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGrid.DataSource = this.TabloBinding;
-            this.dataGrid.Enabled = false;
-            this.dataGrid.Location = new System.Drawing.Point(3, 89);
-            this.dataGrid.MainView = this.tabloView;
-            this.dataGrid.MenuManager = this.barManager;
-            this.dataGrid.Name = "dataGrid";
-            this.dataGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.firstLookUp,
-            this.colorLookUp,
-            this.sizeSpinEditor,
-            this.alignLookUp});
-            this.dataGrid.Size = new System.Drawing.Size(521, 275);
-            this.dataGrid.TabIndex = 2;
-            this.dataGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.tabloGrid.DataSource = this.TabloBinding;
+            this.tabloGrid.Enabled = false;
+            this.tabloGrid.Location = new System.Drawing.Point(3, 89);
+            this.tabloGrid.MainView = this.tabloView;
+            this.tabloGrid.MenuManager = this.barManager;
+            this.tabloGrid.Name = "tabloGrid";
+            this.tabloGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.displayNameLookUp,
+            this.orientationLookUp,
+            this.swapIntervalSpinEditor,
+            this.touchMaskLookUp});
+            this.tabloGrid.Size = new System.Drawing.Size(521, 275);
+            this.tabloGrid.TabIndex = 2;
+            this.tabloGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.tabloView});
             // 
             // tabloView
             // 
             this.tabloView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.firstColumn,
-            this.secondColumn,
-            this.tabloRowColumn,
-            this.fourthColumn,
-            this.fifthColumn,
-            this.sixthColumn,
-            this.seventhColumn});
-            this.tabloView.GridControl = this.dataGrid;
+            this.displayNameColumn,
+            this.tiltRangeColumn,
+            this.tiltOffsetColumn,
+            this.rollRangeColumn,
+            this.orientationColumn,
+            this.touchMaskColumn,
+            this.swapIntervalColumn});
+            this.tabloView.GridControl = this.tabloGrid;
             this.tabloView.Name = "tabloView";
             this.tabloView.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.tabloView.OptionsView.ShowGroupPanel = false;
             this.tabloView.OptionsView.ShowIndicator = false;
             // 
-            // firstColumn
+            // displayNameColumn
             // 
-            this.firstColumn.Caption = "Display";
-            this.firstColumn.ColumnEdit = this.firstLookUp;
-            this.firstColumn.FieldName = "DisplayName";
-            this.firstColumn.Name = "firstColumn";
-            this.firstColumn.Visible = true;
-            this.firstColumn.VisibleIndex = 0;
+            this.displayNameColumn.Caption = "Display";
+            this.displayNameColumn.ColumnEdit = this.displayNameLookUp;
+            this.displayNameColumn.FieldName = "DisplayName";
+            this.displayNameColumn.Name = "displayNameColumn";
+            this.displayNameColumn.Visible = true;
+            this.displayNameColumn.VisibleIndex = 0;
             // 
-            // firstLookUp
+            // displayNameLookUp
             // 
-            this.firstLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.displayNameLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)});
-            this.firstLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            this.displayNameLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "DisplayName")});
-            this.firstLookUp.DisplayMember = "Description";
-            this.firstLookUp.DropDownRows = 3;
-            this.firstLookUp.Name = "firstLookUp";
-            this.firstLookUp.NullText = "";
-            this.firstLookUp.PopupWidth = 240;
-            this.firstLookUp.ShowFooter = false;
-            this.firstLookUp.ShowHeader = true;
-            this.firstLookUp.ValueMember = "index";
+            this.displayNameLookUp.DisplayMember = "Description";
+            this.displayNameLookUp.DropDownRows = 3;
+            this.displayNameLookUp.Name = "displayNameLookUp";
+            this.displayNameLookUp.NullText = "";
+            this.displayNameLookUp.PopupWidth = 240;
+            this.displayNameLookUp.ShowFooter = false;
+            this.displayNameLookUp.ShowHeader = true;
+            this.displayNameLookUp.ValueMember = "index";
             // 
-            // secondColumn
+            // tiltRangeColumn
             // 
-            this.secondColumn.AppearanceCell.Options.UseTextOptions = true;
-            this.secondColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.secondColumn.Caption = "TiltRange";
-            this.secondColumn.FieldName = "TiltRange";
-            this.secondColumn.Name = "secondColumn";
-            this.secondColumn.Visible = true;
-            this.secondColumn.VisibleIndex = 1;
+            this.tiltRangeColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.tiltRangeColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tiltRangeColumn.Caption = "TiltRange";
+            this.tiltRangeColumn.FieldName = "TiltRange";
+            this.tiltRangeColumn.Name = "tiltRangeColumn";
+            this.tiltRangeColumn.Visible = true;
+            this.tiltRangeColumn.VisibleIndex = 1;
             // 
-            // tabloRowColumn
+            // tiltOffsetColumn
             // 
-            this.tabloRowColumn.AppearanceCell.Options.UseTextOptions = true;
-            this.tabloRowColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.tabloRowColumn.Caption = "TiltOffset";
-            this.tabloRowColumn.FieldName = "TiltOffset";
-            this.tabloRowColumn.Name = "tabloRowColumn";
-            this.tabloRowColumn.Visible = true;
-            this.tabloRowColumn.VisibleIndex = 2;
+            this.tiltOffsetColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.tiltOffsetColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tiltOffsetColumn.Caption = "TiltOffset";
+            this.tiltOffsetColumn.FieldName = "TiltOffset";
+            this.tiltOffsetColumn.Name = "tiltOffsetColumn";
+            this.tiltOffsetColumn.Visible = true;
+            this.tiltOffsetColumn.VisibleIndex = 2;
             // 
-            // fourthColumn
+            // rollRangeColumn
             // 
-            this.fourthColumn.AppearanceCell.Options.UseTextOptions = true;
-            this.fourthColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.fourthColumn.Caption = "RollRange";
-            this.fourthColumn.FieldName = "RollRange";
-            this.fourthColumn.Name = "fourthColumn";
-            this.fourthColumn.Visible = true;
-            this.fourthColumn.VisibleIndex = 3;
+            this.rollRangeColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.rollRangeColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.rollRangeColumn.Caption = "RollRange";
+            this.rollRangeColumn.FieldName = "RollRange";
+            this.rollRangeColumn.Name = "rollRangeColumn";
+            this.rollRangeColumn.Visible = true;
+            this.rollRangeColumn.VisibleIndex = 3;
             // 
-            // fifthColumn
+            // orientationColumn
             // 
-            this.fifthColumn.AppearanceCell.Options.UseTextOptions = true;
-            this.fifthColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.fifthColumn.Caption = "Orientation";
-            this.fifthColumn.ColumnEdit = this.colorLookUp;
-            this.fifthColumn.FieldName = "Orientation";
-            this.fifthColumn.Name = "fifthColumn";
-            this.fifthColumn.Visible = true;
-            this.fifthColumn.VisibleIndex = 4;
+            this.orientationColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.orientationColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.orientationColumn.Caption = "Orientation";
+            this.orientationColumn.ColumnEdit = this.orientationLookUp;
+            this.orientationColumn.FieldName = "Orientation";
+            this.orientationColumn.Name = "orientationColumn";
+            this.orientationColumn.Visible = true;
+            this.orientationColumn.VisibleIndex = 4;
             // 
-            // colorLookUp
+            // orientationLookUp
             // 
-            this.colorLookUp.AutoHeight = false;
-            this.colorLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.orientationLookUp.AutoHeight = false;
+            this.orientationLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.colorLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            this.orientationLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "DisplayName")});
-            this.colorLookUp.DisplayMember = "Description";
-            this.colorLookUp.DropDownRows = 3;
-            this.colorLookUp.Name = "colorLookUp";
-            this.colorLookUp.NullText = "";
-            this.colorLookUp.ShowFooter = false;
-            this.colorLookUp.ShowHeader = true;
-            this.colorLookUp.ValueMember = "index";
+            this.orientationLookUp.DisplayMember = "Description";
+            this.orientationLookUp.DropDownRows = 3;
+            this.orientationLookUp.Name = "orientationLookUp";
+            this.orientationLookUp.NullText = "";
+            this.orientationLookUp.ShowFooter = false;
+            this.orientationLookUp.ShowHeader = true;
+            this.orientationLookUp.ValueMember = "index";
             // 
-            // sixthColumn
+            // touchMaskColumn
             // 
-            this.sixthColumn.Caption = "TouchMask";
-            this.sixthColumn.ColumnEdit = this.alignLookUp;
-            this.sixthColumn.FieldName = "TouchMask";
-            this.sixthColumn.Name = "sixthColumn";
-            this.sixthColumn.Visible = true;
-            this.sixthColumn.VisibleIndex = 5;
+            this.touchMaskColumn.Caption = "TouchMask";
+            this.touchMaskColumn.ColumnEdit = this.touchMaskLookUp;
+            this.touchMaskColumn.FieldName = "TouchMask";
+            this.touchMaskColumn.Name = "touchMaskColumn";
+            this.touchMaskColumn.Visible = true;
+            this.touchMaskColumn.VisibleIndex = 5;
             // 
-            // alignLookUp
+            // touchMaskLookUp
             // 
-            this.alignLookUp.AutoHeight = false;
-            this.alignLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.touchMaskLookUp.AutoHeight = false;
+            this.touchMaskLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.alignLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            this.touchMaskLookUp.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "DisplayName")});
-            this.alignLookUp.DisplayMember = "Description";
-            this.alignLookUp.DropDownRows = 3;
-            this.alignLookUp.Name = "alignLookUp";
-            this.alignLookUp.NullText = "";
-            this.alignLookUp.ShowFooter = false;
-            this.alignLookUp.ShowHeader = true;
-            this.alignLookUp.ValueMember = "index";
+            this.touchMaskLookUp.DisplayMember = "Description";
+            this.touchMaskLookUp.DropDownRows = 3;
+            this.touchMaskLookUp.Name = "touchMaskLookUp";
+            this.touchMaskLookUp.NullText = "";
+            this.touchMaskLookUp.ShowFooter = false;
+            this.touchMaskLookUp.ShowHeader = true;
+            this.touchMaskLookUp.ValueMember = "index";
             // 
-            // seventhColumn
+            // swapIntervalColumn
             // 
-            this.seventhColumn.AppearanceCell.Options.UseTextOptions = true;
-            this.seventhColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.seventhColumn.Caption = "SwapInterval";
-            this.seventhColumn.ColumnEdit = this.sizeSpinEditor;
-            this.seventhColumn.FieldName = "SwapInterval";
-            this.seventhColumn.Name = "seventhColumn";
-            this.seventhColumn.Visible = true;
-            this.seventhColumn.VisibleIndex = 6;
+            this.swapIntervalColumn.AppearanceCell.Options.UseTextOptions = true;
+            this.swapIntervalColumn.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.swapIntervalColumn.Caption = "SwapInterval";
+            this.swapIntervalColumn.ColumnEdit = this.swapIntervalSpinEditor;
+            this.swapIntervalColumn.FieldName = "SwapInterval";
+            this.swapIntervalColumn.Name = "swapIntervalColumn";
+            this.swapIntervalColumn.Visible = true;
+            this.swapIntervalColumn.VisibleIndex = 6;
             // 
-            // sizeSpinEditor
+            // swapIntervalSpinEditor
             // 
-            this.sizeSpinEditor.AutoHeight = false;
-            this.sizeSpinEditor.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.swapIntervalSpinEditor.AutoHeight = false;
+            this.swapIntervalSpinEditor.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.sizeSpinEditor.IsFloatValue = false;
-            this.sizeSpinEditor.Mask.EditMask = "N00";
-            this.sizeSpinEditor.MaxValue = new decimal(new int[] {
+            this.swapIntervalSpinEditor.IsFloatValue = false;
+            this.swapIntervalSpinEditor.Mask.EditMask = "N00";
+            this.swapIntervalSpinEditor.MaxValue = new decimal(new int[] {
             100,
             0,
             0,
             0});
-            this.sizeSpinEditor.MinValue = new decimal(new int[] {
+            this.swapIntervalSpinEditor.MinValue = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.sizeSpinEditor.Name = "sizeSpinEditor";
+            this.swapIntervalSpinEditor.Name = "swapIntervalSpinEditor";
             // 
             // canTab
             // 
@@ -2350,7 +2350,7 @@ namespace IxraRo
             ((System.ComponentModel.ISupportInitialize)(this.PhoneBinding)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PhoneGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.buttonEditor)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nameEditor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.phoneEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RandomNumberCheck.Properties)).EndInit();
@@ -2405,13 +2405,13 @@ namespace IxraRo
             this.llsTabEight.ResumeLayout(false);
             this.TabloPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.UseTabloCheck.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabloGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TabloBinding)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabloView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.firstLookUp)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colorLookUp)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.alignLookUp)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sizeSpinEditor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.displayNameLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.orientationLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.touchMaskLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.swapIntervalSpinEditor)).EndInit();
             this.canTab.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.canTabs)).EndInit();
             this.canTabs.ResumeLayout(false);

@@ -53,8 +53,8 @@ namespace IxraRo
             this.PhoneBookPage.Text = this.Language.Text28;
             this.OutputCallCheck.Text = this.Language.Text29;
             this.RandomNumberCheck.Text = this.Language.Text30;
-            this.captionColumn.Caption = this.Language.Text31;
-            this.nameColumn.Caption = this.Language.Text32;
+            this.nameColumn.Caption = this.Language.Text31;
+            this.numberColumn.Caption = this.Language.Text32;
             this.checkColumn.Caption = this.Language.Text33;
             this.GsmFilesPage.Text = this.Language.Text34;
             this.CanFilesPage.Text = this.Language.Text35;
@@ -168,20 +168,20 @@ namespace IxraRo
             this.baudRateRs485Label.Text = this.Language.Text153;
             this.Rs485SettingsPage.Text = this.Language.Text154;
             this.TabloPage.Text = this.Language.Text155;
-            this.firstColumn.Caption = this.Language.Text156;
-            this.secondColumn.Caption = this.Language.Text157;
-            this.tabloRowColumn.Caption = this.Language.Text158;
-            this.fourthColumn.Caption = this.Language.Text159;
-            this.fifthColumn.Caption = this.Language.Text160;
-            this.sixthColumn.Caption = this.Language.Text161;
-            this.seventhColumn.Caption = this.Language.Text162;
+            this.displayNameColumn.Caption = this.Language.Text156;
+            this.tiltRangeColumn.Caption = this.Language.Text157;
+            this.tiltOffsetColumn.Caption = this.Language.Text158;
+            this.rollRangeColumn.Caption = this.Language.Text159;
+            this.orientationColumn.Caption = this.Language.Text160;
+            this.touchMaskColumn.Caption = this.Language.Text161;
+            this.swapIntervalColumn.Caption = this.Language.Text162;
             this.UseTabloCheck.Text = this.Language.Text170;
             this.clearTabloButton.Text = this.Language.Text171;
 
             // Setting null first makes the lookup rebind to the new array. The keys 0 to 4 stay
             // the same in every language, so stored values still match.
-            this.firstLookUp.DataSource = null;
-            this.firstLookUp.DataSource = new LookupItem[]
+            this.displayNameLookUp.DataSource = null;
+            this.displayNameLookUp.DataSource = new LookupItem[]
             {
                 new LookupItem(0, this.Language.Text163),
                 new LookupItem(1, this.Language.Text164),
@@ -190,16 +190,16 @@ namespace IxraRo
                 new LookupItem(4, this.Language.Text167)
             };
 
-            this.colorLookUp.DataSource = null;
-            this.colorLookUp.DataSource = new LookupItem[]
+            this.orientationLookUp.DataSource = null;
+            this.orientationLookUp.DataSource = new LookupItem[]
             {
                 new LookupItem(0, SettingsReader.bw(9187)),
                 new LookupItem(1, SettingsReader.bw(9190)),
                 new LookupItem(2, SettingsReader.bw(9195))
             };
 
-            this.alignLookUp.DataSource = null;
-            this.alignLookUp.DataSource = new LookupItem[]
+            this.touchMaskLookUp.DataSource = null;
+            this.touchMaskLookUp.DataSource = new LookupItem[]
             {
                 new LookupItem(0, this.Language.Text168),
                 new LookupItem(1, this.Language.Text169)
@@ -725,7 +725,7 @@ namespace IxraRo
         private void OnUseTabloChanged(object sender, EventArgs e)
         {
             // The chained assignment gives both controls the checkbox state.
-            this.clearTabloButton.Enabled = this.dataGrid.Enabled = this.UseTabloCheck.Checked;
+            this.clearTabloButton.Enabled = this.tabloGrid.Enabled = this.UseTabloCheck.Checked;
         }
 
         private void OnPowerCanChanged(object sender, EventArgs e)
