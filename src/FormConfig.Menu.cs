@@ -110,8 +110,8 @@ namespace IxraRo
             {
                 LlsPanel c = this.LevelPanels[i];
                 c.UseCheck.Text = this.Language.Text108;
-                c.SpinColumn.Caption = this.Language.Text109;
-                c.TextColumn.Caption = this.Language.Text110;
+                c.ValueColumn.Caption = this.Language.Text109;
+                c.LiterColumn.Caption = this.Language.Text110;
                 c.UseLabel.Text = this.Language.Text111;
                 c.MaxLabel.Text = this.Language.Text112;
                 c.MinLabel.Text = this.Language.Text113;

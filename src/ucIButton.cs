@@ -17,12 +17,12 @@ namespace IxraRo
         internal CheckEdit useCheck;
         internal SimpleButton readButton;
         internal TextProvider textProvider;
-        private bool m_haveIButtonAdress;
+        private bool m_readAllowed;
 
         public ucIButton()
         {
             // The read button is allowed by default until SetEnabledState(false).
-            this.m_haveIButtonAdress = true;
+            this.m_readAllowed = true;
             this.InitializeComponent();
         }
 
@@ -65,7 +65,7 @@ namespace IxraRo
         internal void SetEnabledState(bool value)
         {
             // This gates only the read button. The address box still follows the check box.
-            this.m_haveIButtonAdress = value;
+            this.m_readAllowed = value;
             this.CheckedOneWireSensor();
         }
 
@@ -73,7 +73,7 @@ namespace IxraRo
         {
             if (this.useCheck.Checked)
             {
-                this.readButton.Enabled = this.m_haveIButtonAdress;
+                this.readButton.Enabled = this.m_readAllowed;
                 this.m_edtOneWireAdress.Enabled = true;
             }
             else

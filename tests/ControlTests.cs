@@ -85,17 +85,17 @@ namespace IxraRo.Tests
         {
             FormConfig form = Harness.Open(true);
             CanDdConfigControl canDd = F<CanDdConfigControl[]>(form, "CanDdViews")[1];
-            Check(canDd, "ck", false);
-            Check(canDd, "chk", true);
-            Assert.True(Enabled(canDd, "txsn", "cmbk", "ck") && Disabled(canDd, "tank"));
-            Check(canDd, "ck", true);
-            Assert.True(Enabled(canDd, "tank"));
-            Check(canDd, "chk", false);
-            Assert.True(Disabled(canDd, "txsn", "cmbk", "ck", "tank"));
-            Check(canDd, "chk", true);
-            Check(canDd, "ck", false);
+            Check(canDd, "literCheck", false);
+            Check(canDd, "useCheck", true);
+            Assert.True(Enabled(canDd, "maskEdit", "kCombo", "literCheck") && Disabled(canDd, "tankSpin"));
+            Check(canDd, "literCheck", true);
+            Assert.True(Enabled(canDd, "tankSpin"));
+            Check(canDd, "useCheck", false);
+            Assert.True(Disabled(canDd, "maskEdit", "kCombo", "literCheck", "tankSpin"));
+            Check(canDd, "useCheck", true);
+            Check(canDd, "literCheck", false);
             canDd.LoadConfig(new ConfigCanDd { IsUse = false, IsLiter = true, K = 1, Tank = 10 });
-            Assert.True(Disabled(canDd, "txsn", "cmbk", "ck", "tank"));
+            Assert.True(Disabled(canDd, "maskEdit", "kCombo", "literCheck", "tankSpin"));
             form.Close();
         }
 

@@ -165,7 +165,7 @@ namespace IxraRo.Tests
             {
                 OneWireSensorControl dallas = F<OneWireSensorControl[]>(form, "DallasViews")[0];
                 ucIButton button = F<ucIButton[]>(form, "IButtonViews")[0];
-                Harness.Call(dallas, "toolButton_Click", null, EventArgs.Empty);
+                Harness.Call(dallas, "ReadButton_Click", null, EventArgs.Empty);
                 Harness.Call(button, "eOneWireGetAdress_Click", null, EventArgs.Empty);
                 byte[] address = { 0x28, 0xAA, 1, 2, 3, 4, 5, 0xF1 };
                 Assert.Equal(address, dallas.BuildConfig().address);

@@ -34,7 +34,7 @@ namespace IxraRo.Tests
             F<RadioGroup>(form, "StatusTypeGroup").SelectedIndex = 2;
             OneWireSensorControl dallas = F<OneWireSensorControl[]>(form, "DallasViews")[2];
             dallas.EnableCheck.Checked = true;
-            F<TextEdit>(dallas, "textEdit_index").Text = "28FF0102030405A6";
+            F<TextEdit>(dallas, "addressEdit").Text = "28FF0102030405A6";
             ucIButton iButton = F<ucIButton[]>(form, "IButtonViews")[1];
             iButton.useCheck.Checked = true;
             F<TextEdit>(iButton, "m_edtOneWireAdress").Text = "01A2B3C4D5E6F708";
@@ -47,8 +47,8 @@ namespace IxraRo.Tests
             F<BindingSource>(form, "TabloBinding").DataSource = tablos;
             F<ComboBoxEdit>(form, "CanBaudCombo").SelectedIndex = 1;
             CanDdConfigControl canDd = F<CanDdConfigControl[]>(form, "CanDdViews")[4];
-            F<CheckEdit>(canDd, "chk").Checked = true;
-            F<CheckEdit>(canDd, "ck").Checked = true;
+            F<CheckEdit>(canDd, "useCheck").Checked = true;
+            F<CheckEdit>(canDd, "literCheck").Checked = true;
             F<SpinEdit>(form, "AlertIntervalSpin").Value = 45;
             form.Close();
             Assert.True(File.Exists(Path.Combine(Harness.Folder, StartConfigDevice.nameFile)));
@@ -65,7 +65,7 @@ namespace IxraRo.Tests
             IndicatorsScreenItem left = F<ucItemSensor>(form, "LeftSensorItem").GetSelectedItem();
             Assert.Equal("VirtualTankVolume|Больше", left.fildNameIndicator + "|" + left.nameIndicator);
             Assert.Equal(2, F<RadioGroup>(form, "StatusTypeGroup").SelectedIndex);
-            Assert.Equal("28FF0102030405A6", F<TextEdit>(F<OneWireSensorControl[]>(form, "DallasViews")[2], "textEdit_index").Text);
+            Assert.Equal("28FF0102030405A6", F<TextEdit>(F<OneWireSensorControl[]>(form, "DallasViews")[2], "addressEdit").Text);
             Assert.Equal("01A2B3C4D5E6F708", F<TextEdit>(F<ucIButton[]>(form, "IButtonViews")[1], "m_edtOneWireAdress").Text);
             Assert.Equal(1, F<RadioGroup>(form, "Rs232ModeGroup").SelectedIndex);
             Assert.Equal(115200, Convert.ToInt32(F<ComboBoxEdit>(form, "Rs232BaudCombo").EditValue));
@@ -73,7 +73,7 @@ namespace IxraRo.Tests
             Assert.Equal(5, Assert.Single(F<List<ConfigTablo>>(form, "ConfigTablos")).SwapInterval);
             Assert.Equal(19200, Convert.ToInt32(F<ComboBoxEdit>(form, "CanBaudCombo").EditValue));
             canDd = F<CanDdConfigControl[]>(form, "CanDdViews")[4];
-            Assert.True(F<CheckEdit>(canDd, "chk").Checked && F<CheckEdit>(canDd, "ck").Checked);
+            Assert.True(F<CheckEdit>(canDd, "useCheck").Checked && F<CheckEdit>(canDd, "literCheck").Checked);
             Assert.Equal(45, F<SpinEdit>(form, "AlertIntervalSpin").Value);
             form.Close();
         }
@@ -87,7 +87,7 @@ namespace IxraRo.Tests
         public void OneWireAddressIsKeptOnlyWhenValid(string text, bool kept)
         {
             OneWireSensorControl control = new OneWireSensorControl();
-            F<TextEdit>(control, "textEdit_index").Text = text;
+            F<TextEdit>(control, "addressEdit").Text = text;
             byte[] address = control.BuildConfig().address;
             Assert.Equal(kept, address != null);
             if (kept)

@@ -47,18 +47,18 @@ namespace IxraRo.Common
             { 7540, 6 }, { 7544, 13 }, { 7548, 1 }, { 7552, 528 }, { 7556, 340 }, { 7560, 0 }, { 7564, 0 },
             // CanDdConfigControl: mask parse style (hex), empty mask, first caption index
             { 8332, 515 }, { 8336, 0 }, { 8340, 1 },
-            // CanDdConfigControl layout (fits 244 x 54 also at a 7/6 font scale): row one chk, lab1, txsn
-            // (regex mask, '_', 8 digits), ck; row two lab0, cmbk (combo button, 2 items), lab3, tank
+            // CanDdConfigControl layout (fits 244 x 54 also at a 7/6 font scale): row one useCheck, lab1, maskEdit
+            // (regex mask, '_', 8 digits), literCheck; row two lab0, kCombo (combo button, 2 items), lab3, tankSpin
             { 8352, 3 }, { 8356, 3 }, { 8360, 70 }, { 8364, 19 }, { 8368, 0 },
             { 8372, 0 }, { 8376, 114 }, { 8380, 3 }, { 8384, 2 }, { 8388, 95 }, { 8392, 0 }, { 8396, 8 },
             { 8400, 54 }, { 8404, 20 }, { 8408, 2 },
             { 8412, 0 }, { 8416, 40 }, { 8420, 29 }, { 8424, 1 }, { 8428, 0 }, { 8432, 1 },
             { 8436, 2 }, { 8440, 0 }, { 8444, 1 }, { 8448, 0 }, { 8452, 45 }, { 8456, 20 }, { 8460, 5 },
-            // lab1, lab0, ck
+            // lab1, lab0, literCheck
             { 8464, 74 }, { 8468, 6 }, { 8472, 40 }, { 8476, 13 }, { 8480, 1 },
             { 8484, 3 }, { 8488, 32 }, { 8492, 34 }, { 8496, 13 }, { 8500, 4 },
             { 8504, 0 }, { 8508, 170 }, { 8512, 3 }, { 8516, 39 }, { 8520, 19 }, { 8524, 3 },
-            // tank: value 0, one button, max 10000, min 0 (decimal bits: length 4, value in bits[0])
+            // tankSpin: value 0, one button, max 10000, min 0 (decimal bits: length 4, value in bits[0])
             { 8528, 4 }, { 8532, 0 }, { 8536, 0 }, { 8540, 0 }, { 8544, 127 }, { 8548, 29 },
             { 8552, 1 }, { 8556, 0 }, { 8560, 0 }, { 8564, 4 }, { 8568, 0 }, { 8572, 10000 },
             { 8576, 4 }, { 8580, 0 }, { 8584, 0 }, { 8588, 81 }, { 8592, 20 }, { 8596, 7 },
@@ -67,12 +67,12 @@ namespace IxraRo.Common
             { 8620, 6 }, { 8624, 13 }, { 8628, 1 }, { 8632, 244 }, { 8636, 54 }, { 8640, 0 },
             // CanDdConfigControl K choices
             { 8644, 2 }, { 8648, 0 }, { 8652, 1 }, { 8660, 1 }, { 8664, 0.1 },
-            // OneWireSensorControl: address length; ReadButton, textEdit_index, EnableCheck
+            // OneWireSensorControl: address length; ReadButton, addressEdit, EnableCheck
             { 8672, 8 },
             { 8700, 9 }, { 8704, 0 }, { 8708, 189 }, { 8712, 26 }, { 8716, 63 }, { 8720, 22 }, { 8724, 2 },
             { 8728, 13 }, { 8732, 0 }, { 8736, 3 }, { 8740, 27 }, { 8744, 180 }, { 8748, 20 }, { 8752, 1 },
             { 8756, 3 }, { 8760, 3 }, { 8764, 150 }, { 8768, 19 }, { 8772, 0 },
-            // progress (0..125, horizontal), progress_percent, control, read button allowed
+            // progress (0..125, horizontal), temperatureLabel, control, read button allowed
             { 8776, 13 }, { 8780, 3 }, { 8784, 54 }, { 8788, 125 }, { 8792, 0 }, { 8796, 0 },
             { 8800, 200 }, { 8804, 18 }, { 8808, 3 },
             { 8812, 9 }, { 8816, 209 }, { 8820, 56 }, { 8824, 43 }, { 8828, 13 }, { 8832, 4 },
