@@ -18,13 +18,13 @@ namespace IxraRo {
         /// Заполнить элементы формы из конфигурации устройства
         /// </summary>
         private void LoadSettingsToForm() {
-            ((Control)ServerUrlEdit).Text = ConfigDevice.urlSerever;
-            ((Control)ServerPortEdit).Text = ConfigDevice.portSerever.ToString();
-            ((Control)ApnEdit).Text = ConfigDevice.apn;
+            ServerUrlEdit.Text = ConfigDevice.urlSerever;
+            ServerPortEdit.Text = ConfigDevice.portSerever.ToString();
+            ApnEdit.Text = ConfigDevice.apn;
 
-            ((Control)NameEdit).Text = ConfigDevice.name;
-            ((Control)PasswordEdit).Text = ConfigDevice.password;
-            ((Control)PinEdit).Text = ConfigDevice.pin;
+            NameEdit.Text = ConfigDevice.name;
+            PasswordEdit.Text = ConfigDevice.password;
+            PinEdit.Text = ConfigDevice.pin;
 
             GsmCheck.Checked = ConfigDevice.IsGsm;
             LoadTileCheck.Checked = ConfigDevice.IsLoadTile;
@@ -40,7 +40,7 @@ namespace IxraRo {
             LogRs485Check.Checked = ConfigDevice.IsLogRs485;
 
 
-            ((Control)LockPasswordEdit).Text = ConfigDevice.passwordLockSettings;
+            LockPasswordEdit.Text = ConfigDevice.passwordLockSettings;
             // The combo position equals the enum's numeric value, so the item order must match
             // LockTypeSettings. The same applies to the status and RS-232 mode groups.
             LockTypeCombo.SelectedIndex = (int)ConfigDevice.lockTypeSettings;
@@ -152,7 +152,7 @@ namespace IxraRo {
             StartConfigDevice config = new StartConfigDevice(ConfigDevice);
             // The lock password is read here on the UI thread, so the background task never
             // touches controls.
-            WriteWorker.Start(new ConnectionContext(config, serialPort, Device, ((Control)LockPasswordEdit).Text, Nodes, Language), 0);
+            WriteWorker.Start(new ConnectionContext(config, serialPort, Device, LockPasswordEdit.Text, Nodes, Language), 0);
 
             LogList.Items.Clear();
             UpdateControlState();
@@ -176,7 +176,7 @@ namespace IxraRo {
         private void OnWriteProgress(object sender, System.ComponentModel.ProgressChangedEventArgs e) {
             // Only reports with a positive percentage are added to the log.
             if (e.ProgressPercentage > 0) {
-                int itemIndex = LogList.Items.Add(e.UserState as string);
+                LogList.Items.Add(e.UserState as string);
 
                 // Selecting the last entry scrolls the list to the newest message.
                 LogList.SelectedIndex = LogList.Items.Count - 1;
@@ -322,15 +322,15 @@ namespace IxraRo {
                                 fs.Write(fileBuffer, 0, fileBuffer.Length);
                                 fs.Close();
                             } else {
-                                int itemIndex = LogList.Items.Add(Language.Text121 + _fileName);
+                                LogList.Items.Add(Language.Text121 + _fileName);
                             }
                         }
                     } else {
-                        int itemIndex = LogList.Items.Add(Language.Text121 + _fileName);
+                        LogList.Items.Add(Language.Text121 + _fileName);
                     }
                 }
             } catch (Exception ex) {
-                int itemIndex = LogList.Items.Add(ex.Message);
+                LogList.Items.Add(ex.Message);
             }
         }
 
@@ -355,7 +355,7 @@ namespace IxraRo {
         /// Снять защиту настроек
         /// </summary>
         private void OnRemoveLockClick(object sender, EventArgs e) {
-            string password = ((Control)LockPasswordEdit).Text;
+            string password = LockPasswordEdit.Text;
             LogList.Items.Clear();
 
             try {
@@ -375,17 +375,17 @@ namespace IxraRo {
                         ConfigDevice.passwordLockSettings = String.Empty;
                         ConfigDevice.lockTypeSettings = LockTypeSettings.WithoutProtection;
 
-                        bool isWritten = StartConfigDevice.SerializeNavigator(ConfigDevice, System.IO.Path.Combine(SaveFolder, "Configuration.xml"));
+                        StartConfigDevice.SerializeNavigator(ConfigDevice, System.IO.Path.Combine(SaveFolder, StartConfigDevice.nameFile));
 
 
-                        int itemIndex = LogList.Items.Add(Language.Text119);
+                        LogList.Items.Add(Language.Text119);
                     } else {
-                        int itemIndex = LogList.Items.Add(Language.Text120);
+                        LogList.Items.Add(Language.Text120);
                     }
                 }
 
             } catch (Exception ex) {
-                int itemIndex = LogList.Items.Add(ex.Message);
+                LogList.Items.Add(ex.Message);
             }
         }
 
@@ -393,7 +393,7 @@ namespace IxraRo {
         /// Установить пароль
         /// </summary>         
         private void OnSetLockTypeClick(object sender, EventArgs e) {
-            string password = ((Control)LockPasswordEdit).Text;
+            string password = LockPasswordEdit.Text;
             LogList.Items.Clear();
 
             try {
@@ -417,18 +417,18 @@ namespace IxraRo {
                             ConfigDevice.passwordLockSettings = password;
                             ConfigDevice.lockTypeSettings = (LockTypeSettings)LockTypeCombo.SelectedIndex;
 
-                            bool isWritten = StartConfigDevice.SerializeNavigator(ConfigDevice, System.IO.Path.Combine(SaveFolder, "Configuration.xml"));
+                            StartConfigDevice.SerializeNavigator(ConfigDevice, System.IO.Path.Combine(SaveFolder, StartConfigDevice.nameFile));
 
 
-                            int itemIndex = LogList.Items.Add(Language.Text117);
+                            LogList.Items.Add(Language.Text117);
                         } else {
-                            int itemIndex = LogList.Items.Add(Language.Text118);
+                            LogList.Items.Add(Language.Text118);
                         }
                     }
                 }
 
             } catch (Exception ex) {
-                int itemIndex = LogList.Items.Add(ex.Message);
+                LogList.Items.Add(ex.Message);
             }
         }
 
@@ -436,8 +436,7 @@ namespace IxraRo {
         /// Удаление строчки в таблице телефонной книги при нажатии Delete
         /// </summary>
         private void OnPhoneGridKeyDown(object sender, KeyEventArgs e) {
-            Keys key = e.KeyCode;
-            if (key == Keys.Delete) {
+            if (e.KeyCode == Keys.Delete) {
                 // Marking the key handled stops the grid from processing Delete itself.
                 PhoneGridView.DeleteSelectedRows();
                 e.Handled = true;
@@ -449,7 +448,7 @@ namespace IxraRo {
         /// Функция считывания параметра log  
         /// </summary>       
         private void SendParamLogCommand(ParamLog paramLog, FileKind paramType) {
-            string password = ((Control)LockPasswordEdit).Text;
+            string password = LockPasswordEdit.Text;
             // The tabs are disabled while the blocking read runs on the UI thread.
             // SendParameterCommand catches every exception, so they are always re-enabled.
             FileTabs.Enabled = false;
@@ -461,7 +460,7 @@ namespace IxraRo {
         /// Функция считывания параметров log  
         /// </summary>     
         private void ReadLogList(List<ParamLog> logs, FileKind paramType) {
-            string password = ((Control)LockPasswordEdit).Text;
+            string password = LockPasswordEdit.Text;
             LogList.Items.Clear();
             // The caller's list is emptied before the request, so it stays empty on any failure or
             // exception.
@@ -517,11 +516,11 @@ namespace IxraRo {
                         }
 
                     } else {
-                        int itemIndex = LogList.Items.Add(Language.Text116);
+                        LogList.Items.Add(Language.Text116);
                     }
                 }
             } catch (Exception ex) {
-                int itemIndex = LogList.Items.Add(ex.Message);
+                LogList.Items.Add(ex.Message);
             }
         }
 

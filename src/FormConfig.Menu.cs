@@ -226,12 +226,12 @@ namespace IxraRo
 
         /// <summary>
         /// The Tag of the clicked item decides the table: Off selects RussianLanguage and any other
-        /// state selects DefaultLanguage. The casts throw if the sender is not a BarCheckItem or
+        /// state selects DefaultLanguage. The casts throw if the sender is not a bar item or
         /// its Tag is not a ToggleState.
         /// </summary>
         private void SwitchLanguage(object sender, ItemClickEventArgs e)
         {
-            if ((ToggleState)((BarItem)(sender as BarCheckItem)).Tag == ToggleState.Off)
+            if ((ToggleState)((BarItem)sender).Tag == ToggleState.Off)
             {
                 this.Language = new RussianLanguage();
             }
@@ -450,7 +450,7 @@ namespace IxraRo
         private void PollWork(object sender, DoWorkEventArgs e)
         {
             ProgressWorker bg = sender as ProgressWorker;
-            SensorData result = new SensorData();
+            SensorData result;
 
             FormConfig.ConnectionContext param = e.Argument as FormConfig.ConnectionContext;
 

@@ -421,7 +421,7 @@ namespace IxraRo
             }
             catch (Exception e)
             {
-                int index = LogList.Items.Add(e.Message);
+                LogList.Items.Add(e.Message);
             }
 
             // An empty or short name takes the disconnected branch below; "COM1" is the shortest
@@ -466,20 +466,18 @@ namespace IxraRo
                             string stringBufferTemp = serialPort.ReadLine();
                             if (stringBufferTemp.StartsWith(ComEvents.COMMAND_INFO_FIRMWARE))
                             {
-                                string stringTemp = stringBufferTemp;
                                 // The reply is split on ':'. Field 1 is the version and field 2
                                 // the firmware. Field 1 split on '.' gives the device type in its
                                 // third part: for fields "x", "1.0.5", "y" the type is 5,
                                 // DeviceType5. Too few fields or a part that is not a number
                                 // throws, and that is reported as no answer.
-                                string[] strMassStringTemp = stringTemp.Split(new char[] { ':' });
+                                string[] strMassStringTemp = stringBufferTemp.Split(new char[] { ':' });
 
                                 string dateDevice = strMassStringTemp[1];
                                 versionLabel.Text = dateDevice;
                                 firmwareLabel.Text = strMassStringTemp[2];
 
-                                string stringTemp2 = dateDevice;
-                                string[] strMassStringDevice = stringTemp2.Split(new char[] { '.' });
+                                string[] strMassStringDevice = dateDevice.Split(new char[] { '.' });
                                 int typeDevice = Int32.Parse(strMassStringDevice[2]);
 
                                 // Types 0 to 3 share the status codes, so a device reporting such
@@ -490,14 +488,14 @@ namespace IxraRo
                             {
                                 SetConnectionState(1);
 
-                                DialogResult resultMessage = XtraMessageBox.Show(this, Language.Text137);
+                                XtraMessageBox.Show(this, Language.Text137);
                             }
                         }
                         catch (Exception)
                         {
                             SetConnectionState(2);
 
-                            DialogResult resultMessage = XtraMessageBox.Show(this, Language.Text137);
+                            XtraMessageBox.Show(this, Language.Text137);
                         }
 
                         #endregion
@@ -505,7 +503,7 @@ namespace IxraRo
                 }
                 catch (Exception e)
                 {
-                    int index = LogList.Items.Add(e.Message);
+                    LogList.Items.Add(e.Message);
                 }
             }
             else
@@ -531,7 +529,7 @@ namespace IxraRo
                 }
                 catch (Exception e)
                 {
-                    int index = LogList.Items.Add(e.Message);
+                    LogList.Items.Add(e.Message);
                 }
             }
         }
@@ -636,9 +634,9 @@ namespace IxraRo
             SaveSettingsToModel();
 
             // Сохранить файл конфигурации
-            bool OK = StartConfigDevice.SerializeNavigator(ConfigDevice, Path.Combine(SaveFolder, StartConfigDevice.nameFile));
+            StartConfigDevice.SerializeNavigator(ConfigDevice, Path.Combine(SaveFolder, StartConfigDevice.nameFile));
             // Сохранить в файл данную о языке приложения
-            bool answer = BaseLanguage.WriteState(SaveFolder, Language.State);
+            BaseLanguage.WriteState(SaveFolder, Language.State);
         }
 
         /// <summary>

@@ -27,18 +27,16 @@ namespace IxraRo
 		{
 			Config1Wire config = new Config1Wire();
 			byte[] bytes = ConfigDeviceParam.HexStringToBytes(this.addressEdit.Text);
-			byte[] array;
 			// Only an address of the expected byte length is kept. Anything else, including text
 			// HexStringToBytes cannot decode, is saved as a null address.
 			if (bytes != null && bytes.Length == ResourceReader.bq(8672))
 			{
-				array = bytes;
+				config.address = bytes;
 			}
 			else
 			{
-				array = null;
+				config.address = null;
 			}
-			config.address = array;
 			config.IsUse = this.EnableCheck.Checked;
 			return config;
 		}

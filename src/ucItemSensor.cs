@@ -48,11 +48,7 @@ namespace IxraRo
             this.InitializeComponent();
             // The order must match SensorKind and the first three type entries, since one index
             // selects both the entry and the view.
-            IIndicatorSensorView[] screenArray1 = new IIndicatorSensorView[3];
-            screenArray1[0] = this.m_ucFuelSensorLls8;
-            screenArray1[1] = this.m_ucTemperatureSensor1W8;
-            screenArray1[2] = this.ucRpmSensor;
-            this.m_contolsIndicatorsScreen = screenArray1;
+            this.m_contolsIndicatorsScreen = new IIndicatorSensorView[] { this.m_ucFuelSensorLls8, this.m_ucTemperatureSensor1W8, this.ucRpmSensor };
         }
         internal IndicatorsScreenItem GetSelectedItem()
         {
