@@ -18,7 +18,7 @@ namespace IxraRo.Tests
 
         static bool Disabled(object o, params string[] names) => !names.Any(name => F<Control>(o, name).Enabled);
 
-        /// <summary>Job 12: a calibration table typed into an LLS panel's new-item row is back after a restart.</summary>
+        /// <summary>A calibration table typed into an LLS panel's new-item row is back after a restart.</summary>
         [Fact]
         public void CalibrationTableEnteredInLlsPanelSurvivesRestart()
         {
@@ -99,7 +99,7 @@ namespace IxraRo.Tests
             form.Close();
         }
 
-        /// <summary>Job 12: phone book rows go by the Delete key and by the row button; the tablo button clears the tablo list.</summary>
+        /// <summary>Phone book rows go by the Delete key and by the row button; the tablo button clears the tablo list.</summary>
         [Fact]
         public void PhoneRowsAreDeletedAndTabloListCleared()
         {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace IxraRo.Tests
 {
-    /// <summary>Jobs 2, 7, 8 and 9 against the controller stand-in.</summary>
+    /// <summary>Detection, settings protection, device files and 1-Wire addresses against the controller stand-in.</summary>
     public class DeviceTests : IClassFixture<DeviceFixture>
     {
         readonly DeviceFixture device;
@@ -24,7 +24,7 @@ namespace IxraRo.Tests
 
         static StartConfigDevice Saved() => StartConfigDevice.DeSerializeNavigator(Path.Combine(Harness.Folder, StartConfigDevice.nameFile));
 
-        /// <summary>Sets the password edit and lock type, then runs the apply or the remove button's handler.</summary>
+        /// <summary>Sets the password edit and lock type, then runs the set-lock or the remove-lock button's handler.</summary>
         static void Lock(FormConfig form, string handler, string password, int type = 0)
         {
             F<TextEdit>(form, "LockPasswordEdit").Text = password;
@@ -32,7 +32,7 @@ namespace IxraRo.Tests
             Harness.Call(form, handler, null, EventArgs.Empty);
         }
 
-        /// <summary>Job 2: the start finds COM7 through WMI, opens it and shows the controller's answer.</summary>
+        /// <summary>The start finds COM7 through WMI, opens it and shows the controller's answer.</summary>
         [Fact]
         public void StartDetectsTheController()
         {
@@ -50,7 +50,7 @@ namespace IxraRo.Tests
             }
         }
 
-        /// <summary>Job 7: protection set by apply and removed by remove, each saved on acceptance.</summary>
+        /// <summary>Protection set by the set-lock button and removed by the remove-lock button, each saved on acceptance.</summary>
         [Fact]
         public void ProtectionIsSetAndRemoved()
         {
@@ -105,7 +105,7 @@ namespace IxraRo.Tests
             }
         }
 
-        /// <summary>Job 8: every log panel lists the files of its own kind and downloads one into the program folder.</summary>
+        /// <summary>Every log panel lists the files of its own kind and downloads one into the program folder.</summary>
         [Fact]
         public void LogPanelsListAndDownloadTheirFiles()
         {
@@ -155,7 +155,7 @@ namespace IxraRo.Tests
             }
         }
 
-        /// <summary>Job 9: the read buttons of a DS18B20 and an iButton slot fetch the controller's 1-Wire address.</summary>
+        /// <summary>The read buttons of a DS18B20 and an iButton slot fetch the controller's 1-Wire address.</summary>
         [Fact]
         public void OneWireAddressIsRead()
         {

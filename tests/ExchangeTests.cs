@@ -8,7 +8,7 @@ using Xunit;
 
 namespace IxraRo.Tests
 {
-    /// <summary>Jobs 3-5 against the controller stand-in: write, read back, polling and the failures.</summary>
+    /// <summary>Write, read back and polling against the controller stand-in, and their failures.</summary>
     public class ExchangeTests : IClassFixture<DeviceFixture>
     {
         readonly DeviceFixture device;
@@ -22,7 +22,7 @@ namespace IxraRo.Tests
 
         static void Click(FormConfig form, string item) => F<ToolStripMenuItem>(F<DevExpress.XtraBars.BarItem>(form, item), "Menu").PerformClick();
 
-        /// <summary>Runs a job's handler and pumps until its worker is gone; message boxes are cancelled and collected.</summary>
+        /// <summary>Runs a menu or button handler and pumps until its worker is gone; message boxes are cancelled and collected.</summary>
         static List<string> Run(FormConfig form, string handler, string worker)
         {
             List<string> boxes = new List<string>();
@@ -34,7 +34,7 @@ namespace IxraRo.Tests
             return boxes;
         }
 
-        /// <summary>Jobs 3 and 4: every section is written, the prompt follows, and what was changed afterwards comes back from the controller.</summary>
+        /// <summary>Every section is written, the prompt follows, and what was changed afterwards comes back from the controller.</summary>
         [Fact]
         public void WrittenConfigurationIsReadBack()
         {
@@ -75,7 +75,7 @@ namespace IxraRo.Tests
             }
         }
 
-        /// <summary>Job 5: the stand-in's four levels and six temperatures reach the first panels until the menu stops polling.</summary>
+        /// <summary>The stand-in's four levels and six temperatures reach the first panels until the menu stops polling.</summary>
         [Fact]
         public void PollingShowsLevelsAndTemperatures()
         {
@@ -102,7 +102,7 @@ namespace IxraRo.Tests
             }
         }
 
-        /// <summary>Job 6: the menu's send item sends getflex with the password.</summary>
+        /// <summary>The menu's send item sends getflex with the password.</summary>
         [Fact]
         public void SendItemSendsGetflex()
         {

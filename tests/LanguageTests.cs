@@ -10,7 +10,7 @@ namespace IxraRo.Tests
     {
         static T F<T>(object o, string name) => Harness.Get<T>(o, name);
 
-        /// <summary>Job 10: the language picked in the settings menu changes the captions and is back after a restart.</summary>
+        /// <summary>The language picked in the settings menu changes the captions and is back after a restart.</summary>
         [Fact]
         public void LanguageChosenInMenuSurvivesRestart()
         {

@@ -12,7 +12,7 @@ namespace IxraRo.Tests
     {
         static T F<T>(object o, string name) => Harness.Get<T>(o, name);
 
-        /// <summary>Job 11: what is edited in the form is in Configuration.xml after closing and back in the next form.</summary>
+        /// <summary>What is edited in the form is in Configuration.xml after closing and back in the next form.</summary>
         [Fact]
         public void EditedConfigurationComesBackAfterRestart()
         {
