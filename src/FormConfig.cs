@@ -285,12 +285,12 @@ namespace IxraRo
         private void OnFormLoad(object sender, EventArgs e)
         {
             // Clear leaves only the names from the static lists in each combo.
-            var d1 = SpeedFieldCombo.Properties.Items;
-            d1.Clear();
-            d1.AddRange(IndicatorsScreenItem.arrayFildNameSPD);
-            var d2 = VehicleDistanceCombo.Properties.Items;
-            d2.Clear();
-            d2.AddRange(IndicatorsScreenItem.arrayFildNameVD);
+            var speedFields = SpeedFieldCombo.Properties.Items;
+            speedFields.Clear();
+            speedFields.AddRange(IndicatorsScreenItem.arrayFildNameSPD);
+            var distanceFields = VehicleDistanceCombo.Properties.Items;
+            distanceFields.Clear();
+            distanceFields.AddRange(IndicatorsScreenItem.arrayFildNameVD);
 
             // The order of these arrays is the slot order. SaveSettingsToModel writes element i of
             // each view array into element i of the matching configuration array, so index 0 of
@@ -459,26 +459,26 @@ namespace IxraRo
                         {
                             // Code page 1252 maps each character to one byte, so the byte count
                             // equals the command length.
-                            byte[] bufferTemp = System.Text.Encoding.GetEncoding(1252).GetBytes(ComEvents.COMMAND_INFO);
-                            serialPort.Write(bufferTemp, 0, bufferTemp.Length);
+                            byte[] command = System.Text.Encoding.GetEncoding(1252).GetBytes(ComEvents.COMMAND_INFO);
+                            serialPort.Write(command, 0, command.Length);
                             // ReadLine blocks until SerialPort.NewLine arrives or ReadTimeout
                             // elapses. A timeout throws and lands in the catch below as state 2.
-                            string stringBufferTemp = serialPort.ReadLine();
-                            if (stringBufferTemp.StartsWith(ComEvents.COMMAND_INFO_FIRMWARE))
+                            string answer = serialPort.ReadLine();
+                            if (answer.StartsWith(ComEvents.COMMAND_INFO_FIRMWARE))
                             {
                                 // The reply is split on ':'. Field 1 is the version and field 2
                                 // the firmware. Field 1 split on '.' gives the device type in its
                                 // third part: for fields "x", "1.0.5", "y" the type is 5,
                                 // DeviceType5. Too few fields or a part that is not a number
                                 // throws, and that is reported as no answer.
-                                string[] strMassStringTemp = stringBufferTemp.Split(new char[] { ':' });
+                                string[] fields = answer.Split(new char[] { ':' });
 
-                                string dateDevice = strMassStringTemp[1];
-                                versionLabel.Text = dateDevice;
-                                firmwareLabel.Text = strMassStringTemp[2];
+                                string version = fields[1];
+                                versionLabel.Text = version;
+                                firmwareLabel.Text = fields[2];
 
-                                string[] strMassStringDevice = dateDevice.Split(new char[] { '.' });
-                                int typeDevice = Int32.Parse(strMassStringDevice[2]);
+                                string[] versionParts = version.Split(new char[] { '.' });
+                                int typeDevice = Int32.Parse(versionParts[2]);
 
                                 // Types 0 to 3 share the status codes, so a device reporting such
                                 // a type shows as disconnected, denied, no answer or lost.
